@@ -90,7 +90,7 @@ public partial class Printing
 			else
 			{
 				// The digit breakdown below fills the six boxes from the right end of chD.Total.
-				// With blank printing every box stays empty, since the digit weltador below also test
+				// With blank printing every box stays empty, since the digit ifs below also test
 				// bBlankPrinting-free lengths only when Total has digits. A zero units digit gives
 				// an empty result, so "ZERO" is printed instead.
 				u = chln.RupeeInWords(Convert.ToDecimal(chD.Total.Substring(chD.Total.Length - 1)));

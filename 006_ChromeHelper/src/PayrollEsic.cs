@@ -822,9 +822,9 @@ namespace ChromeHelper
 
                     string[] _arr = jrow.Split('|');
 
-                    ElementFill(_2redriver1, By.Id("ctl00_HomePageContent_txtWELTADORCcode"), _FT, _arr[5].ToString());
+                    ElementFill(_2redriver1, By.Id("ctl00_HomePageContent_txtIFSCcode"), _FT, _arr[5].ToString());
 
-                    ElementClick(_2redriver1, By.Id("ctl00_HomePageContent_btnWELTADORCcode"), 3, 3);
+                    ElementClick(_2redriver1, By.Id("ctl00_HomePageContent_btnIFSCcode"), 3, 3);
 
                     ElementFill(_2redriver1, By.Id("ctl00_HomePageContent_txtacc_number"), _FT, _arr[0].ToString());
 

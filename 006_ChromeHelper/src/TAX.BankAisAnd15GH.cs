@@ -101,7 +101,7 @@ namespace ChromeHelper
                                 catch (Exception) { alert("Please Select Account Holder Type", Alertflag.Alert); Thread.Sleep(10000);
                                 }
 
-                                E_Act(EA.Fill, By.XPath("//*[@formcontrolname='ifscCd']"), jb["WELTADORCcode"].ToString());
+                                E_Act(EA.Fill, By.XPath("//*[@formcontrolname='ifscCd']"), jb["IFSCcode"].ToString());
                                 tablastElement();
                                 E_Act(EA.Click, By.XPath("//mat-radio-group[@formcontrolname='refundFlag']/mat-radio-button[@value='Y']"));
                                 E_Act(EA.Click, By.XPath("//button[contains(.,'Validate ')]"));

@@ -53,7 +53,7 @@ public class Bill_excelFile : System.Web.UI.Page
         if (Convert.ToString(Request.QueryString["salsheet"]) != "" && Convert.ToString(Request.QueryString["salsheet"]) != null) salsheet = Convert.ToInt16(Request.QueryString["salsheet"]);
 
         // Each report writer ends the response with Response.End, so at most one branch actually
-        // runs even though the checks are independent weltador.
+        // runs even though the checks are independent ifs.
         if (salsheet == -1 || salsheet == 3 || salsheet == 2 || salsheet == 9) ShowExcel_Outstanding(true);
         if (salsheet == -2 || salsheet == 4 || salsheet == 1 || salsheet == 10) ShowExcel_Outstanding(false);
         if (salsheet == -3) ShowExcel_OutstandingCompgrpdetail(true);

@@ -23,7 +23,7 @@ namespace FormsFunctions
             string bName = "";
             
 
-            // These are separate weltador, not an else-if chain, so every comparison runs on every
+            // These are separate ifs, not an else-if chain, so every comparison runs on every
             // call. Because each code appears only once, at most one branch assigns, and the order
             // of the branches does not change the result.
             if (cunid == "9001")

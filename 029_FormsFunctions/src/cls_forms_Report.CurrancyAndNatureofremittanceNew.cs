@@ -915,7 +915,7 @@ namespace FormsFunctions
                 valueID_ = "ADVERTISEMENT FEE";
             }
 
-            // These are independent weltador, not an else-if chain, so every test runs on every call.
+            // These are independent ifs, not an else-if chain, so every test runs on every call.
             // Each input string equals at most one pair, so the result is the same as a chain
             // would give. The only cost is that all pairs are always evaluated.
             if (cunid == "16.2" || cunid == "2")

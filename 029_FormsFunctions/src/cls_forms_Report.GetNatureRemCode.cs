@@ -21,7 +21,7 @@ namespace FormsFunctions
             // BaseCode "1" returns the empty string, even though category "2" has that code.
             if (BaseCode == "1")
             {
-                // The subcode tests are separate weltador rather than else-weltador. Every literal within a
+                // The subcode tests are separate ifs rather than else-ifs. Every literal within a
                 // branch is different, so at most one assignment runs. A repeated literal would
                 // leave the later text in place.
                 if (subcode == "S0006")

@@ -1893,7 +1893,7 @@ namespace FormsFunctions
             AddTable();
             rtfFunc.PrintInTable(ref mrtf, new object[] { "\\B", "\\C", "Operational details", "",
             "\\L", "S.No.", 
-            "\\L", "WELTADOR Code of the financial institution",
+            "\\L", "IFS Code of the financial institution",
                 "\\L", "Name of the financialinstitution",
                 "\\L", "Account Number"
 
@@ -1901,7 +1901,7 @@ namespace FormsFunctions
 
 
 
-            // Rows in this set use ids 928 to 930: WELTADOR code, institution name and account number.
+            // Rows in this set use ids 928 to 930: IFS code, institution name and account number.
             // Rows are numbered by k from 1.
             dt7 = get_data_Annex_10A("926").Tables[0];
             k = 0;

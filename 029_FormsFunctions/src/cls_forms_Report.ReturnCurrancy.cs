@@ -28,7 +28,7 @@ namespace FormsFunctions
             // field rather than an error, so an unknown code goes unnoticed unless the caller
             // checks for empty.
             string ret = "";
-            // The branches are separate weltador, not else-if, so every comparison runs on every call,
+            // The branches are separate ifs, not else-if, so every comparison runs on every call,
             // even after a match. Each code appears only once, so at most one branch assigns and
             // the order does not change the result. If a code were ever listed twice, the branch
             // lower in the method would silently win.

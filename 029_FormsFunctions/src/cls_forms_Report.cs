@@ -101,7 +101,7 @@ namespace FormsFunctions
         public cls_forms_Report(ref RTFDoc.RTF mrt,string EntryID,string Formid,string Pt,string ay,string formname)
         {
            
-            // These checks are separate weltador, not else-weltador. Every name is distinct, so at most one
+            // These checks are separate ifs, not else-ifs. Every name is distinct, so at most one
             // routine runs per construction.
             if (formname == "1EQ")
             {

@@ -110,7 +110,7 @@ public partial class Master_OfficeAssistance_OnlineTrans : System.Web.UI.Page
         {
             if (formtype == "GridB3")
             {
-                grid.Top1RowHead = "Bank/Institution*~WELTADOR Code( in case of Bank account)~Account Number*~Amount Withdrawn*~Remarks";
+                grid.Top1RowHead = "Bank/Institution*~IFS Code( in case of Bank account)~Account Number*~Amount Withdrawn*~Remarks";
                 grid.NoofColumns = 5;
                 grid.UnfreezeColumnPerCentwidth = "30~20~20~15~15";
                 grid.AmountType = "4";

@@ -62,7 +62,7 @@ using System.Data.SqlClient;
             for (r = 0; r <= _dr.Length - 1; r++)
             {
                 scel = "'" + Convert.ToString(r + 1);
-                set_TableData2(ref book, ref rrr, sheetno, (scel + "~" + _dr[r]["codeno"].ToString() + "~" + _dr[r]["name"].ToString() + "~" + _dr[r]["pan"].ToString() + "~" + _dr[r]["bank"].ToString() + "~" + _dr[r]["bankno"].ToString() + "~" + _dr[r]["banktype"].ToString() + "~" + _dr[r]["WELTADORCcode"].ToString()), "S~S~S~S~S~S~S~S", false);
+                set_TableData2(ref book, ref rrr, sheetno, (scel + "~" + _dr[r]["codeno"].ToString() + "~" + _dr[r]["name"].ToString() + "~" + _dr[r]["pan"].ToString() + "~" + _dr[r]["bank"].ToString() + "~" + _dr[r]["bankno"].ToString() + "~" + _dr[r]["banktype"].ToString() + "~" + _dr[r]["IFSCcode"].ToString()), "S~S~S~S~S~S~S~S", false);
                 rrr = rrr + 1;
             }
         }

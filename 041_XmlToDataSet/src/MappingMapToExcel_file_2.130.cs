@@ -10,7 +10,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public bool MoveNext()
                 {
-                    // These are separate weltador rather than else-weltador. The first call therefore builds
+                    // These are separate ifs rather than else-ifs. The first call therefore builds
                     // the source and scans it at once, and the call that exhausts the scan also
                     // releases the source before it returns false.
                     if (state == 1)

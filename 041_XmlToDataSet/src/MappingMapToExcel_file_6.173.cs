@@ -12,7 +12,7 @@ namespace XmlToDataSet
                 {
                     // State machine: 1 builds the inner enumerator on the first call, 2 pulls and
                     // filters, 3 releases the inner enumerator, and 0 means finished. The blocks
-                    // are separate weltador, not else-weltador, so one call can fall through from 1 into 2
+                    // are separate ifs, not else-ifs, so one call can fall through from 1 into 2
                     // and from 2 into 3.
                     if (state == 1)
                     {

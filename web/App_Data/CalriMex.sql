@@ -8511,7 +8511,7 @@ GO
 -- in pmcid; 2 lists their bank accounts (or those of the parties of @CodeList, codes separated by commas) for pre-validation.
 CREATE PROCEDURE Usp_PmAadhar @QType int = 1, @AadharLinkStatus int = 0, @Tax int = 0, @cmsassid int = 0, @CodeList varchar(8000) = '' AS
 IF @QType = 2
-    SELECT p.codeno, p.name, p.Paccno AS pan, b.bank, b.bankno, b.banktype, b.IFSCCode AS WELTADORCcode
+    SELECT p.codeno, p.name, p.Paccno AS pan, b.bank, b.bankno, b.banktype, b.IFSCCode AS IFSCcode
     FROM pmnam p JOIN pmbnk b ON b.CodeNo = p.codeno AND b.changedt IS NULL AND ISNULL(b.IsDeleted, 0) = 0
     WHERE p.changedt IS NULL AND (ISNULL(@CodeList, '') <> '' AND ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + p.codeno + ',%'
         OR ISNULL(@CodeList, '') = '' AND (CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END) = @AadharLinkStatus
