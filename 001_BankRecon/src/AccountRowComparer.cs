@@ -17,7 +17,7 @@ namespace BankRecon
                 return true;
             else if (Row1 != null && Row2 == null || Row1 == null && Row2 != null)
                 return false;
-            bool _VchDate = (DateTime)Row1.Field<DateTime>("VchDate") == (DateTime)Row2.Field<DateTime>("VchDate");
+            bool _VchDate = Row1.Field<DateTime>("VchDate") == Row2.Field<DateTime>("VchDate");
             bool _DrCr = Row1.Field<string>("DrCr") == Row2.Field<string>("DrCr");
             bool _VchName = Row1.Field<string>("VchName") == Row2.Field<string>("VchName");
             bool _ChequeNo = Row1.Field<string>("ChequeNo") == Row2.Field<string>("ChequeNo");

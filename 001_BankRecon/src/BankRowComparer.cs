@@ -18,7 +18,7 @@ namespace BankRecon
                 return true;
             else if (Row1 != null && Row2 == null || Row1 == null && Row2 != null)
                 return false;
-            bool _VchDate = (DateTime)Row1.Field<DateTime>("TxnDate") == (DateTime)Row2.Field<DateTime>("TxnDate");
+            bool _VchDate = Row1.Field<DateTime>("TxnDate") == Row2.Field<DateTime>("TxnDate");
             bool _VchName = Row1.Field<string>("Description") == Row2.Field<string>("Description");
             // Bank tables use one of two column names for the reference, so each row picks
             // whichever its own table has.

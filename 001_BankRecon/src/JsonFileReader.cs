@@ -28,9 +28,9 @@ namespace BankRecon
 
             // A missing "Voucher" or "ExportDtls" property makes Property return null and the next
             // access throws, so both are required.
-            JArray vouchers = (JArray)mainJson.Property("Voucher").Value.ToObject<JArray>();
+            JArray vouchers = mainJson.Property("Voucher").Value.ToObject<JArray>();
 
-            JObject exportDtls = (JObject)mainJson.Property("ExportDtls").Value.ToObject<JObject>();
+            JObject exportDtls = mainJson.Property("ExportDtls").Value.ToObject<JObject>();
             // Add throws on a second call to Read on the same instance, because the "acntLedger"
             // key is already present.
             acntDtls.Add("acntLedger", exportDtls.Property("LedgerName").Value.ToString());

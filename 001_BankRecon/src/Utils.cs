@@ -204,7 +204,7 @@ namespace BankRecon
             {
                 if (columns == null)
                 {
-                    columns = ((Type)Record.GetType()).GetProperties();
+                    columns = Record.GetType().GetProperties();
                     foreach (PropertyInfo GetProperty in columns)
                     {
                         Type colType = GetProperty.PropertyType;
