@@ -17,7 +17,7 @@ namespace Bill_Printing
             var objCo = new Pridedor();
             var boolVal = default(bool);
             // The client's name is taken from element 9 of the detail array returned for CodeNo.
-            string ClientName = Convert.ToString(((object[]) objCo.GetClientDetail("Name", CodeNo, 0))[9]);
+            string ClientName = Convert.ToString( objCo.GetClientDetail("Name", CodeNo, 0)[9]);
           
             // When fPage is true the header goes on every page. Otherwise it is opened as the
             // first-page header only.

@@ -886,7 +886,7 @@ namespace Bill_Printing
 
                 // Index 9 of the client detail array is used as the name in the spreadsheet
                 // heading.
-                var clientDetails = (object[])objCoffice.GetClientDetail("Name", CodeNo, 0);
+                var clientDetails = objCoffice.GetClientDetail("Name", CodeNo, 0);
 
                 object[] pcolname = new object[100];
                 string sCompName = Convert.ToString(clientDetails[9]);

@@ -202,7 +202,7 @@ namespace Bill_Printing {
             bool bBool;
             String scolbreak;
             
-            string stiltle = Convert.ToString(((object[])fns.GetClientDetail("Name", CodeNo, 0))[9]);
+            string stiltle = Convert.ToString(fns.GetClientDetail("Name", CodeNo, 0)[9]);
 
             // HeaderStart is used when fPage is true, and HeaderFirstPageStart otherwise.
             if (fPage) mrtf.HeaderStart();

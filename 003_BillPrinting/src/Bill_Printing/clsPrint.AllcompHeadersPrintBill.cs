@@ -130,7 +130,7 @@ namespace Bill_Printing
                 if (drsm.Length == 0) continue;
                 System.Data.DataRow[] drTrans = dsBillTrans.Tables[0].Select("bill_id=" + Convert.ToInt32(billarry[rf]));
                 string codeNo = Convert.ToString(drsm[0]["CodeNo"]);
-                string party = Convert.ToString(((object[])new CalriMex.Pridedor().GetClientDetail("Name", codeNo, 0))[9]);
+                string party = Convert.ToString((new CalriMex.Pridedor().GetClientDetail("Name", codeNo, 0))[9]);
                 for (int copy = 1; copy <= Math.Max((short)1, noofcopyprint); copy++)
                 {
                     if (page++ > 0) objRTF.pagebreak();

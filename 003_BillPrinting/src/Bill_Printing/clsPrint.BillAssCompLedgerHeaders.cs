@@ -324,7 +324,7 @@ namespace Bill_Printing
             bool BoldFlag;
             // The party name is taken from element 9 of the array returned by GetClientDetail; the
             // cast throws if that call does not return an object array.
-            string PartyName = Convert.ToString(((object[])office.GetClientDetail("Name", CodeNo, 0))[9]);
+            string PartyName = Convert.ToString(office.GetClientDetail("Name", CodeNo, 0)[9]);
 
             //**************page start settings 
             if (fPage == true)
@@ -418,7 +418,7 @@ namespace Bill_Printing
             Pridedor office = new Pridedor();
             object[] objMatch = new object[100];
             bool BoldFlag;
-            string PartyName = Convert.ToString(((object[])office.GetClientDetail("Name", CodeNo, 0))[9]);
+            string PartyName = Convert.ToString(office.GetClientDetail("Name", CodeNo, 0)[9]);
 
             //**************page start settings 
             if (fPage == true)

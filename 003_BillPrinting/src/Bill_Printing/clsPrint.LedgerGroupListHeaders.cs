@@ -50,7 +50,7 @@ namespace Bill_Printing
             mrtf.FontName(ref FontName);
             bool b;
             string c = "All Company";
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\C", (object)"\\B", (object)c);
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", "\\B", c);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -109,7 +109,7 @@ namespace Bill_Printing
             // The marker strings are interleaved with the cell texts, and each marker sits just
             // before the caption it belongs to. The two empty strings fill the blank cells above
             // Date/Comp./Particulars.
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)"\\C", (object)e);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, "\\C", e);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             Colwidth = new short[5];
@@ -125,7 +125,7 @@ namespace Bill_Printing
             b = true;
             mrtf.FontBold(ref b);
             c = "Date"; d = "Comp."; e = "Particulars"; string f = "Debit"; string g = "Credit";
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)e, (object)"\\R", (object)f, (object)"\\R", (object)g);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, e, "\\R", f, "\\R", g);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -160,7 +160,7 @@ namespace Bill_Printing
             mrtf.FontName(ref FontName);
             bool b;
             string c = CompName;
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\C", (object)"\\B", (object)c);
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", "\\B", c);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -206,7 +206,7 @@ namespace Bill_Printing
             b = true;
             mrtf.FontBold(ref b);
             c = ""; string d = ""; string e = "Amount";
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)"\\C", (object)e);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, "\\C", e);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             Colwidth = new short[4];
@@ -219,7 +219,7 @@ namespace Bill_Printing
             b = true;
             mrtf.FontBold(ref b);
             c = "Date"; d = "Particulars"; e = "Debit"; string f = "Credit";
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)"\\R", (object)e, (object)"\\R", (object)f);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, "\\R", e, "\\R", f);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -252,7 +252,7 @@ namespace Bill_Printing
             mrtf.FontName(ref FontName);
             bool b;
             string c = CompName;
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\C", (object)"\\B", (object)c);
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", "\\B", c);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -297,7 +297,7 @@ namespace Bill_Printing
             b = true;
             mrtf.FontBold(ref b);
             c = ""; string d = ""; string e = "Amount";
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)"\\C", (object)e);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, "\\C", e);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             Colwidth = new short[4];
@@ -308,7 +308,7 @@ namespace Bill_Printing
             b = true;
             mrtf.FontBold(ref b);
             c = "Date"; d = "Particulars"; e = "Debit"; string f = "Credit";
-            RTFFunc.PrintInTable11(ref mrtf, (object)c, (object)d, (object)"\\R", (object)e, (object)"\\R", (object)f);
+            RTFFunc.PrintInTable11(ref mrtf, c, d, "\\R", e, "\\R", f);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -339,7 +339,7 @@ namespace Bill_Printing
             FontName = "Courier";
             mrtf.FontName(ref FontName);
             string c = "All Company";
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\C", (object)"\\B", (object)c);
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", "\\B", c);
             mrtf.MoveNextRow();
             mrtf.EndTable();
 
@@ -391,7 +391,7 @@ namespace Bill_Printing
             c = "S.No."; string d = "Comp."; string e = "Code"; string f = "Bill No."; string g = "Date"; string h = "Party Name"; string i = "Ass. year"; string j = "Panno"; string k = "Nature"; string l = "Amount";
             // Every caption is left-aligned except Amount, which carries the right marker so it
             // lines up over the figures.
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\L", (object)c, (object)"\\L", (object)d, (object)"\\L", (object)e, (object)"\\L", (object)f, (object)"\\L", (object)g, (object)"\\L", (object)h, (object)"\\L", (object)i, (object)"\\L", (object)j, (object)"\\L", (object)k, (object)"\\R", (object)l);
+            RTFFunc.PrintInTable11(ref mrtf, "\\L", c, "\\L", d, "\\L", e, "\\L", f, "\\L", g, "\\L", h, "\\L", i, "\\L", j, "\\L", k, "\\R", l);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             mrtf.HeaderEnd();
@@ -421,7 +421,7 @@ namespace Bill_Printing
             FontName = "Courier";
             mrtf.FontName(ref FontName);
             string c = "All Company";
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\C", (object)"\\B", (object)c);
+            RTFFunc.PrintInTable11(ref mrtf, "\\C", "\\B", c);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             Colwidth = new short[2];
@@ -477,7 +477,7 @@ namespace Bill_Printing
             c = "S.No."; string d = "Comp."; string e = "Code"; string f = ""; if (Mnotetype == 0) f += "Credit Note No."; else f += "Debit Note No."; string g = "Date"; string h = "Party Name"; string i = "Ass. year"; string j = "Panno"; string k = "Nature"; string l = "Amount";
             // The marker and caption pairs match the ten widths above. Only Amount is
             // right-aligned.
-            RTFFunc.PrintInTable11(ref mrtf, (object)"\\L", (object)c, (object)"\\L", (object)d, (object)"\\L", (object)e, (object)"\\L", (object)f, (object)"\\L", (object)g, (object)"\\L", (object)h, (object)"\\L", (object)i, (object)"\\L", (object)j, (object)"\\L", (object)k, (object)"\\R", (object)l);
+            RTFFunc.PrintInTable11(ref mrtf, "\\L", c, "\\L", d, "\\L", e, "\\L", f, "\\L", g, "\\L", h, "\\L", i, "\\L", j, "\\L", k, "\\R", l);
             mrtf.MoveNextRow();
             mrtf.EndTable();
             mrtf.HeaderEnd();

@@ -885,7 +885,7 @@ namespace Bill_Printing
                 Object[] clientArray = new Object[100];
                 // Element 9 of the client detail array is used as the client's name in the export
                 // heading. The array allocated on the line above is replaced by the returned one.
-                clientArray = (Object[])dealer.GetClientDetail("Name", CodeNo, 0);
+                clientArray = dealer.GetClientDetail("Name", CodeNo, 0);
                 w1 = Convert.ToString(clientArray[9]);
                 HttpContext.Current.Session["exheader1"] = PrintName;
                 HttpContext.Current.Session["exheader"] = "Ledger of " + w1 + " from " + datefrom + " To " + dateto;

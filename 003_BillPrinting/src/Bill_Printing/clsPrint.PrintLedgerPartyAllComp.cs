@@ -1092,7 +1092,7 @@ namespace Bill_Printing
 
             // The party name is element 9 of the array returned for CodeNo. The cast throws if the
             // result is not an object array.
-            var strCompName = Convert.ToString(((object[])Coffice.GetClientDetail("Name", CodeNo, 0))[9]);
+            var strCompName = Convert.ToString(Coffice.GetClientDetail("Name", CodeNo, 0)[9]);
             HttpContext.Current.Session["exheader1"] = "All Company";
             HttpContext.Current.Session["exheader"] = "Ledger of " + strCompName + " from " + datefrom + " To " + dateto;
             // These are the spreadsheet column widths for the five grid columns, in the same order

@@ -800,7 +800,7 @@ namespace Bill_Printing
                 // returned by GetClientDetail.
                 CalriMex.Pridedor cof = new CalriMex.Pridedor();
                   object[] outobj = new object[100];
-                  outobj = (object[])cof.GetClientDetail("Name", CodeNo, 0);
+                  outobj = cof.GetClientDetail("Name", CodeNo, 0);
                   string clientname = System.Convert.ToString(outobj[9]);
                   // The export reads the company name, title, widths and grid from these session
                   // keys. The widths "10~40~15~15" follow the four columns in order.

@@ -690,7 +690,7 @@ namespace Bill_Printing
                 HttpContext.Current.Session["exheader"] = "Service Tax Detail" + "  " + "for the period from" + " " + datefrom + " " + "To" + " " + dateto;
                 // There are twelve tilde-separated widths, one per export column, in column order.
                 HttpContext.Current.Session["exColwidth"] = "10~15~40~15~15~15~15~15~15~15~15~15";
-                HttpContext.Current.Session["DtChln"] = (DataTable)dtbl;
+                HttpContext.Current.Session["DtChln"] = dtbl;
                 return "";
             }
         }

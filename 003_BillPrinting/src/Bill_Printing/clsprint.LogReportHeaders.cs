@@ -22,7 +22,7 @@ namespace Bill_Printing
 				mrtf.HeaderFirstPageStart();
 			}
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)nTotSPC});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			// The border flags, ColumnHeight and Colwidth are shared class fields passed by ref to
 			// AddTable. They are reset here because a previous header leaves BottomBorder and
 			// TopBorder true.
@@ -51,7 +51,7 @@ namespace Bill_Printing
 			// The first cell ends where the Date column ends, so "Page No." lines up with the
 			// right side of the Date caption. The page number falls in the remaining cell, above
 			// Amount.
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)((codeSPC) + (partySPC) + (billnoSPC) + (dateSPC)), (int)(nTotSPC)});			
+			RTFFunc.DefineArray(ref Colwidth, new object[]{((codeSPC) + (partySPC) + (billnoSPC) + (dateSPC)), nTotSPC});			
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("R");			
 			FontSizeRTF = "11";
@@ -73,7 +73,7 @@ namespace Bill_Printing
 			fBold = true;
 			mrtf.FontBold(ref fBold);
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)(nTotSPC)});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			// Only the bottom border is switched on, so a line is drawn under the title. TopBorder
 			// stays false from the reset above.
 			BottomBorder = true;
@@ -108,7 +108,7 @@ namespace Bill_Printing
 			// Colwidth is short, so every edge, including nTotSPC, must stay within the short
 			// range.
 			Colwidth = new short[5];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)count, (int)count1, (int)count2, (int)count3, (int)countAmt});						
+			RTFFunc.DefineArray(ref Colwidth, new object[]{count, count1, count2, count3, countAmt});						
 			// Both borders must be set before AddTable, since the table reads the flags when it is
 			// created. The caption row then gets rules above and below.
 			BottomBorder = true; TopBorder = true;
@@ -153,7 +153,7 @@ namespace Bill_Printing
 				mrtf.HeaderFirstPageStart();
 			}
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)nTotSPC});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			TopBorder = false;
 			BottomBorder = false;
 			LeftBorder = false;
@@ -174,7 +174,7 @@ namespace Bill_Printing
 			Colwidth = new short[2];
 			// As in the bill header, the page row splits at the end of the Date column, matching
 			// the caption table below.
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)((codeSPC) + (partySPC) + (billnoSPC) + (dateSPC)), (int)(nTotSPC)});			
+			RTFFunc.DefineArray(ref Colwidth, new object[]{((codeSPC) + (partySPC) + (billnoSPC) + (dateSPC)), nTotSPC});			
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("R");			
 			FontSizeRTF = "11";
@@ -192,7 +192,7 @@ namespace Bill_Printing
 			fBold = true;
 			mrtf.FontBold(ref fBold);
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)(nTotSPC)});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			BottomBorder = true;
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("L");
@@ -207,7 +207,7 @@ namespace Bill_Printing
 			count3 = (codeSPC) + (partySPC) + (billnoSPC) + (dateSPC);
 			countAmt = (nTotSPC);
 			Colwidth = new short[5];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)count, (int)count1, (int)count2, (int)count3, (int)countAmt});						
+			RTFFunc.DefineArray(ref Colwidth, new object[]{count, count1, count2, count3, countAmt});						
 			BottomBorder = true; TopBorder = true;
 			FontSizeRTF = "10";
 			mrtf.FontSize(ref FontSizeRTF, ref FontSizeDOS);
@@ -238,7 +238,7 @@ namespace Bill_Printing
                 mrtf.HeaderFirstPageStart();
             }
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[]{(int)nTotSPC});
+            RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			TopBorder = false;
 			BottomBorder = false;
 			LeftBorder = false;
@@ -260,7 +260,7 @@ namespace Bill_Printing
 			Colwidth = new short[2];
             // The all-company split also counts CompSPC, because this layout has an extra company
             // column before Party Name.
-            RTFFunc.DefineArray(ref Colwidth, new object[]{(int)((codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC)), (int)(nTotSPC)});
+            RTFFunc.DefineArray(ref Colwidth, new object[]{((codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC)), nTotSPC});
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("R");			
 			FontSizeRTF = "11";
@@ -278,7 +278,7 @@ namespace Bill_Printing
 			fBold = true;
 			mrtf.FontBold(ref fBold);
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)(nTotSPC)});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			BottomBorder = true;
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("L");
@@ -309,7 +309,7 @@ namespace Bill_Printing
 			count4 = (codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC);
 			countAmt = (nTotSPC);
 			Colwidth = new short[6];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)count,(int)count1, (int)count2, (int)count3, (int)count4, (int)countAmt});						
+			RTFFunc.DefineArray(ref Colwidth, new object[]{count,count1, count2, count3, count4, countAmt});						
 			BottomBorder = true; TopBorder = true;
 			FontSizeRTF = "10";
 			mrtf.FontSize(ref FontSizeRTF, ref FontSizeDOS);
@@ -350,7 +350,7 @@ namespace Bill_Printing
                 mrtf.HeaderFirstPageStart();
             }
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[]{(int)nTotSPC});
+            RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			TopBorder = false;
 			BottomBorder = false;
 			LeftBorder = false;
@@ -369,7 +369,7 @@ namespace Bill_Printing
 			mrtf.MoveNextRow();			
 			mrtf.EndTable();
 			Colwidth = new short[2];
-            RTFFunc.DefineArray(ref Colwidth, new object[]{(int)((codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC)), (int)(nTotSPC)});			
+            RTFFunc.DefineArray(ref Colwidth, new object[]{((codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC)), nTotSPC});			
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("R");			
 			FontSizeRTF = "11";
@@ -387,7 +387,7 @@ namespace Bill_Printing
 			fBold = true;
 			mrtf.FontBold(ref fBold);
 			Colwidth = new short[1];
-			RTFFunc.DefineArray(ref Colwidth, new object[]{(int)(nTotSPC)});
+			RTFFunc.DefineArray(ref Colwidth, new object[]{nTotSPC});
 			BottomBorder = true;
 			mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 			mrtf.Alignment("L");
@@ -405,7 +405,7 @@ namespace Bill_Printing
 			count4 = (codeSPC) + (CompSPC) + (partySPC) + (billnoSPC) + (dateSPC);
 			countAmt = (nTotSPC);
 			Colwidth = new short[6];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (int)count, (int)count1, (int)count2, (int)count3, (int)count4, (int)countAmt });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { count, count1, count2, count3, count4, countAmt });
 			BottomBorder = true; TopBorder = true;
 			FontSizeRTF = "10";
 			mrtf.FontSize(ref FontSizeRTF, ref FontSizeDOS);

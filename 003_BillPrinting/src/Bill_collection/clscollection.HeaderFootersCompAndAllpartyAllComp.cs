@@ -25,7 +25,7 @@ namespace Bill_collection
 			// The party record is looked up by CodeNo. Index 9 is read as the address and index 3
 			// as the station, so the returned array must have at least ten elements.
 			// Convert.ToString turns a null entry into an empty string.
-			object[] objData = (object[]) GetInfo.GetClientDetail("Name", CodeNo, 0);
+			object[] objData =  GetInfo.GetClientDetail("Name", CodeNo, 0);
 			Address = Convert.ToString(objData[9]);
 			Station = Convert.ToString(objData[3]);
 			// When fPage is true the header is opened with HeaderStart, otherwise with
@@ -149,7 +149,7 @@ namespace Bill_collection
 			string Address;
 			string Station = "";
 			object[] objSeries = new object[100];
-			object[] objData = (object[]) GetInfo.GetClientDetail("Name", CodeNo, 0);
+			object[] objData =  GetInfo.GetClientDetail("Name", CodeNo, 0);
 			Address = Convert.ToString(objData[9]);
 			Station = Convert.ToString(objData[3]);
 			if (fPage)

@@ -238,7 +238,7 @@ namespace Bill_collection
                     // The value 1 + 2 turns on the top and bottom rule for the carried-forward
                     // table. It is reset to 0 after the page break, so the brought-forward table
                     // has no rules.
-                    TopBotBothBorder = (byte)(1 + 2);
+                    TopBotBothBorder = (1 + 2);
                     RTFFunc.DefineArray(ref Colwidth, DArrwid(1000, 800, 5600, 1500, 1500, 1400, 1000, 1000, 1000, 1000));
                     TopLineDisplay = new short[1];
                     // Only column 7, the amount column, gets a top line above the carried-forward
@@ -368,7 +368,7 @@ namespace Bill_collection
             col10 = Convert.ToString(tdspenrecv);
             if (ExcelFlag == 0)
             {
-                TopBotBothBorder = (byte)(1 + 2);
+                TopBotBothBorder = (1 + 2);
                 RTFFunc.DefineArray(ref Colwidth, DArrwid(1000, 800, 5600, 1500, 1500, 1400, 1000, 1000, 1000, 1000));
                 TopLineDisplay = new short[4];
                 // The top line sits over the four numeric columns (amount, discount, TDS received,

@@ -245,7 +245,7 @@ namespace Bill_collection
                     rep.FontName(ref FontName);
                     rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                     ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                     FontRotateOnMergeRow, ref strShowShadow);
                     sno = "";
                     PartyName = "Balance C/F";
@@ -275,7 +275,7 @@ namespace Bill_collection
                     rep.FontName(ref FontName);
                     rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                     ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                     FontRotateOnMergeRow, ref strShowShadow);
                     sno = "";
                     PartyName = "Balance B/F";
@@ -340,7 +340,7 @@ namespace Bill_collection
                                 rep.FontName(ref FontName);
                                 rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                                 ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                                ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                                ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                                 FontRotateOnMergeRow, ref strShowShadow);
                                 bState = true;
                                 rep.FontBold(ref bState);
@@ -359,14 +359,14 @@ namespace Bill_collection
                             rep.FontName(ref FontName);
                             rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                             ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                             FontRotateOnMergeRow, ref strShowShadow);
                             // A two-column table, 600 plus 15200 twips, spans the full width so
                             // the cost-center heading is not clipped by the narrow detail columns.
                             RTFFunc.DefineArray(ref Colwidth, DArrwid(600, 15200));
                             rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                             ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                             FontRotateOnMergeRow, ref strShowShadow);
                             RTFFunc.PrintInTable11(ref rep, "", "");
                             rep.MoveNextRow();
@@ -387,7 +387,7 @@ namespace Bill_collection
                             RTFFunc.DefineArray(ref Colwidth, DArrwid(600, 800, 1400, 1500, 1500, 6000, 1000, 1000, 1000, 1000));
                             rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                             ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                            ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                             FontRotateOnMergeRow, ref strShowShadow);
                         }
                         else
@@ -501,7 +501,7 @@ namespace Bill_collection
                     rep.FontName(ref FontName);
                     rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                     ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                     FontRotateOnMergeRow, ref strShowShadow);
                     bState = true;
                     rep.FontBold(ref bState);
@@ -540,7 +540,7 @@ namespace Bill_collection
                 rep.FontName(ref FontName);
                 rep.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
                                 ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
-                                ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, (bool)inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
+                                ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
                                 FontRotateOnMergeRow, ref strShowShadow);
                 bState = true;
                 rep.FontBold(ref bState);

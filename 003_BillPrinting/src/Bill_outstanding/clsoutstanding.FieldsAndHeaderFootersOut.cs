@@ -83,7 +83,7 @@ namespace Bill_outstanding
             BottomBorder = false;
             LeftBorder = false;
             RightBorder = false;
-            ColumnHeight = (short)(300);  // Col header
+            ColumnHeight = 300;  // Col header
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                           ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                           ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -104,7 +104,7 @@ namespace Bill_outstanding
             // Two cells: the left one ends at the start of the Amount column and holds "Page No."
             // right-aligned, and the page number sits in the cell above the Amount column.
             Colwidth = new short[2];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)p_6, (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { p_6, nTotSPC });
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                    ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                                    ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -133,7 +133,7 @@ namespace Bill_outstanding
             // The dated title spans the full width. BottomBorder is set so a rule is drawn between
             // the title and the column headings.
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { nTotSPC });
             BottomBorder = true;
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                   ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
@@ -154,7 +154,7 @@ namespace Bill_outstanding
             // The right edges here must match the edges used by the data rows, or the headings
             // will not line up with their columns.
             Colwidth = new short[6];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)p_2, (object)p_3, (object)p_4, (object)p_5, (object)p_6, (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { p_2, p_3, p_4, p_5, p_6, nTotSPC });
 
             // TopBorder and BottomBorder are left true when this method returns, because the
             // fields are shared by the whole class.
@@ -224,7 +224,7 @@ namespace Bill_outstanding
             BottomBorder = false;
             LeftBorder = false;
             RightBorder = false;
-            ColumnHeight = (short)(300);  // Col header
+            ColumnHeight = 300;  // Col header
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                           ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                           ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -241,7 +241,7 @@ namespace Bill_outstanding
             mrtf.EndTable();
 
             Colwidth = new short[2];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)p_5, (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { p_5, nTotSPC });
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                    ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                                    ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -266,7 +266,7 @@ namespace Bill_outstanding
             mrtf.FontBold(ref pBold);
 
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { nTotSPC });
             BottomBorder = true;
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                   ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
@@ -284,7 +284,7 @@ namespace Bill_outstanding
 
             // There are five right edges here, one for each of the five headings printed below.
             Colwidth = new short[5]; 
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)p_2, (object)p_3, (object)p_4, (object)p_5, (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { p_2, p_3, p_4, p_5, nTotSPC });
 
             BottomBorder = true;
             TopBorder = true;
@@ -340,7 +340,7 @@ namespace Bill_outstanding
             // All four borders are cleared in one statement, so the title row and the page-number
             // row print without lines.
             TopBorder = BottomBorder = LeftBorder = RightBorder = false;
-            ColumnHeight = (short)(300);  // Col header
+            ColumnHeight = 300;  // Col header
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                           ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                           ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -359,7 +359,7 @@ namespace Bill_outstanding
             Colwidth = new short[2];
             // The page-number cell is a fixed 1500 units at the right edge. A nTotSPC below 1500
             // would give the first edge a negative value.
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)(nTotSPC - 1500), (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { (nTotSPC - 1500), nTotSPC });
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                    ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                                    ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -384,7 +384,7 @@ namespace Bill_outstanding
             mrtf.FontBold(ref pBold);
 
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { nTotSPC });
             BottomBorder = true;
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                   ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
@@ -403,7 +403,7 @@ namespace Bill_outstanding
             // Six entries are given, one for each heading below, in the order Code, Party Name,
             // Bill No., Bill particular, Date and Amount. Colwidth still has length 1 here and is
             // passed by ref to be refilled.
-            RTFFunc.DefineArray(ref Colwidth, DArrwid(new object[] { (object)1800, (object)4600 ,(object)1800 , (object)5000, (object)1400, (object)1200 }));
+            RTFFunc.DefineArray(ref Colwidth, DArrwid(new object[] { 1800, 4600 ,1800 , 5000, 1400, 1200 }));
 
             BottomBorder = TopBorder = true;
 
@@ -459,7 +459,7 @@ namespace Bill_outstanding
             BottomBorder = false;
             LeftBorder = false;
             RightBorder = false;
-            ColumnHeight = (short)(300);  // Col header
+            ColumnHeight = 300;  // Col header
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                           ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                           ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -478,7 +478,7 @@ namespace Bill_outstanding
             Colwidth = new short[2];
             // The left cell ends where Amount begins, so the page number prints above the Amount
             // column.
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)(codeSPC + partySPC + billnoSPC + dateSPC), (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { (codeSPC + partySPC + billnoSPC + dateSPC), nTotSPC });
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                    ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                                    ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -503,7 +503,7 @@ namespace Bill_outstanding
             mrtf.FontBold(ref pBold);
 
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { nTotSPC });
             BottomBorder = true;
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                   ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
@@ -522,7 +522,7 @@ namespace Bill_outstanding
             Colwidth = new short[5];
             // These are cumulative right edges. For example, code 1000, party 4000, billno 1500,
             // date 1200 and a total of 9000 give edges 1000, 5000, 6500, 7700 and 9000.
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)codeSPC, (object)(codeSPC + partySPC), (object)(codeSPC + partySPC + billnoSPC),(object)(codeSPC + partySPC + billnoSPC + dateSPC), (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { codeSPC, (codeSPC + partySPC), (codeSPC + partySPC + billnoSPC),(codeSPC + partySPC + billnoSPC + dateSPC), nTotSPC });
 
             BottomBorder = true;
             TopBorder = true;
@@ -576,7 +576,7 @@ namespace Bill_outstanding
             BottomBorder = false;
             LeftBorder = false;
             RightBorder = false;
-            ColumnHeight = (short)(300);  // Col header
+            ColumnHeight = 300;  // Col header
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                           ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                           ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -593,7 +593,7 @@ namespace Bill_outstanding
             mrtf.EndTable();
 
             Colwidth = new short[2];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)(codeSPC + partySPC + billnoSPC + dateSPC), (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { (codeSPC + partySPC + billnoSPC + dateSPC), nTotSPC });
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                    ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
                                    ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment,
@@ -618,7 +618,7 @@ namespace Bill_outstanding
             mrtf.FontBold(ref pBold);
 
             Colwidth = new short[1];
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { nTotSPC });
             BottomBorder = true;
             mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay,
                                   ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder,
@@ -637,7 +637,7 @@ namespace Bill_outstanding
             Colwidth = new short[5];
             // The right edges here must stay the same as in headerFooter_Out so that both reports
             // line up with the same data rows.
-            RTFFunc.DefineArray(ref Colwidth, new object[] { (object)codeSPC, (object)(codeSPC + partySPC), (object)(codeSPC + partySPC + billnoSPC), (object)(codeSPC + partySPC + billnoSPC + dateSPC), (object)nTotSPC });
+            RTFFunc.DefineArray(ref Colwidth, new object[] { codeSPC, (codeSPC + partySPC), (codeSPC + partySPC + billnoSPC), (codeSPC + partySPC + billnoSPC + dateSPC), nTotSPC });
 
             BottomBorder = true;
             TopBorder = true;
