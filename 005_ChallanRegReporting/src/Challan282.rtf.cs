@@ -11,7 +11,7 @@ public partial class Printing
             obj.EndTable();
             // A single full-width column with every border off acts as an empty spacer table
             // before the payment grid.
-            RtfFunc.DefineArray(ref colwidth, (int)10100);
+            RtfFunc.DefineArray(ref colwidth, 10100);
             setBorder(false, false, false, false);
             addTable();
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5, 6);
@@ -81,7 +81,7 @@ public partial class Printing
             // right bank block keeps its 6100 to 10100 boundaries.
             RtfFunc.DefineArray(ref colwidth, 100, 1100, 1800, 3100, 4300, 5100, 6000, 6100, 6200, 10000, 10100);
             MergeValue = "1-1~2~3~4~5~6~7~8~9~10~11";
-            RtfFunc.DefineArray(ref LeftLineRemove, (int)0);
+            RtfFunc.DefineArray(ref LeftLineRemove, 0);
             addTable();
 
             // These headers line up with the eleven boundaries in colwidth just above. Changing
@@ -155,7 +155,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2);
             RtfFunc.DefineArray(ref colwidth, 100, 1800, 6100, 6200, 10000, 10100);
             MergeValue = "1-1~2~3~4~5~6";
-            RtfFunc.DefineArray(ref TopLineDisplay, (int)0);
+            RtfFunc.DefineArray(ref TopLineDisplay, 0);
             addTable();
             // PaymentMode "3" names the e-payment bank. Every other mode uses the bank and branch
             // fields.
@@ -190,8 +190,8 @@ public partial class Printing
             RtfFunc.PrintInTable(ref obj, "", "", "", "", "", "");
             RtfFunc.PrintInTable(ref obj, "\\L", "Date", "\\+9", dtChallanDate, "\\R", "Signature of person making Payment", "", "\\L", "Rs.", "");
             RtfFunc.DefineArray(ref TopLineDisplay, 1, 2, 3);
-            RtfFunc.DefineArray(ref LeftLineRemove, (int)0);
-            RtfFunc.DefineArray(ref RightLineRemove, (int)0);
+            RtfFunc.DefineArray(ref LeftLineRemove, 0);
+            RtfFunc.DefineArray(ref RightLineRemove, 0);
             RtfFunc.DefineArray(ref colwidth, 6200, 10000, 10100);
             MergeValue = "1-1~2~3";
             // Only the left and right outer borders are switched on here, which frames the
@@ -200,7 +200,7 @@ public partial class Printing
             addTable();
             RtfFunc.PrintInTable(ref obj, "", "", "");
             RtfFunc.PrintInTable(ref obj, "\\C", "Taxpayers Counterfoil(To be Filed up by the tax payer )", "SPACE FOR BANK SEAL", "");
-            RtfFunc.DefineArray(ref TopLineDisplay, (int)0);
+            RtfFunc.DefineArray(ref TopLineDisplay, 0);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 4);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
             RtfFunc.DefineArray(ref colwidth, 100, 2200, 4200, 6200, 10000, 10100);

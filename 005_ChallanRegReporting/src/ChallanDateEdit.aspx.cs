@@ -182,12 +182,12 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
         softNo = Convert.ToInt32(ss);
         LblSwName.Text = "";
         LblSwName.Text = "Renlarel" + ss.ToString();
-        if (ss == (CalriMex.CommFunctions.sSoftwares)0)
+        if (ss == 0)
             LblSwName.Text = ss.ToString();
         string codeNo = "";
         if (Request.QueryString["CodeNo"] != null)
             codeNo = Request.QueryString["CodeNo"];
-        if (ss == (CalriMex.CommFunctions.sSoftwares)0)
+        if (ss == 0)
             ds = dc.FillChallanRegister(UserId);
         else
             ds = dc.FillChallanRegister(UserId, ss);

@@ -38,7 +38,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
             {
                 string strYear = "2008-2009";
                 if (Session["SoftNo"] != null)
-                    strYear = CalriMex.CommFunctions.SwYear.sGetYear((int)((int)Session["SoftNo"]));
+                    strYear = CalriMex.CommFunctions.SwYear.sGetYear(((int)Session["SoftNo"]));
                 else
                     strYear = CalriMex.CommFunctions.SwYear.sGetYear(1);
 
@@ -165,7 +165,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
            
             string strYear = "2008-2009";
 
-            strYear = CalriMex.CommFunctions.SwYear.sGetYear((int)((int)ii));
+            strYear = CalriMex.CommFunctions.SwYear.sGetYear(((int)ii));
 
             
 

@@ -98,7 +98,7 @@ public class ChallanRegister_FrmRateSetup : System.Web.UI.Page, System.Web.Sessi
         UserWebGrid1.StringType = ("2~3~4");
         UserWebGrid1.ColumnAlign = ("L~R~R~R");
         UserWebGrid1.DataSource = ds;
-        ((Control)UserWebGrid1).DataBind();
+        UserWebGrid1.DataBind();
         UserWebGrid1.setReadOnlyCells(ColumnType.UnFreeze, 0, 0, 5, 1, "#FFFFCC");
         int UsId = 0;
         UsId = Convert.ToInt32(Session["UserId"]);

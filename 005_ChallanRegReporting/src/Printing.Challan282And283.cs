@@ -242,7 +242,7 @@ public partial class Printing
             // them, later calls that rely on them being 0 or false would see the new values. The
             // finished document replaces any earlier "ChlReport" value in the session, so only the
             // most recent challan for the session is kept.
-            HttpContext.Current.Session["ChlReport"] = (object)obj.closeRTFWeb(ref byZero, ref byZero, ref bFalse, ref bFalse);
+            HttpContext.Current.Session["ChlReport"] = obj.closeRTFWeb(ref byZero, ref byZero, ref bFalse, ref bFalse);
         }
 
         private void headingChallan283()

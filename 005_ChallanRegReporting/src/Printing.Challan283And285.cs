@@ -253,7 +253,7 @@ public partial class Printing
 		void headingChallan285()
 		{
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)10100});
+			10100});
 			ColumnHeight=280;
 			inncol=true;
 			setBorder(false,false,false,false);
@@ -263,13 +263,13 @@ public partial class Printing
 			MergeValue="1-1~2~3~4";
 			setBorder(true,false,false,false);
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)3000,(object)7000,(object)10000,(object)10100});
+			3000,7000,10000,10100});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)2,(object)3});
+			2,3});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)1,(object)2});
+			1,2});
 			RtfFunc.DefineArray(ref TopLineDisplay, new object[]{
-			(object)1,(object)2,(object)3});
+			1,2,3});
 			addTable();
 			FontSizeRTF="9";
 			obj.FontSize(ref FontSizeRTF,ref byZero);
@@ -293,13 +293,13 @@ public partial class Printing
 			obj.MoveNextRow();
 			MergeValue="1-1~2~3~4~5~6~7~8~9";
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			RtfFunc.DefineArray(ref TopLineDisplay, new object[]{
-			(object)2,(object)4,(object)5,(object)6,(object)8});
+			2,4,5,6,8});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)5,(object)6});
+			5,6});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)4,(object)5});
+			4,5});
 			setBorder(false,false,false,false);
 			addTable();
 			FontSizeRTF="8";
@@ -309,20 +309,20 @@ public partial class Printing
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\C","","","", " ","","","","",""});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)5,(object)5});
+			5,5});
 			MergeValue="1-1~2~3~4~5~6~7~8~9";
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			setBorder(false,false,true,true);
 			addTable();
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)5,(object)5});
+			5,5});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			addTable();
 			obj.TypeTableText(ref sBlank);
 			obj.FontBold(ref bTrue);
@@ -349,18 +349,18 @@ public partial class Printing
 			obj.TypeTableText(ref sBlank);
 			obj.MoveNextRow();
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)5,(object)6});
+			5,6});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)4,(object)5});
+			4,5});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\C","","\\B","ITNS","","\\L","","","","","",""});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)8});
+			8});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			addTable();
 			obj.Alignment("C");
 			obj.TypeTableText(ref sBlank);
@@ -387,31 +387,31 @@ public partial class Printing
 			obj.TypeTableText(ref sBlank);
 			obj.MoveNextRow();
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)8});
+			8});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)5,(object)6});
+			5,6});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)4,(object)5});
+			4,5});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)2000,(object)2100,(object)6800,(object)7500,(object)7900,(object)8000,(object)10000,(object)10100});
+			100,2000,2100,6800,7500,7900,8000,10000,10100});
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\C","","","","\\L","","","","","",""});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)3});
+			2,3});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)2,(object)3,(object)4});
+			2,3,4});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)1,(object)2,(object)3});
+			1,2,3});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)5000,(object)10000,(object)10100});
+			100,5000,10000,10100});
 			setBorder(false,false,true,true);
 			MergeValue="1-1~2~3~4";
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","\\+9","Permanent Account Number","",""});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)2});
+			2,2});
 			obj.TypeTableText(ref sBlank);
 			obj.Alignment("L");
 			// ToString on the "PanNo" entry throws if the value is missing or null; if it is only
@@ -451,62 +451,62 @@ public partial class Printing
 			FontSizeRTF="8";
 			obj.FontSize(ref FontSizeRTF,ref byZero);
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)3});
+			2,3});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)5000,(object)10000,(object)10100});
+			100,5000,10000,10100});
 			setBorder(false,false,false,false);
 			MergeValue="1-1~2~3~4";
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","Full Name","","" });
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)2});
+			2,2});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)10000,(object)10100});
+			100,10000,10100});
 			setBorder(false,false,true,true);
 			MergeValue="1-1~2~3";
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","\\B",chD.DeductorData["Name"].ToString(),"" });
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)3});
+			2,3});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)5000,(object)10000,(object)10100});
+			100,5000,10000,10100});
 			setBorder(false,false,false,false);
 			MergeValue="1-1~2~3~4";
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)2,(object)3,(object)4});
+			2,3,4});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)1,(object)2,(object)3});
+			1,2,3});
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","Complete Address With City and State","","" });
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)2});
+			2,2});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)10000,(object)10100});
+			100,10000,10100});
 			setBorder(false,false,true,true);
 			MergeValue="1-1~2~3";
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","\\B",chD.DeductorData["draddress"].ToString(),"" });
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)3,
-			(object)4,(object)5});
+			2,3,
+			4,5});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)2,(object)0});
+			2,0});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)1,(object)0});
+			1,0});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)1300,(object)4000,(object)7000,(object)10000,(object)10100});
+			100,1300,4000,7000,10000,10100});
 			setBorder(false,false,false,false);
 			MergeValue="1-1~2~3~4~5~6";
 			addTable();
@@ -516,13 +516,13 @@ public partial class Printing
 			"\\L","","Tel. No.","\\B",chD.DeductorData["mobile"].ToString(),"\\R","Pin","\\B","\\L",
 			chD.DeductorData["pincode"].ToString(),"" });
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)3,(object)5});
+			3,5});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)2,(object)3,(object)4,(object)5,(object)6});
+			2,3,4,5,6});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)1,(object)2,(object)3,(object)4,(object)5});
+			1,2,3,4,5});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)1300,(object)4000,(object)7000,(object)10000,(object)10100});
+			100,1300,4000,7000,10000,10100});
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\L","","","","","","" });
@@ -534,24 +534,24 @@ public partial class Printing
 		void midSection285()
 		{
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)2,(object)2});
+			2,2});
 			RtfFunc.DefineArray(ref LeftLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref RightLineRemove, new object[]{
-			(object)0});
+			0});
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)10000,(object)10100});
+			100,10000,10100});
 			setBorder(false,false,true,true);
 			MergeValue="1-1~2~3";
 			addTable();
 			RtfFunc.PrintInTable(ref obj, new object[]{
 			"\\C","","\\B","Type of Payment(Tick One)","" });
 			RtfFunc.DefineArray(ref TopLineDisplay,new object[]{
-			(object)3});
+			3});
 			// Each option row fills four cells: a spacer, the label up to 9600, the tick cell up
 			// to 9900, and two spacers.
 			RtfFunc.DefineArray(ref colwidth, new object[]{
-			(object)100,(object)9600,(object)9900,(object)10000,(object)10100});
+			100,9600,9900,10000,10100});
 			MergeValue="1-1~2~3~4~5";
 			addTable();
 			firstRow();

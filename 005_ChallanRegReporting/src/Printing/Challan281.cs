@@ -143,7 +143,7 @@ public partial class Printing
 
             // A single full-width cell, 10100 wide, with no borders, acting as a spacer above the
             // form.
-            RtfFunc.DefineArray(ref colwidth, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 10000 + 100);
             ColumnHeight = 280;
             inncol = true;
             setBorder(false, false, false, false);
@@ -152,7 +152,7 @@ public partial class Printing
             MergeValue = "1-1~2~3~4~5";
             setBorder(true, false, false, false);
             // Widths are cumulative right edges, e.g. 100 then 2100 gives a 2000 wide second cell.
-            RtfFunc.DefineArray(ref colwidth, 100, (int)2000 + 100, (int)7000, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 2000 + 100, 7000, 10000, 10000 + 100);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 4, 5);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4);
             RtfFunc.DefineArray(ref TopLineDisplay, 1, 2, 3);
@@ -165,7 +165,7 @@ public partial class Printing
             RtfFunc.PrintInTable(ref obj, "\\C", "", "", "\\B", "T.D.S./T.C.S. TAX CHALLAN", "\\R", "Single(Copy to be sent the ZAO)", "");
 
             MergeValue = "1-1~2~3~4~5~6~7";
-            RtfFunc.DefineArray(ref colwidth, 100, (int)1600, (int)1700, (int)8800, (int)8900, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 1600, 1700, 8800, 8900, 10000, 10000 + 100);
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 4, 6);
             // A single 0 clears the list so that lines removed by the previous row do not carry
             // over.
@@ -180,7 +180,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 0);
             addTable();
 
-            RtfFunc.DefineArray(ref colwidth, 100, (int)1600, (int)1700, (int)8800, (int)8900, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 1600, 1700, 8800, 8900, 10000, 10000 + 100);
             MergeValue = "1-1~2~3~4~5~6~7";
             RtfFunc.PrintInTable(ref obj, "\\C", "", "\\B", "CHALLAN NO./", "", "\\C", "TAX DEDUCTED/COLLECTED AT SOURCE FROM ", "", "\\C", "Year", "");
             RtfFunc.DefineArray(ref LeftLineRemove, 0);
@@ -190,7 +190,7 @@ public partial class Printing
             // Eleven cells: each tick column sits just after its label, e.g. 4500 to 4800 for
             // company deductees.
             MergeValue = "1-1~2~3~4~5~6~7~8~9~10~11";
-            RtfFunc.DefineArray(ref colwidth, 100, (int)1600, (int)1700, (int)4500, (int)4800, (int)8400, (int)8700, (int)8800, (int)8900, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 1600, 1700, 4500, 4800, 8400, 8700, 8800, 8900, 10000, 10000 + 100);
             setBorder(false, false, true, true);
             addTable();
 
@@ -254,7 +254,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 3);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 4);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)5000, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 5000, 10000, 10000 + 100);
             setBorder(false, false, true, true);
             MergeValue = "1-1~2~3~4";
             addTable();
@@ -306,7 +306,7 @@ public partial class Printing
             obj.FontSize(ref FontSizeRTF, ref byZero);
 
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 3);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)5000, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 5000, 10000, 10000 + 100);
             setBorder(false, false, false, false);
             MergeValue = "1-1~2~3~4";
             addTable();
@@ -316,7 +316,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref RightLineRemove, 0);
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 2);
 
-            RtfFunc.DefineArray(ref colwidth, 100, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 10000, 10000 + 100);
             setBorder(false, false, true, true);
             MergeValue = "1-1~2~3";
             addTable();
@@ -326,7 +326,7 @@ public partial class Printing
                 RtfFunc.PrintInTable(ref obj, "\\L", "", "\\B", chD.DeductorName,"");
 
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 3);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)5000, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 5000, 10000, 10000 + 100);
             setBorder(false, false, false, false);
             // Label rows have no side borders; the value rows below them add left and right
             // borders.
@@ -339,7 +339,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref LeftLineRemove, 0);
             RtfFunc.DefineArray(ref RightLineRemove, 0);
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 2);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 10000, 10000 + 100);
             setBorder(false, false, true, true);
             MergeValue = "1-1~2~3";
             addTable();
@@ -350,7 +350,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref RightLineRemove, 1, 0);
 
             // The last edge is 11000 - 900, that is 10100, the same right edge as the other rows.
-            RtfFunc.DefineArray(ref colwidth, 100, (int)1300, (int)4000, (int)7000, (int)10000, (int)11000 - 900);
+            RtfFunc.DefineArray(ref colwidth, 100, 1300, 4000, 7000, 10000, 11000 - 900);
             setBorder(false, false, false, false);
             MergeValue = "1-1~2~3~4~5~6";
             addTable();
@@ -361,7 +361,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 3, 5);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 4, 5, 6);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4, 5);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)1300, (int)4000, (int)7000, (int)10000, (int)11000 - 900);
+            RtfFunc.DefineArray(ref colwidth, 100, 1300, 4000, 7000, 10000, 11000 - 900);
             addTable();
             RtfFunc.PrintInTable(ref obj, "\\L", "", "", "", "", "", "");
 
@@ -373,7 +373,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 6, 7, 8);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 4, 5, 7, 8);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4, 6, 7);
-            RtfFunc.DefineArray(ref colwidth, 100, (int)4000, (int)5000, (int)6000, 6100, 6200, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 100, 4000, 5000, 6000, 6100, 6200, 10000, 10000 + 100);
             MergeValue = "1-1~2~3~4~5~6~7~8";
             addTable();
 
@@ -384,7 +384,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref LeftLineRemove, 5, 6);
             RtfFunc.DefineArray(ref RightLineRemove, 4, 5);
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 0);
-            RtfFunc.DefineArray(ref colwidth, (int)5700, (int)6000, (int)6100, 6200, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 5700, 6000, 6100, 6200, 10000, 10000 + 100);
             MergeValue = "1-1~2~3~4~5~6";
             addTable();
 
@@ -412,7 +412,7 @@ public partial class Printing
             obj.MoveNextRow();
 
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 5);
-            RtfFunc.DefineArray(ref colwidth, (int)5700, (int)6000, (int)6100, 6200, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 5700, 6000, 6100, 6200, 10000, 10000 + 100);
             MergeValue = "1-1~2~3~4~5~6";
             RtfFunc.DefineArray(ref LeftLineRemove, 0);
             RtfFunc.DefineArray(ref RightLineRemove, 0);
@@ -440,7 +440,7 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 2, 5);
             RtfFunc.DefineArray(ref LeftLineRemove, 2, 3, 5, 6);
             RtfFunc.DefineArray(ref RightLineRemove, 1, 2, 4, 5);
-            RtfFunc.DefineArray(ref colwidth, (int)5700, (int)6000, (int)6100, 6200, (int)10000, (int)10000 + 100);
+            RtfFunc.DefineArray(ref colwidth, 5700, 6000, 6100, 6200, 10000, 10000 + 100);
             MergeValue = "1-1~2~3~4~5~6";
             addTable();
             // Leaves space for the bank to write the date in day, month and year.
