@@ -26,9 +26,9 @@ namespace ChromeHelper
         public void Main(IWebDriver _driver)
         {
             _D = _driver;
-            _codeno = (string)nvc["codeno"] == null ? "" : nvc["codeno"].ToString();
-            _BId = (string)nvc["BId"] == null ? "" : nvc["BId"].ToString();
-            _Year = (string)nvc["iFYear"] == null ? "" : nvc["iFYear"].ToString();
+            _codeno = nvc["codeno"] == null ? "" : nvc["codeno"].ToString();
+            _BId = nvc["BId"] == null ? "" : nvc["BId"].ToString();
+            _Year = nvc["iFYear"] == null ? "" : nvc["iFYear"].ToString();
             switch (Program.Action)
             {
                 case "UECR": UploadECR(); break;

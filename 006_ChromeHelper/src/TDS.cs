@@ -2511,7 +2511,7 @@ namespace ChromeHelper
                                 string cNoDeductee = srvChlData[25] == "1" ? "Y" : "N";
 
                                 chlcRows = FindDriverElements(_D, By.XPath("//table[@id='matchdtab']/tbody/tr"), 1);
-                                ReadOnlyCollection<IWebElement> Inneroject = ((IWebElement)chlcRows[rCnt]).FindElements(By.TagName("td"));
+                                ReadOnlyCollection<IWebElement> Inneroject = chlcRows[rCnt].FindElements(By.TagName("td"));
 
                                 if (Inneroject[4].Text.Trim() == cPAN.Trim().Substring(0, 3) + "****" && Inneroject[5].Text.Trim() == cBSR && Inneroject[6].Text.Trim() == cTax)
                                 {
@@ -2671,7 +2671,7 @@ namespace ChromeHelper
                 int oData_Ln = chlcRows.Count;
                 for (int rCnt = 1; rCnt < oData_Ln; rCnt++)
                 {
-                    ReadOnlyCollection<IWebElement> chlcTCells = ((IWebElement)chlcRows[rCnt]).FindElements(By.TagName("td"));
+                    ReadOnlyCollection<IWebElement> chlcTCells = chlcRows[rCnt].FindElements(By.TagName("td"));
                     if (chlcTCells[2].GetProperty("title").Trim() != "0")
                     {
                         ScriptRunner("$('#" + rCnt.ToString() + "').click();",1);
@@ -2820,7 +2820,7 @@ namespace ChromeHelper
                             for (int rCnt = 1; rCnt < chlcRows.Count; rCnt++)
                             {
                                 chlcRows = FindDriverElements(_D, By.XPath("//table[@id='addChallanTab']/tbody/tr"), 1);
-                                ReadOnlyCollection<IWebElement> chlcTCells = ((IWebElement)chlcRows[rCnt]).FindElements(By.TagName("td"));
+                                ReadOnlyCollection<IWebElement> chlcTCells = chlcRows[rCnt].FindElements(By.TagName("td"));
                                 if (chlcTCells[1].Text.Trim() == PAN.Trim().Substring(0, 3) + "****" && chlcTCells[2].Text.Trim() == cDepDate && chlcTCells[3].Text.Trim() == cChequeNo)
                                 {
                                     ScriptRunner("$('#" + rCnt.ToString() + "').click();", 1);
