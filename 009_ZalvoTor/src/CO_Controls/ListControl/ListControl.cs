@@ -280,7 +280,7 @@ namespace CO_Controls.ListControl
                         // is 5, assuming every item starts with A to Z.
                         for (int i = 0; i < 25; i++)
                         {
-                            string str = Convert.ToString((char)((int)65 + i));
+                            string str = Convert.ToString((char)(65 + i));
                             // Text containing a quote would break this filter expression.
                             Dvw.RowFilter = DataTextField + " like '" + str + "%'";
                             stP += Dvw.Count;

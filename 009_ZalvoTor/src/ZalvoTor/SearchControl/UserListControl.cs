@@ -1343,7 +1343,7 @@ namespace ZalvoTor.SearchControl
 
             for (int v = 0; v < Grvw.Rows.Count; v++)
             {
-                GridViewRow gvr = ((GridViewRow)Grvw.Rows[v]);
+                GridViewRow gvr = Grvw.Rows[v];
 
                 if (gvr.RowType == DataControlRowType.DataRow)
                 {
