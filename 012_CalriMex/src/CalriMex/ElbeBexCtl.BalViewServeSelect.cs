@@ -13,7 +13,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			// The group is built and added between the two whitespace literals, so it renders
@@ -75,7 +75,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control60(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
 			global::ElbeBex.Ribbon_SmallItem @__ctrl1;
 			@__ctrl1 = this.__BuildControlRSIBalImp();
@@ -117,7 +117,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			@__ctrl1 = this.__BuildControlRGBalUtl();
@@ -166,7 +166,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control62(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
 			global::ElbeBex.Ribbon_SmallItem @__ctrl1;
 			@__ctrl1 = this.__BuildControlRSIBalStup();
@@ -203,7 +203,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			@__ctrl1 = this.__BuildControlRGBalBH();
@@ -289,7 +289,7 @@ namespace CalriMex
 			@__ctrl = new global::System.Web.UI.WebControls.View();
 			this.Vw_Bal = @__ctrl;
 			@__ctrl.ID = "Vw_Bal";
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                "));
 			global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
 			@__ctrl1 = this.__BuildControltblBal();
@@ -515,7 +515,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control67(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 383, true));
 			global::System.Web.UI.WebControls.DropDownList @__ctrl1;
 			@__ctrl1 = this.__BuildControlDDLServeFYear();
@@ -554,7 +554,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			@__ctrl1 = this.__BuildControlRGServeSelect();
@@ -602,7 +602,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control82(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
 			global::ElbeBex.Ribbon_SmallItem @__ctrl1;
 			@__ctrl1 = this.__BuildControlRSIServeST1();
@@ -641,7 +641,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			@__ctrl1 = this.__BuildControlRGServePinfo();
@@ -685,7 +685,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control84(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
 			global::ElbeBex.Ribbon_SmallItem @__ctrl1;
 			@__ctrl1 = this.__BuildControlRSIServeST3();
@@ -732,7 +732,7 @@ namespace CalriMex
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void __BuildControl__control85(global::System.Web.UI.Control @__ctrl)
 		{
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
 			global::ElbeBex.Ribbon_SmallItem @__ctrl1;
 			@__ctrl1 = this.__BuildControlRSIServeChEn();
@@ -781,7 +781,7 @@ namespace CalriMex
 			global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 			@__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
 			((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
-			global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+			global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
 			@__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
 			global::ElbeBex.Ribbon_Groups @__ctrl1;
 			@__ctrl1 = this.__BuildControlRGServeMainPage();

@@ -62,7 +62,7 @@ namespace CalriMex
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 15%;");
             // Children are added through IParserAccessor in the order they should render. Swapping
             // two AddParsedSubObject calls swaps them on the page.
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             // The whitespace literals only reproduce the indentation of the markup around the
             // group. They carry no content, but they are real child controls and shift child
             // indexes if anyone walks Controls by position.
@@ -110,7 +110,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control127(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem RSIPayPInfo = this.__BuildControlRSIPayPInfo();
             __parser.AddParsedSubObject(RSIPayPInfo);
@@ -141,7 +141,7 @@ namespace CalriMex
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control126() {
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight");
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups RGPayEmployer = this.__BuildControlRGPayEmployer();
             __parser.AddParsedSubObject(RGPayEmployer);
@@ -182,7 +182,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control129(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem RSIPayAddNew = this.__BuildControlRSIPayAddNew();
             __parser.AddParsedSubObject(RSIPayAddNew);
@@ -213,7 +213,7 @@ namespace CalriMex
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control128() {
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight");
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups RGPayEmployee = this.__BuildControlRGPayEmployee();
             __parser.AddParsedSubObject(RGPayEmployee);
@@ -348,7 +348,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control131(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             // The computation group lays its eight items out in a one-row table of four cells, two
             // items per cell. The opening literal holds the table, row and first cell tags. The
             // closing tags live in the literal at 332, so the two literals must stay paired.
@@ -415,7 +415,7 @@ namespace CalriMex
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control130() {
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight");
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups RGPayComput = this.__BuildControlRGPayComput();
             __parser.AddParsedSubObject(RGPayComput);
@@ -442,7 +442,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control133(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem RSIPayChal = this.__BuildControlRSIPayChal();
             __parser.AddParsedSubObject(RSIPayChal);
@@ -471,7 +471,7 @@ namespace CalriMex
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control132() {
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight");
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups RGPayChal = this.__BuildControlRGPayChal();
             __parser.AddParsedSubObject(RGPayChal);
@@ -512,7 +512,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control135(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem RSIPayLoanInst = this.__BuildControlRSIPayLoanInst();
             __parser.AddParsedSubObject(RSIPayLoanInst);
@@ -543,7 +543,7 @@ namespace CalriMex
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control134() {
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight");
-            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups RGPayDeduct = this.__BuildControlRGPayDeduct();
             __parser.AddParsedSubObject(RGPayDeduct);
@@ -583,7 +583,7 @@ namespace CalriMex
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control137(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem RSIPayNetPay = this.__BuildControlRSIPayNetPay();
             __parser.AddParsedSubObject(RSIPayNetPay);

@@ -22,7 +22,7 @@ namespace CalriMex
         private ElbeBex.Ribbon_SmallItem CreateSmallItem(string id, string text, string tooltip, string commandName)
         {
             ElbeBex.Ribbon_SmallItem item = new ElbeBex.Ribbon_SmallItem();
-            ((Control)item).ID = id;
+            item.ID = id;
             item.Text = text;
             item.Tooltip = tooltip;
             item.CommandName = commandName;
@@ -39,12 +39,12 @@ namespace CalriMex
             // content, so each small-item field is assigned only once the group has been
             // instantiated.
             group.LeftContentTemplate = new CompiledTemplateBuilder(buildItems);
-            ((Control)group).ID = id;
+            group.ID = id;
             group.Text = text;
             group.Tooltip = "";
             group.CommandName = commandName;
             group.GroupAlign = ElbeBex.Ribbon_Groups.GrpAlign.Left;
-            ((WebControl)group).Height = Unit.Pixel(50);
+            group.Height = Unit.Pixel(50);
             group.HeaderFontColor = "black";
             // A click on a group header goes to the same handler as its items, with the group's
             // CommandName.

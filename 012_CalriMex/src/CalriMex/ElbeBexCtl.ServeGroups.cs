@@ -71,7 +71,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control87(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             // The whitespace literals only add text between the controls in the markup. They can
             // be removed or resized without changing which controls exist.
@@ -130,7 +130,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 
@@ -212,7 +212,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control89(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             // The opening table, row and cell tags are split across literals around the controls.
             // Each literal must stay paired with its closing counterpart further down, or the
@@ -282,7 +282,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 
@@ -338,7 +338,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control91(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
 
@@ -381,7 +381,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 
@@ -463,7 +463,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control93(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
 
@@ -516,7 +516,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 
@@ -576,7 +576,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control95(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
 
@@ -636,7 +636,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control96(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
 
@@ -687,7 +687,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 
@@ -749,7 +749,7 @@ namespace CalriMex
         /// </summary>
         private void __BuildControl__control98(Control @__ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
 
@@ -796,7 +796,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl = new HtmlTableCell("td");
             @__ctrl.Attributes.Add("class", "RbnBrdRight");
 
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
 
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
 

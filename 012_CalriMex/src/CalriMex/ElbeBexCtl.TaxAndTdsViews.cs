@@ -15,7 +15,7 @@ namespace CalriMex
             @__ctrl = new HtmlTableCell("td");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 14.16%;");
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             // Literal whitespace is kept so the rendered HTML matches the markup's indentation.
             // Whitespace between inline elements can show as a visible gap, so removing it may
             // shift layout.
@@ -79,7 +79,7 @@ namespace CalriMex
         {
             // The template target is a container supplied by the group; items added through its
             // parser accessor become its children in the order added.
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
             // Dispatch is added before Clearing, so it renders first in the stacked pair.
             global::ElbeBex.Ribbon_SmallItem @__ctrl1 = this.__BuildControlRSITaxDipch();
@@ -124,7 +124,7 @@ namespace CalriMex
             @__ctrl = new HtmlTableCell("td");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 5%;");
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups @__ctrl1 = this.__BuildControlRGTaxCHPRT();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -171,7 +171,7 @@ namespace CalriMex
         {
             // 26AS is added before AdEs in the left template; Intimation stands alone in the right
             // template of the same group.
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem @__ctrl1 = this.__BuildControlRSITax26AS();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -202,7 +202,7 @@ namespace CalriMex
         [DebuggerNonUserCode()]
         private void __BuildControl__control40(System.Web.UI.Control __ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem @__ctrl1 = this.__BuildControlRSITaxIntm();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -240,7 +240,7 @@ namespace CalriMex
             @__ctrl = new HtmlTableCell("td");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdRight");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 14.16%;");
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups @__ctrl1 = this.__BuildControlRGTaxOfcAst();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -335,7 +335,7 @@ namespace CalriMex
             // reference; the ID must stay unique among the sibling views.
             this.VW_Tax = @__ctrl;
             @__ctrl.ID = "VW_Tax";
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                "));
             global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1 = this.__BuildControltblTax();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -367,7 +367,7 @@ namespace CalriMex
         [DebuggerNonUserCode()]
         private void __BuildControl__control45(System.Web.UI.Control __ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
             global::ElbeBex.Ribbon_SmallItem @__ctrl1 = this.__BuildControlRSITdsSW();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -397,7 +397,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl;
             @__ctrl = new HtmlTableCell("td");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight");
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            "));
             global::ElbeBex.Ribbon_Groups @__ctrl1 = this.__BuildControlRGTdsSelect();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -455,7 +455,7 @@ namespace CalriMex
             // case-sensitive, so the exact casing must be kept.
             this.Vw_Tds = @__ctrl;
             @__ctrl.ID = "Vw_Tds";
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                "));
             global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1 = this.__BuildControltblTds();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -468,7 +468,7 @@ namespace CalriMex
         [DebuggerNonUserCode()]
         private void __BuildControl__control50(System.Web.UI.Control __ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             // The left template holds only whitespace. The balance sheet "Last Visited Page" group
             // renders a header with an empty body, and its header click is the only action.
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                                    \r\n                                "));
@@ -500,7 +500,7 @@ namespace CalriMex
             HtmlTableCell @__ctrl;
             @__ctrl = new HtmlTableCell("td");
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight");
-            IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
+            IParserAccessor @__parser = @__ctrl;
             // Two whitespace runs are merged into one literal here; only whitespace, no markup, so
             // rendering is unaffected.
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                            \r\n                            "));
@@ -665,7 +665,7 @@ namespace CalriMex
         [DebuggerNonUserCode()]
         private void __BuildControl__control52(System.Web.UI.Control __ctrl)
         {
-            IParserAccessor @__parser = ((IParserAccessor)(__ctrl));
+            IParserAccessor @__parser = __ctrl;
             // The HTML table is opened in one literal and closed in the last one. The items sit
             // inside it in pairs, one pair per cell, so every literal that opens or closes a tag
             // must be edited together to keep the markup balanced.

@@ -14,7 +14,7 @@ namespace CalriMex
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control100(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             // The whitespace literals are kept as controls and rendered as-is. Removing them
             // changes only the HTML whitespace, not the layout.
@@ -50,7 +50,7 @@ namespace CalriMex
             __ctrl.Text = "Ofc Asist"; 
             // Unit.Parse with the invariant culture reads "50px" the same on any server culture
             // setting. An unparsable string throws FormatException during the build.
-            __ctrl.Height = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.CommandName = "ServeOfcAst"; 
             // Enum.Parse with ignoreCase true accepts "HEADSHORT" in any casing. It throws
             // ArgumentException if GrpAlign has no such member, which fails the whole control
@@ -69,7 +69,7 @@ namespace CalriMex
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl; 
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td"); 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdRight"); 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            ")); 
    
@@ -152,7 +152,7 @@ namespace CalriMex
             // table appears only when this view is selected.
             this.VW_Serve = __ctrl = new global::System.Web.UI.WebControls.View(); 
             __ctrl.ID = "VW_Serve"; 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                ")); 
    
@@ -182,7 +182,7 @@ namespace CalriMex
    
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control105(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    ")); 
    
@@ -204,7 +204,7 @@ namespace CalriMex
             __ctrl.Text = "Last Visited Page"; 
             // The height is parsed with the invariant culture so the pixel value does not depend
             // on the thread's culture.
-            __ctrl.Height = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.CommandName = "VatSelect"; 
             __ctrl.HeaderFontColor = "black"; 
             // The group header and the RSIVat item both raise VATLink_Click. CommandName
@@ -218,7 +218,7 @@ namespace CalriMex
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl; 
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td"); 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight"); 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            ")); 
    
@@ -270,7 +270,7 @@ namespace CalriMex
             // MultiView.
             this.Vw_Vat = __ctrl = new global::System.Web.UI.WebControls.View(); 
             __ctrl.ID = "Vw_Vat"; 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                ")); 
    
@@ -296,7 +296,7 @@ namespace CalriMex
    
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control110(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    ")); 
    
@@ -314,7 +314,7 @@ namespace CalriMex
             __ctrl.LeftContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control110)); 
             __ctrl.ID = "RGRocSelect"; 
             __ctrl.Text = "Last Visited Page"; 
-            __ctrl.Height = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.CommandName = "RocSelect"; 
             __ctrl.HeaderFontColor = "black"; 
             // The ROC header and the RSIRocSW item share ROCLink_Click. Only CommandName
@@ -328,7 +328,7 @@ namespace CalriMex
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl; 
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td"); 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight"); 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            ")); 
    
@@ -379,7 +379,7 @@ namespace CalriMex
             // Vw_Roc holds the ROC table and shows only when active.
             this.Vw_Roc = __ctrl = new global::System.Web.UI.WebControls.View(); 
             __ctrl.ID = "Vw_Roc"; 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                ")); 
    
@@ -405,7 +405,7 @@ namespace CalriMex
    
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control115(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    ")); 
    
@@ -423,7 +423,7 @@ namespace CalriMex
             __ctrl.LeftContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control115)); 
             __ctrl.ID = "RGCmaSelect"; 
             __ctrl.Text = "Last Visited Page"; 
-            __ctrl.Height = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.CommandName = "CmaSelect"; 
             __ctrl.HeaderFontColor = "black"; 
             // The CMA header and the RSICmaSW item share CMALink_Click. They are told apart by
@@ -437,7 +437,7 @@ namespace CalriMex
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl; 
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td"); 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight"); 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            ")); 
    
@@ -488,7 +488,7 @@ namespace CalriMex
             // Vw_Cma holds the CMA table and shows only when active.
             this.Vw_Cma = __ctrl = new global::System.Web.UI.WebControls.View(); 
             __ctrl.ID = "Vw_Cma"; 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                ")); 
    
@@ -514,7 +514,7 @@ namespace CalriMex
    
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control120(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    ")); 
    
@@ -532,7 +532,7 @@ namespace CalriMex
             __ctrl.LeftContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control120)); 
             __ctrl.ID = "RGChkSelect"; 
             __ctrl.Text = "Last Visited Page"; 
-            __ctrl.Height = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("50px", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.CommandName = "ChkSelect"; 
             __ctrl.HeaderFontColor = "black"; 
             // The cheque header and the RSIChkSW item share CHKLink_Click. They are told apart by
@@ -546,7 +546,7 @@ namespace CalriMex
             global::System.Web.UI.HtmlControls.HtmlTableCell __ctrl; 
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td"); 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "RbnBrdLeft RbnBrdRight"); 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            ")); 
    
@@ -597,7 +597,7 @@ namespace CalriMex
             // Vw_Chk holds the cheque table and shows only when active.
             this.Vw_Chk = __ctrl = new global::System.Web.UI.WebControls.View(); 
             __ctrl.ID = "Vw_Chk"; 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                ")); 
    
@@ -621,7 +621,7 @@ namespace CalriMex
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-size: 8pt;"); 
             // "100%" sizes the dropdown to its containing cell, so its width follows the cell and
             // not the option text.
-            __ctrl.Width = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("100%", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Width = global::System.Web.UI.WebControls.Unit.Parse("100%", global::System.Globalization.CultureInfo.InvariantCulture); 
             // Both dropdowns and both month buttons are wired to PAYROLLLink_Click. The sender is
             // therefore the only way to tell which of the four fired. The dropdowns carry no
             // CommandName, unlike the buttons.
@@ -640,7 +640,7 @@ namespace CalriMex
             // year dropdown.
             __ctrl.AutoPostBack = true; 
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-size: 8pt;"); 
-            __ctrl.Width = ((global::System.Web.UI.WebControls.Unit)(global::System.Web.UI.WebControls.Unit.Parse("100%", global::System.Globalization.CultureInfo.InvariantCulture))); 
+            __ctrl.Width = global::System.Web.UI.WebControls.Unit.Parse("100%", global::System.Globalization.CultureInfo.InvariantCulture); 
             __ctrl.SelectedIndexChanged += new System.EventHandler(this.PAYROLLLink_Click); 
             return __ctrl; 
         } 
@@ -681,7 +681,7 @@ namespace CalriMex
    
         [System.Diagnostics.DebuggerNonUserCode()] 
         private void __BuildControl__control125(global::System.Web.UI.Control __ctrl) { 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl)); 
+            System.Web.UI.IParserAccessor __parser = __ctrl; 
 
             // The markup for this literal is read from the control's resource block at offset 763,
             // length 302, not written inline. The </td>, </tr> and </table> tags added below only

@@ -64,7 +64,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control23(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             // Whitespace literals keep the rendered markup spaced like the markup source. Removing
             // them changes only the output text, not the layout of the buttons.
@@ -128,7 +128,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control24(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -190,7 +190,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control25(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -263,7 +263,7 @@ namespace CalriMex {
             // The three wide groups take 14.16% each and the utility group takes 5%. Example: 3 ×
             // 14.16 + 5 = 47.48%, which leaves the rest of the row width to the other cells.
             __ctrl.Attributes["style"] = "width: 14.16%;";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
      
@@ -345,7 +345,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control27(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
       
             // colspan="2" matches the two cells of the second row. Adding or removing a button
             // below requires changing this span with it.
@@ -406,7 +406,7 @@ namespace CalriMex {
      
             __ctrl.Attributes["class"] = "RbnBrdRight";
             __ctrl.Attributes["style"] = "width: 14.16%;";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
      
@@ -463,7 +463,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control29(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -517,7 +517,7 @@ namespace CalriMex {
      
             __ctrl.Attributes["class"] = "RbnBrdRight";
             __ctrl.Attributes["style"] = "width: 5%;";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
      
@@ -575,7 +575,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control31(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -637,7 +637,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control32(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -692,7 +692,7 @@ namespace CalriMex {
      
             __ctrl.Attributes["class"] = "RbnBrdRight";
             __ctrl.Attributes["style"] = "width: 14.16%;";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
      
@@ -749,7 +749,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control34(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      
@@ -811,7 +811,7 @@ namespace CalriMex {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control35(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = __ctrl;
      
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
      

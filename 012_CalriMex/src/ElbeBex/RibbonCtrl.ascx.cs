@@ -1414,7 +1414,7 @@ namespace ElbeBex
                 {
                     SetControls(1);
                 }
-                return (Control)(_ControlsTax[(int)Name]);
+                return _ControlsTax[(int)Name];
             }
             catch
             {
@@ -1445,7 +1445,7 @@ namespace ElbeBex
                 {
                     SetControls(2);
                 }
-                return (Control)(_ControlsTds[(int)Name]);
+                return _ControlsTds[(int)Name];
             }
             catch
             {
@@ -1476,7 +1476,7 @@ namespace ElbeBex
                 {
                     SetControls(3);
                 }
-                return (Control)(_ControlsBal[(int)Name]);
+                return _ControlsBal[(int)Name];
             }
             catch
             {
@@ -1507,7 +1507,7 @@ namespace ElbeBex
                 {
                     SetControls(4);
                 }
-                return (Control)(_ControlsServe[(int)Name]);
+                return _ControlsServe[(int)Name];
             }
             catch
             {
@@ -1538,7 +1538,7 @@ namespace ElbeBex
                 {
                     SetControls(5);
                 }
-                return (Control)(_ControlsVat[(int)Name]);
+                return _ControlsVat[(int)Name];
             }
             catch
             {
@@ -1569,7 +1569,7 @@ namespace ElbeBex
                 {
                     SetControls(6);
                 }
-                return (Control)(_ControlsRoc[(int)Name]);
+                return _ControlsRoc[(int)Name];
             }
             catch
             {
@@ -1600,7 +1600,7 @@ namespace ElbeBex
                 {
                     SetControls(7);
                 }
-                return (Control)(_ControlsCma[(int)Name]);
+                return _ControlsCma[(int)Name];
             }
             catch
             {
@@ -1631,7 +1631,7 @@ namespace ElbeBex
                 {
                     SetControls(8);
                 }
-                return (Control)(_ControlsChk[(int)Name]);
+                return _ControlsChk[(int)Name];
             }
             catch
             {
@@ -1662,7 +1662,7 @@ namespace ElbeBex
                 {
                     SetControls(9);
                 }
-                return (Control)(_ControlsPayroll[(int)Name]);
+                return _ControlsPayroll[(int)Name];
             }
             catch
             {
