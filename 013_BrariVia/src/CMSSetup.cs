@@ -13,7 +13,7 @@ namespace BrariVia
         {
             // Settings are reset before the query so the row read below does not come from values
             // cached by an earlier call.
-            coRef.RunStatic("CalriMex.CMSSettings", "ResetValues", (Type[])null, (object[])null);
+            coRef.RunStatic("CalriMex.CMSSettings", "ResetValues", null, null);
             DataSet _dsSetup = coRef.Run<DataSet>("CalriMex.CommFunctions.dataConnSQL", "FillDataset", new object[] { dataConfig.dbDBLocation.ServerSQLName, 0 }, new Type[] { typeof(string) }, new object[] { "uspMast_Setup" });
             // Returns null, not an exception, when there is no data set, no table or an empty
             // first table; callers must check.

@@ -186,7 +186,7 @@ namespace BrariVia
                 table = new DataTable();
                 // The connection string comes from a reflected static call on
                 // CalriMex.Function.Function.GetDatabaseString with the two int arguments (0, 0).
-                using (SqlConnection con = new SqlConnection(new Pridedor_Reflection().Run<string>("CalriMex.Function.Function", "GetDatabaseString", (object[])null, new Type[] { typeof(int), typeof(int) }, new object[] { (int)0, (int)0 })))
+                using (SqlConnection con = new SqlConnection(new Pridedor_Reflection().Run<string>("CalriMex.Function.Function", "GetDatabaseString", null, new Type[] { typeof(int), typeof(int) }, new object[] { 0, 0 })))
                 {
 
                     con.Open();  

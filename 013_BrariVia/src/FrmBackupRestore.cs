@@ -654,7 +654,7 @@ namespace BrariVia
             if (ChkCalriMex.Checked == true)
             {
                 string StrTemp = string.Empty;
-                string databaseName = coRef.RunStatic<string>("CalriMex.DBConnect", "GetDbName", (Type[])null, (object[])null);
+                string databaseName = coRef.RunStatic<string>("CalriMex.DBConnect", "GetDbName", null, null);
                 // The row uses the same "SwId~DBName~Year" tag layout as the grid rows, with 0 as
                 // both id and year.
                 Tbl.Rows.Add("0", databaseName, "0", "0" + "~" + databaseName + "~" + "0");
@@ -666,7 +666,7 @@ namespace BrariVia
                     // a non-zero id for it.
                     StrTemp = new commonDataFunctions().GetCommonDatabaseName(ICmnDB);
                     if (StrTemp != string.Empty && coRef.Run<Int32>("CalriMex.Function.GF", "GetDatabaseId", null, new Type[1]{ typeof (string) }, new object[1]
-                                                                                { (object) StrTemp }) != 0)
+                                                                                {  StrTemp }) != 0)
                         Tbl.Rows.Add(ICmnDB.ToString(), StrTemp, "0", ICmnDB.ToString() + "~" + StrTemp + "~" + "0");
                 }
             }
@@ -931,7 +931,7 @@ namespace BrariVia
                                                                                typeof (string)
                                                                            }, new object[1]
                                                                         {
-                                                                            (object) strDB
+                                                                             strDB
                                                                         });
                 }
                 int iDB = coRef.Run<int>("CalriMex.Function.GF", "GetDatabaseId", null, new Type[1]
@@ -939,7 +939,7 @@ namespace BrariVia
                                                 typeof (string)
                                             }, new object[1]
                                          {
-                                             (object) sCODBName
+                                              sCODBName
                                          });
                 // A zero id means the database does not exist yet, so there is nothing to back up
                 // and no connections to close.
