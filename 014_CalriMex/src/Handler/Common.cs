@@ -95,7 +95,7 @@ namespace Handler
         public static bool TryParseDateTime(string s, out DateTime r)
         {
             string[] dateFormats = new string[] { "dd/MM/yyyy", "dd-MM-yyyy", "dd/MMM/yyyy", "dd-MMM-yyyy", "yyyy/MM/dd", "yyyy-MM-dd", "yyyy/MMM/dd", "yyyy-MMM-dd", "ddd MMM dd HH:mm:ss 'IST' yyyy", "yyyy-MM-dd HH:mm:ss", "dd-MM-yyyy HH:mm:ss", "dd/MM/yyyy HH:mm:ss" };
-            return DateTime.TryParseExact(s, dateFormats, (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out r);
+            return DateTime.TryParseExact(s, dateFormats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out r);
         }
 
         /// <summary>

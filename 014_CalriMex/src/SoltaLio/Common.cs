@@ -189,7 +189,7 @@ namespace SoltaLio
             }
             // The password is stored as reversible Base64 of the machine's ANSI code page bytes,
             // so a reader must decode it with the same encoding.
-            belvanex = Convert.ToBase64String(System.Text.Encoding.Default.GetBytes((string)belvanex.Trim()));
+            belvanex = Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(belvanex.Trim()));
 
             strString = System.String.Format("<?xml version=\"1.0\"?>"
                                                 + "<parameters>"
