@@ -453,7 +453,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                     string[] accYear = Convert.ToString(Session["Accounting_Year"]).Split('-');
                     string fromT = "01/04/" + (Convert.ToInt16(accYear[0]) - 1);
                     string toT = "31/03/" + (Convert.ToInt16(accYear[1]) - 1);
-                    OutstandingPreviousCurr = ObjOutStanding.get_outStandingBillsParty(newCodeNo, (int)Convert.ToInt16(Session["UserId"]), company_id, fromT, toT, 0, "0~1~2~3~4");
+                    OutstandingPreviousCurr = ObjOutStanding.get_outStandingBillsParty(newCodeNo, Convert.ToInt16(Session["UserId"]), company_id, fromT, toT, 0, "0~1~2~3~4");
 
                     BillActDeactParty objBillActDeactParty = new BillActDeactParty();
                     objBillActDeactParty.CodeNo = newCodeNo;
@@ -1249,7 +1249,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 Int32.TryParse(nvc["TxtGrandTotal"].ToString(), out itemp);
                 abms.Grand_Total = itemp;
                 abms.Ass_Year = Convert.ToString(Session["Accounting_Year"]);
-                abms.NoofCopies_Print = (int)Convert.ToInt16(nvc["DDLstNoofCopies"].ToString());
+                abms.NoofCopies_Print = Convert.ToInt16(nvc["DDLstNoofCopies"].ToString());
                 if (nvc["DDLstCostCenter"].ToString() == "")
                     abms.CostCenter = 0;
                 else

@@ -183,8 +183,8 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
     {
 
         Billing.ReceiptTran rt = new Billing.ReceiptTran();
-        rt.Receipt_Id = (int)Convert.ToInt16(q["Receipt_Id"].ToString());
-        DataSet dd = rt.GetReceiptForGrid((int)Convert.ToInt16(q["rcount"].ToString()));
+        rt.Receipt_Id = Convert.ToInt16(q["Receipt_Id"].ToString());
+        DataSet dd = rt.GetReceiptForGrid(Convert.ToInt16(q["rcount"].ToString()));
         DataTable dt = dd.Tables[0];
         System.Data.DataView view = dt.DefaultView;
         System.Data.DataTable tblC = view.ToTable();

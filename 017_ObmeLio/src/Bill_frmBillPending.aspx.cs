@@ -233,7 +233,7 @@ public partial class Bill_frmBillPending : System.Web.UI.Page
         }
 
         CalriMex.Function.Function Func = new CalriMex.Function.Function();
-        Microsoft.Practices.EnterpriseLibrary.Data.Database oDB = Func.GetDatabaseConnection((Int32)0, 0);
+        Microsoft.Practices.EnterpriseLibrary.Data.Database oDB = Func.GetDatabaseConnection(0, 0);
         DataSet ds = new DataSet();
         string sOrderBy = "";
         if (nOrder == 1)

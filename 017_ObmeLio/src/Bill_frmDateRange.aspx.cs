@@ -58,7 +58,7 @@ public class Bill_frmDateRange : System.Web.UI.Page, IRequiresSessionState
     {
         get
         {
-            return ((global::System.Web.HttpApplication)(Context.ApplicationInstance));
+            return Context.ApplicationInstance;
         }
     }
     #endregion

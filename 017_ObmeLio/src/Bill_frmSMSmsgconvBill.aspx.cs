@@ -51,7 +51,7 @@ public partial class Bill_frmSMSmsgconvBill : System.Web.UI.Page
         else
             yr = Convert.ToInt16(Session["BillingAssYear"].ToString().Substring(0, 4));
 
-        Database DbTax = new Function().GetDatabaseConnection(1, (int)yr);
+        Database DbTax = new Function().GetDatabaseConnection(1, yr);
         short UserId = Convert.ToInt16(Session["UserId"]);
         string MasterDabaseName = CalriMex.DBConnect.GetDbName();
         GF DL = new GF(0);

@@ -83,7 +83,7 @@ public partial class CompuBill_FrmBlank : System.Web.UI.Page
                 assyear1 = Convert.ToString(Session["BillingAssYear"]);
                 BillActDeactParty.Ass_Year = assyear1;
                 BillActDeactParty.CodeNo = rstr;
-                BillActDeactParty.ActDeact = (int)Convert.ToInt16(Type);
+                BillActDeactParty.ActDeact = Convert.ToInt16(Type);
                 if (BillActDeactParty.ActDeact == 0)
                 {
                     BillActDeactParty.DeleteActDeactParty();

@@ -599,7 +599,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         Int32.TryParse(TxtGrandTotal.Text, out tint);
         objbill.Grand_Total = tint;
         objbill.Ass_Year = Convert.ToString(Session["Accounting_Year"]);
-        objbill.NoofCopies_Print = (int)Convert.ToInt16(DDLstNoofCopies.Text);
+        objbill.NoofCopies_Print = Convert.ToInt16(DDLstNoofCopies.Text);
         if (DDLstCostCenter.SelectedIndex >= 0)
             objbill.CostCenter = Convert.ToInt32(DDLstCostCenter.SelectedItem.Value);
         else objbill.CostCenter = 0;

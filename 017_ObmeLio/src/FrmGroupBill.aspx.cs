@@ -494,7 +494,7 @@ public partial class Bill_FrmGroupBill : System.Web.UI.Page
             if (UserPermission.GetSw(1))
             {
                 Int32 pPrinter = 0;
-                if (sender.Equals((object)Btnprint))
+                if (sender.Equals(Btnprint))
                     pPrinter = 1;
 
                 if (this.HdnSave.Value.ToString().ToLower() == "true" && this.GrdGrpBill.Rows.Count > 0)

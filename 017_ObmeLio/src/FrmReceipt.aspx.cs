@@ -799,7 +799,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
             return;
         }
         string strMessage = "alert('You Do Not Have Permission For Edit Receipt');";
-        (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "ex1", strMessage, true);
+        this.Page.ClientScript.RegisterStartupScript(this.GetType(), "ex1", strMessage, true);
         return;
     }
     protected void BtnTop_Click(object sender, EventArgs e)
@@ -825,7 +825,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         else
         {
             string msg = "No Record Found";
-            (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
         }
 
     }
@@ -855,7 +855,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         else
         {
             string msg = "No Record Found";
-            (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
         }
 
     }
@@ -887,7 +887,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         else
         {
             string msg = "No Record Found";
-            (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
         }
 
     }
@@ -920,7 +920,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         else
         {
             string msg = "No Record Found";
-            (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('" + msg + "'); </script>");
         }
 
     }
@@ -958,7 +958,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
             return;
         }
         string strMessage = "alert('You Do Not Have Permission For Prepare  Bill');";
-        (this.Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(this.GetType(), "ex1", strMessage, true);
+        this.Page.ClientScript.RegisterStartupScript(this.GetType(), "ex1", strMessage, true);
     }
 
     #endregion "Button_Event"
@@ -1249,7 +1249,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
 
                 }
 
-                ((System.Web.UI.Page)Pg).ClientScript.RegisterStartupScript(this.GetType(), "Script1", strPath, true);
+                Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", strPath, true);
             }
             else
             {
@@ -1268,7 +1268,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
             if (ScriptManager.GetCurrent(Pg) == null)
             {
                 string strPath = "function Preview_RTF(){window.open('RTF.aspx');}";
-                ((System.Web.UI.Page)Pg).ClientScript.RegisterStartupScript(this.GetType(), "Script1", strPath, true);
+                Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", strPath, true);
             }
             else
             {
@@ -1318,7 +1318,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         else
         {
             string strMessage = "alert('You Do Not Have Permission For Reports Display');";
-            (Page as System.Web.UI.Page).ClientScript.RegisterStartupScript(Page.GetType(), "ex1", strMessage, true);
+            Page.ClientScript.RegisterStartupScript(Page.GetType(), "ex1", strMessage, true);
         }
     }
     protected void BtnBankImp_Click(object sender, EventArgs e)

@@ -27,7 +27,7 @@ namespace ObmeLio
 
         protected new HttpApplication ApplicationInstance
         {
-            get { return base.Context.ApplicationInstance as HttpApplication; }
+            get { return base.Context.ApplicationInstance; }
         }
           #region " Web_part"
         string TxtLetterName = "";
