@@ -69,7 +69,7 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
         if (nvc["Action"] != null)
         {
             byte action = Convert.ToByte(nvc["Action"]);
-            if (action == (byte)1) //getclient
+            if (action == 1) //getclient
             {
                 
                 try
@@ -86,8 +86,8 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
                     ds.Tables.Add(newDT.Copy());
 
                     JsonSerializerSettings settings = new JsonSerializerSettings();
-                    settings.Formatting = (Newtonsoft.Json.Formatting)Newtonsoft.Json.Formatting.None;
-                    settings.NullValueHandling = (Newtonsoft.Json.NullValueHandling)Newtonsoft.Json.NullValueHandling.Include;
+                    settings.Formatting = Newtonsoft.Json.Formatting.None;
+                    settings.NullValueHandling = Newtonsoft.Json.NullValueHandling.Include;
 
                     responseJSON = Newtonsoft.Json.JsonConvert.SerializeObject(ds, settings);
                     responseJSON = "{ \"status\":\"success\", \"data\": " + responseJSON + " }";
@@ -102,7 +102,7 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
                 return;
 
             }
-            else if (action == (byte)2) //getclient
+            else if (action == 2) //getclient
             {
 
                 try
@@ -114,8 +114,8 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
                     ds.Tables.Add(newDT.Copy());
 
                     JsonSerializerSettings settings = new JsonSerializerSettings();
-                    settings.Formatting = (Newtonsoft.Json.Formatting)Newtonsoft.Json.Formatting.None;
-                    settings.NullValueHandling = (Newtonsoft.Json.NullValueHandling)Newtonsoft.Json.NullValueHandling.Include;
+                    settings.Formatting = Newtonsoft.Json.Formatting.None;
+                    settings.NullValueHandling = Newtonsoft.Json.NullValueHandling.Include;
 
                     responseJSON = Newtonsoft.Json.JsonConvert.SerializeObject(ds, settings);
                     responseJSON = "{ \"status\":\"success\", \"data\": " + responseJSON + " }";
@@ -130,7 +130,7 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
                 return;
 
             }
-            else if (action == (byte)3)
+            else if (action == 3)
             {
                
                  print_smsreport();

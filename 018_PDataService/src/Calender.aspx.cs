@@ -646,7 +646,7 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
                         TimeSpan Ts = StartDate.Subtract(EndDate);
                         int _TotalDaysDiff = Ts.Days + 1;
 
-                        int _WeeksCount = Convert.ToInt16(Math.Round((float)_TotalDaysDiff / (float)7));
+                        int _WeeksCount = Convert.ToInt16(Math.Round((float)_TotalDaysDiff / 7));
                         dr["EventDateTime"] = Convert.ToDateTime(dr["EventDateTime"]).AddDays(7 * _WeeksCount).ToString("dd-MMM-yyyy hh:mm:ss ttt");
 
                         if (dr["AlertDateTime"] != DBNull.Value)

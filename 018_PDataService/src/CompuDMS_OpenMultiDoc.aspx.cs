@@ -111,7 +111,7 @@ public partial class CompuDMS_OpenMultiDoc:Page
             di = new System.IO.DirectoryInfo(Server.MapPath("~\\PData\\Other\\" + asyr.ToString() + "\\" + codeno.Trim()));
         }
         string filenm = "";
-        CalriMex.CommFunctions.dataConnSQL dataconn = new CalriMex.CommFunctions.dataConnSQL(1, (int)Convert.ToInt16(asyr));
+        CalriMex.CommFunctions.dataConnSQL dataconn = new CalriMex.CommFunctions.dataConnSQL(1, Convert.ToInt16(asyr));
         CalriMex.CommFunctions.dataConnSQL dmscon = new CalriMex.CommFunctions.dataConnSQL(12, 0);
         DataSet ds = new DataSet();
         if (SoftId == "TAX")

@@ -195,8 +195,8 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             return;
         }
 
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(int)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int iDocVer=Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(int)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int iDocVer=Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         UpdateData(DocId,iDocVer);
 
         this.iframeViewDoc.Attributes.Add("src", "#");
@@ -209,7 +209,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
 
     private void InsertAttach()
     {
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(int)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
 
         CmdText = "SELECT CASE WHEN MAX(Attach_Id) IS NULL THEN 0 ELSE MAX(Attach_Id) END FROM tbl_dms_DocAttachment where Attach_PId=" + DocId;
         int? MaxId;

@@ -83,7 +83,7 @@ public partial class MelveVo_DocDownLoadClient : System.Web.UI.Page
         string asstar = "";
         byte[] buffer = new byte[4096];
         MemoryStream returnmstream = new MemoryStream();
-        ZipOutputStream s = new ZipOutputStream((Stream)returnmstream);
+        ZipOutputStream s = new ZipOutputStream(returnmstream);
         s.SetLevel(9); 
         for (int i = 0; i < arrayyear.Length; i++)
         {

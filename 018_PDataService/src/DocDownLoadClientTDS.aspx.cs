@@ -855,14 +855,14 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
                 bool err = false;
                 try
                 {
-                    result = (System.Object)mi.Invoke(null, new string[] { dirpath, password });
+                    result = mi.Invoke(null, new string[] { dirpath, password });
                 }
                 catch
                 {
                     err = true;
                     try
                     {
-                        result = (System.Object)mi.Invoke(null, new string[] { dirpath, "" });
+                        result = mi.Invoke(null, new string[] { dirpath, "" });
                     }
                     catch
                     {
@@ -1075,7 +1075,7 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
             object result = new object();
             try
             {
-                result = (System.Object)mi.Invoke(null, new string[] { SaveFilePath, "" });
+                result = mi.Invoke(null, new string[] { SaveFilePath, "" });
             }
             catch
             {

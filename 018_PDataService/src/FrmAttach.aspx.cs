@@ -101,7 +101,7 @@ public partial class MelveVo_FrmAttach : System.Web.UI.Page
             bt = ms.GetBuffer();
         }
         else
-        bt = (System.Byte[])System.IO.File.ReadAllBytes(strFilePath);
+        bt = System.IO.File.ReadAllBytes(strFilePath);
         string strBase64 = System.Convert.ToBase64String(bt);
         if (hdnCheckAX.Value.ToUpper() == "TRUE")
         {

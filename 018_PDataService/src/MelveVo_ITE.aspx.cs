@@ -810,7 +810,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
     #region BtnLoadTemp_Click
     protected void BtnLoadTemp_Click(object sender, EventArgs e)
     {
-        Grd.SelectedIndex = (Int16)Convert.ToInt16(HdnRowNumber.Value);
+        Grd.SelectedIndex = Convert.ToInt16(HdnRowNumber.Value);
 
         int tempselect = Convert.ToInt32(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
 

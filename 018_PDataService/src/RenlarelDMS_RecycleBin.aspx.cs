@@ -44,7 +44,7 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
             e.Row.Attributes.Add("onmouseover", "this.style.cursor='hand'");
-            e.Row.Attributes.Add("onclick", "AttribGrid(this," + ((GridViewRow)e.Row).RowIndex + "," + HdnRowNumber.ClientID + " );");
+            e.Row.Attributes.Add("onclick", "AttribGrid(this," + e.Row.RowIndex + "," + HdnRowNumber.ClientID + " );");
             e.Row.Style.Add("background-Color", e.Row.RowIndex % 2 == 0 ? "#F7F6F3" : "White");
             e.Row.Attributes.Add("cColor", e.Row.RowIndex % 2 == 0 ? "#F7F6F3" : "White");
             e.Row.Attributes.Add("RowId", TblGrd.Rows[e.Row.RowIndex]["Doc_id"].ToString());

@@ -956,8 +956,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         HdnRowNumberAt.Value = "";
         iframeViewDoc.Attributes.Add("src", "#");
         Grd_DocDetail.SelectedIndex = Convert.ToInt16(HdnRowNumber.Value);
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         CmdText = "SELECT * FROM tbl_DMS_DocumentMain where Doc_id=" + DocId + " and Doc_Versionid=" + DocVer;
         DataTable dt = null;
         if (Session["SoftLevel"].ToString() == "Express")
@@ -1125,11 +1125,11 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     private void openAttachment()
     {
         GrdAttach.SelectedIndex =  Convert.ToInt16(HdnRowNumberAt.Value);
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         string flnm = "Attach_" + userid.ToString() + "_" + DocId.ToString() + "_" + AttachId.ToString();
-        string ext = Convert.ToString(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachExt")).Value);
-        string flname = Convert.ToString(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachNm")).Value);
+        string ext = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachExt")).Value);
+        string flname = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachNm")).Value);
         flnm = flnm + ext;
         string sPath = Server.MapPath("Attachmnet/" + flnm);
         if (!File.Exists(sPath))
@@ -1226,8 +1226,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     private void SaveData(bool refreshPg)
     {
         SetVisibleScanBrowse(false);
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         UpdateData(DocId, DocVer, refreshPg);
         fillGrid(false);
         if (refreshPg)
@@ -1252,7 +1252,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     private void InsertAttach()
     {
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         #region Max Attach
         int MaxId = 0;
         CmdText = "SELECT CASE WHEN MAX(Attach_Id) IS NULL THEN 0 ELSE MAX(Attach_Id) END FROM tbl_dms_DocAttachment where Attach_PId=" + DocId;
@@ -1656,8 +1656,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             return;
         if (HdnRowNumber.Value != "")
         {
-            int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-            int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
+            int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            int DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocId > 0)
                 UpdateData(DocId, DocVer,true);
         }
@@ -1812,8 +1812,8 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     protected void LnkDelAttach_Click(object sender, EventArgs e)
     {
         GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
-        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[(Int16)Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[(Int16)Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         CmdText = "update tbl_dms_DocAttachment set Isdeleted=1,DeleteDt='" + System.DateTime.Now.ToString("dd/MMM/yyyy") + "' where Attach_PId=" + DocId + " and Attach_Id=" + AttachId;
         if (Session["SoftLevel"].ToString() == "Express")
             obj.UpdateDataExpress(CmdText);

@@ -217,7 +217,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
         checkgrdrow();
 
         CalriMex.CommFunctions.frontEndFunctions objfront = new CalriMex.CommFunctions.frontEndFunctions(1);
-        objfront.SetMaster(Btnccode, (Control)TxtClintID1, (Control)TxtClintNm1, Hdnclientcode, Hdnclientcode, Hdnclientcode);
+        objfront.SetMaster(Btnccode, TxtClintID1, TxtClintNm1, Hdnclientcode, Hdnclientcode, Hdnclientcode);
 
         // On a Findin or Findindoc request the return skips the rest of Page_Load, including
         // SetGridcol and the department letter path.

@@ -371,7 +371,7 @@ namespace CalriMex3
 
             SqlQry = "UPDATE tbl_DMS_CalenderEvents SET EventId=" + EventId + ", EventDateTime='" + DateTime.Replace("'", "''") + "', EventMessage='" +
                _DateMessage.Replace("'", "''") + "', AlertDateTime=" + DateTime1 + ", RepeatEvent=" + ((ChkRepeat.Checked == true) ? "1" : "null") +
-               ", RepeatEventOn=" + ((ChkRepeat.Checked == true) ? Convert.ToInt16(CboRepeat.SelectedValue) : (object)"null") + ", SendSMS=" +
+               ", RepeatEventOn=" + ((ChkRepeat.Checked == true) ? Convert.ToInt16(CboRepeat.SelectedValue) : "null") + ", SendSMS=" +
                ((ChkSendSMS.Checked == true) ? "1" : "0") + ", SendMail=" + ((ChkSendMail.Checked == true) ? "1" : "0") + ", EventSubject='" +
                TxtSubject.Text.Replace("'", "''") + "', EventLocation='" + TxtLocation.Text.Replace("'", "''") + "'";
             SqlQry += " WHERE AutoId=" + EditEventId + ";";
@@ -444,7 +444,7 @@ namespace CalriMex3
             SqlQry = "INSERT INTO tbl_DMS_CalenderEvents(UserId, AssId, AddById, EventId, EventDateTime, EventMessage, EventAddDateTime, AlertDateTime, RepeatEvent, RepeatEventOn, SendSMS, SendMail, EventSubject, EventLocation)";
             SqlQry += "VALUES(" + UserId + "," + AssId + "," + AddById + "," + EventId + ",'" +
                 DateTime.Replace("'", "''") + "','" + _DateMessage.Replace("'", "''") + "',GETDATE()," + DateTime1 + "," + ((ChkRepeat.Checked == true) ? "1" : "null") + "," +
-                ((ChkRepeat.Checked == true) ? Convert.ToInt16(CboRepeat.SelectedValue) : (object)"null") + "," + ((ChkSendSMS.Checked == true) ? "1" : "0") + "," +
+                ((ChkRepeat.Checked == true) ? Convert.ToInt16(CboRepeat.SelectedValue) : "null") + "," + ((ChkSendSMS.Checked == true) ? "1" : "0") + "," +
                 ((ChkSendMail.Checked == true) ? "1" : "0") + ", '" + TxtSubject.Text.Replace("'", "''") + "', '" + TxtLocation.Text.Replace("'", "''") + "');";
 
             SqlQry += "SELECT @@IDENTITY AS AutoId";
@@ -598,7 +598,7 @@ namespace CalriMex3
                     Cmd12 = new SqlCommand(QryStr, con12);
                     Cmd12.ExecuteNonQuery();
                     con12.Close();
-                    new dmsutil().WriteQueryLog(QryStr, (dataConnSQL)null);
+                    new dmsutil().WriteQueryLog(QryStr, null);
                 }
             }
         }
