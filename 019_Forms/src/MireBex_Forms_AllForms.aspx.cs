@@ -683,7 +683,7 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
                             // must contain "^", or index 1 is out of range.
                             if (!rw["event"].ToString().Equals(""))
                             {
-                                foreach (string attr in rw["event"].ToString().Split('~') as string[])
+                                foreach (string attr in rw["event"].ToString().Split('~'))
                                 {
                                     string[] subAttr = attr.Split('^');
                                     if (subAttr[0] != "")
@@ -964,7 +964,7 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
                             // validator-only onblur set when the text box was built.
                             if (!rw["event"].ToString().Equals(""))
                             {
-                                foreach (string attr1 in rw["event"].ToString().Split('~') as string[])
+                                foreach (string attr1 in rw["event"].ToString().Split('~'))
                                 {
                                     string[] subAttr1 = attr1.Split('^');
                                     if (subAttr1[0] != "")
