@@ -408,7 +408,7 @@ namespace PelriTo
             // CboDbList
             // 
             this.CboDbList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CboDbList.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CboDbList.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.CboDbList.FormattingEnabled = true;
             this.CboDbList.Location = new System.Drawing.Point(132, 6);
             this.CboDbList.Name = "CboDbList";
@@ -421,7 +421,7 @@ namespace PelriTo
             this.ChkWordWrap.AutoSize = true;
             this.ChkWordWrap.Checked = true;
             this.ChkWordWrap.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.ChkWordWrap.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ChkWordWrap.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ChkWordWrap.Location = new System.Drawing.Point(572, 8);
             this.ChkWordWrap.Name = "ChkWordWrap";
             this.ChkWordWrap.Size = new System.Drawing.Size(87, 19);
@@ -446,7 +446,7 @@ namespace PelriTo
             // 
             this.CboFont.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CboFont.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.CboFont.Font = new System.Drawing.Font("Arial", 9.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CboFont.Font = new System.Drawing.Font("Arial", 9.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.CboFont.FormattingEnabled = true;
             this.CboFont.Items.AddRange(new object[] {
             "6",
@@ -483,7 +483,7 @@ namespace PelriTo
             // LblTitle
             // 
             this.LblTitle.AutoSize = true;
-            this.LblTitle.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblTitle.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LblTitle.ForeColor = System.Drawing.Color.Maroon;
             this.LblTitle.Location = new System.Drawing.Point(326, 9);
             this.LblTitle.Name = "LblTitle";
@@ -494,7 +494,7 @@ namespace PelriTo
             // LblDbName
             // 
             this.LblDbName.AutoSize = true;
-            this.LblDbName.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblDbName.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LblDbName.Location = new System.Drawing.Point(8, 9);
             this.LblDbName.Name = "LblDbName";
             this.LblDbName.Size = new System.Drawing.Size(122, 16);
@@ -528,7 +528,7 @@ namespace PelriTo
             // TxtQuery
             // 
             this.TxtQuery.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TxtQuery.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtQuery.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.TxtQuery.Location = new System.Drawing.Point(0, 0);
             this.TxtQuery.MaxLength = 999999999;
             this.TxtQuery.Multiline = true;
@@ -575,7 +575,7 @@ namespace PelriTo
             this.TxtResult.BackColor = System.Drawing.Color.White;
             this.TxtResult.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.TxtResult.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TxtResult.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TxtResult.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.TxtResult.Location = new System.Drawing.Point(1, 1);
             this.TxtResult.Multiline = true;
             this.TxtResult.Name = "TxtResult";

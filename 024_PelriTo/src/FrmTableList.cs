@@ -767,7 +767,7 @@ namespace PelriTo
             // LblRecordFound
             // 
             LblRecordFound.AutoSize = true;
-            LblRecordFound.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            LblRecordFound.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             LblRecordFound.Location = new Point(305, 35);
             LblRecordFound.Name = "LblRecordFound";
             LblRecordFound.Size = new Size(0, 15);
@@ -776,7 +776,7 @@ namespace PelriTo
             // TxtSearch
             // 
             TxtSearch.BorderStyle = BorderStyle.FixedSingle;
-            TxtSearch.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            TxtSearch.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             TxtSearch.Location = new Point(120, 35);
             TxtSearch.Name = "TxtSearch";
             TxtSearch.Size = new Size(179, 21);
@@ -786,7 +786,7 @@ namespace PelriTo
             // label2
             // 
             label2.AutoSize = true;
-            label2.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            label2.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             label2.Location = new Point(6, 35);
             label2.Name = "label2";
             label2.Size = new Size(86, 15);
@@ -806,7 +806,7 @@ namespace PelriTo
             // BttnExit
             // 
             BttnExit.FlatStyle = FlatStyle.Flat;
-            BttnExit.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            BttnExit.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             BttnExit.Location = new Point(232, 6);
             BttnExit.Name = "BttnExit";
             BttnExit.Size = new Size(84, 29);
@@ -818,7 +818,7 @@ namespace PelriTo
             // BttnBackup
             // 
             BttnBackup.FlatStyle = FlatStyle.Flat;
-            BttnBackup.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            BttnBackup.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             BttnBackup.Location = new Point(142, 6);
             BttnBackup.Name = "BttnBackup";
             BttnBackup.Size = new Size(84, 29);
@@ -830,7 +830,7 @@ namespace PelriTo
             // LblTitle
             // 
             LblTitle.AutoSize = true;
-            LblTitle.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            LblTitle.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             LblTitle.Location = new Point(6, 10);
             LblTitle.Name = "LblTitle";
             LblTitle.Size = new Size(108, 15);
@@ -841,7 +841,7 @@ namespace PelriTo
             // CboDbList
             // 
             CboDbList.DropDownStyle = ComboBoxStyle.DropDownList;
-            CboDbList.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            CboDbList.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             CboDbList.FormattingEnabled = true;
             CboDbList.Location = new Point(120, 6);
             CboDbList.Name = "CboDbList";
@@ -862,7 +862,7 @@ namespace PelriTo
             GrdList.Name = "GrdList";
             GrdList.RowHeadersVisible = false;
             GrdList.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            GrdList.RowTemplate.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            GrdList.RowTemplate.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             GrdList.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.DodgerBlue;
             GrdList.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.White;
             GrdList.RowTemplate.Resizable = DataGridViewTriState.False;
@@ -914,7 +914,7 @@ namespace PelriTo
             PaneRestore.Controls.Add(TxtRestorePath);
             PaneRestore.Controls.Add(panel2);
             PaneRestore.Controls.Add(GrdRestore);
-            PaneRestore.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            PaneRestore.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             PaneRestore.Location = new Point(3, 3);
             PaneRestore.Name = "PaneRestore";
             PaneRestore.Size = new Size(480, 514);
@@ -923,7 +923,7 @@ namespace PelriTo
             // label1
             // 
             label1.AutoSize = true;
-            label1.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            label1.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             label1.Location = new Point(6, 35);
             label1.Name = "label1";
             label1.Size = new Size(108, 15);
@@ -933,7 +933,7 @@ namespace PelriTo
             // LblDatabaseName
             // 
             LblDatabaseName.AutoSize = true;
-            LblDatabaseName.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            LblDatabaseName.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             LblDatabaseName.Location = new Point(117, 35);
             LblDatabaseName.Name = "LblDatabaseName";
             LblDatabaseName.Size = new Size(0, 15);
@@ -942,7 +942,7 @@ namespace PelriTo
             // BttnSelPath
             // 
             BttnSelPath.FlatStyle = FlatStyle.Flat;
-            BttnSelPath.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            BttnSelPath.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             BttnSelPath.Location = new Point(440, 4);
             BttnSelPath.Name = "BttnSelPath";
             BttnSelPath.Size = new Size(30, 21);
@@ -955,7 +955,7 @@ namespace PelriTo
             // 
             TxtRestorePath.BackColor = Color.White;
             TxtRestorePath.BorderStyle = BorderStyle.FixedSingle;
-            TxtRestorePath.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            TxtRestorePath.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             TxtRestorePath.Location = new Point(9, 4);
             TxtRestorePath.Name = "TxtRestorePath";
             TxtRestorePath.ReadOnly = true;
@@ -985,7 +985,7 @@ namespace PelriTo
             // LblRestoreTbl
             // 
             LblRestoreTbl.AutoSize = true;
-            LblRestoreTbl.Font = new Font("Arial", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            LblRestoreTbl.Font = new Font("Arial", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             LblRestoreTbl.Location = new Point(7, 4);
             LblRestoreTbl.Name = "LblRestoreTbl";
             LblRestoreTbl.Size = new Size(91, 14);
@@ -995,7 +995,7 @@ namespace PelriTo
             // BttnExit2
             // 
             BttnExit2.FlatStyle = FlatStyle.Flat;
-            BttnExit2.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            BttnExit2.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             BttnExit2.Location = new Point(362, 6);
             BttnExit2.Name = "BttnExit2";
             BttnExit2.Size = new Size(84, 29);
@@ -1007,7 +1007,7 @@ namespace PelriTo
             // BttnRestore
             // 
             BttnRestore.FlatStyle = FlatStyle.Flat;
-            BttnRestore.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            BttnRestore.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             BttnRestore.Location = new Point(272, 6);
             BttnRestore.Name = "BttnRestore";
             BttnRestore.Size = new Size(84, 29);
@@ -1029,7 +1029,7 @@ namespace PelriTo
             GrdRestore.Name = "GrdRestore";
             GrdRestore.RowHeadersVisible = false;
             GrdRestore.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            GrdRestore.RowTemplate.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            GrdRestore.RowTemplate.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             GrdRestore.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.DodgerBlue;
             GrdRestore.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.White;
             GrdRestore.RowTemplate.Resizable = DataGridViewTriState.False;

@@ -694,7 +694,7 @@ namespace PelriTo
             // labelProgressTitle
             // 
             this.labelProgressTitle.AutoSize = true;
-            this.labelProgressTitle.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelProgressTitle.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelProgressTitle.Location = new Point(6, 11);
             this.labelProgressTitle.Name = "labelProgressTitle";
             this.labelProgressTitle.Size = new Size(124, 13);

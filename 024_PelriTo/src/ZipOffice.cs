@@ -248,7 +248,7 @@ namespace PelriTo
 						count++; outFile.Write(this.buffer, 0, read_len);
 						// This uses the same whole-buffer percent as in CreateFileZip, so the last
 						// block may overshoot, and the bar is then set to Maximum after each part.
-						double percent = ((double)this.buffer.Length * (double)count / (double)inFile_part1.Length) * 100;
+						double percent = ((double)this.buffer.Length * count / inFile_part1.Length) * 100;
 						if (percent >= 0)
 						{
 							string strPercent = percent.ToString().Split('.')[0];
@@ -278,7 +278,7 @@ namespace PelriTo
 					while ((read_len = inFile_part2.Read(this.buffer, 0, this.buffer.Length)) != 0)
 					{
 						count++;  outFile.Write(this.buffer, 0, read_len);
-						double percent = ((double)this.buffer.Length * (double)count / (double)inFile_part2.Length) * 100;
+						double percent = ((double)this.buffer.Length * count / inFile_part2.Length) * 100;
 
 						if (percent >= 0)
 						{
@@ -419,7 +419,7 @@ namespace PelriTo
 							// Maximum check, and the bar is forced to Maximum after the loop. An
 							// empty file divides by zero; the double result is NaN, and parsing it
 							// fails, so the value is skipped.
-							double percent = ((double)this.buffer.Length * (double)Count / (double)TotalSize) * 100;
+							double percent = ((double)this.buffer.Length * Count / TotalSize) * 100;
 							if (percent >= 0)
 							{
 								// The value is truncated by cutting at the first '.', which
