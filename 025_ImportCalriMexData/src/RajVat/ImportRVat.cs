@@ -161,7 +161,7 @@ namespace ImportCalriMexData.RajVat
             object retvalue = System.DBNull.Value;
             try
             {
-                DateTime dtObj = (DateTime)Convert.ToDateTime(dt.Trim());
+                DateTime dtObj = Convert.ToDateTime(dt.Trim());
                 // The upper bound 31/12/9999 is built directly, so it does not depend on the
                 // current culture.
                 if (dtObj >= Convert.ToDateTime("12/12/1900") && dtObj <= new DateTime(9999, 12, 31))

@@ -196,7 +196,7 @@ namespace ImportCalriMexData.RocImport
             }
             else
             {
-                DrNew["Phone"] = DrOld["Phone"] is string ? (object)DrOld["Phone"].ToString().Trim() : DrOld["Phone"];
+                DrNew["Phone"] = DrOld["Phone"] is string ? DrOld["Phone"].ToString().Trim() : DrOld["Phone"];
             }
             DrNew["Fax"] = DrOld["Fax"];
             DrNew["EMailId"] = DrOld["email"];
@@ -212,7 +212,7 @@ namespace ImportCalriMexData.RocImport
             }
             else
             {
-                DrNew["pPhone"] = DrOld["pPhone"] is string ? (object)DrOld["pPhone"].ToString().Trim() : DrOld["pPhone"];
+                DrNew["pPhone"] = DrOld["pPhone"] is string ? DrOld["pPhone"].ToString().Trim() : DrOld["pPhone"];
             }
             DrNew["pFax"] = DrOld["pFax"];
             DrNew["Nationality"] = DrOld["Nationality"];

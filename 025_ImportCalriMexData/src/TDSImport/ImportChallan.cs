@@ -218,7 +218,7 @@ namespace ImportCalriMexData.TDSImport
             drowChallan["OldChequeNo"] = ImportTax.cInt(dtRow["Cheque44"].ToString());
             drowChallan["BookEntry"] = (dtRow["Book44"] != DBNull.Value && Convert.ToBoolean(dtRow["Book44"]))?1:0;
             drowChallan["CinNo"] = dtRow["Cin44"].ToString().Trim();
-            drowChallan["LineNo"] = dtRow["Chrec"] == DBNull.Value ? (object)DBNull.Value : Convert.ToInt16(dtRow["Chrec"]);
+            drowChallan["LineNo"] = dtRow["Chrec"] == DBNull.Value ? DBNull.Value : Convert.ToInt16(dtRow["Chrec"]);
             drowChallan["FormNo"] = FormNo;
             drowChallan["ExcelImport"] = 0;
             // A correction type of A is stored as I; every other value is copied unchanged.

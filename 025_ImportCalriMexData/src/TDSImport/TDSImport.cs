@@ -159,7 +159,7 @@ namespace ImportCalriMexData.TDSImport
 
             DataSet dsTds = new DataSet();
             Sqlda.Fill(dsTds, "sqlTbl_SectionMaster");
-            TDSStatic.sqlTbl_SectionMaster = (DataTable)dsTds.Tables[0];
+            TDSStatic.sqlTbl_SectionMaster = dsTds.Tables[0];
         }
         #endregion
 

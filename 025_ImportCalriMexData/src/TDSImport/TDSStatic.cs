@@ -107,7 +107,7 @@ namespace ImportCalriMexData.TDSImport
 
             if (dsTds != null && dsTds.Tables.Count > 0)
             {
-                dtTbl = (DataTable)dsTds.Tables[0];
+                dtTbl = dsTds.Tables[0];
                 dvTbl = dtTbl.DefaultView;
             }
             }

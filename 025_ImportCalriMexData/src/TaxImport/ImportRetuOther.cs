@@ -270,13 +270,13 @@ namespace ImportCalriMexData.TaxImport
                 dragims["AuditFName"] = ImportTax.Cstr(dro["auname"]);
                 dragims["AuditFPAN"] = ImportTax.Cstr(dro["aupan"]);
                 dragims["AuditDate"] = ImportTax.cDate(dro["audate"]);
-                dragims["PubSectorCom"] = (object)iPubSec;
-                dragims["RBICom"] = (object)iRbi;
-                dragims["RBI40PerCom"] = (object)iRbi40;
-                dragims["BankingCom"] = (object)iBank;
-                dragims["SchdBankCom"] = (object)iScd;
-                dragims["IRDACom"] = (object)iIrda;
-                dragims["NonBankCom"] = (object)iNonBnk;
+                dragims["PubSectorCom"] = iPubSec;
+                dragims["RBICom"] = iRbi;
+                dragims["RBI40PerCom"] = iRbi40;
+                dragims["BankingCom"] = iBank;
+                dragims["SchdBankCom"] = iScd;
+                dragims["IRDACom"] = iIrda;
+                dragims["NonBankCom"] = iNonBnk;
                 // Only a newly created row is added to the table. A row found by Select already
                 // belongs to it, and adding it again would throw.
                 if (drgi.Length < 1)
