@@ -50,7 +50,7 @@ namespace ZipUnzipFileFolder
                 zis.Password = setPassword;
 
             byte[] fileByte = new byte[4096];
-            string srcFilePath = (string)srcFileName ?? "";
+            string srcFilePath = srcFileName ?? "";
             ZipEntry zipEntry = new ZipEntry(Path.GetFileName(srcFilePath));
             zipEntry.DateTime = DateTime.Now;
             zis.PutNextEntry(zipEntry);
@@ -105,7 +105,7 @@ namespace ZipUnzipFileFolder
                     string[] recdFiles = Directory.GetFiles(srcFolderName);
                     foreach (var item in recdFiles)
                     {
-                        srcFilePath = (string)(item.ToString() ?? "");
+                        srcFilePath = (item.ToString() ?? "");
                         ZipEntry zipEntry = new ZipEntry(Path.GetFileName(srcFilePath));
                         zipEntry.DateTime = DateTime.Now;
                         zis.PutNextEntry(zipEntry);
@@ -157,7 +157,7 @@ namespace ZipUnzipFileFolder
                 string[] recdFiles = Directory.GetFiles(srcFolderName);
                 foreach (var item in recdFiles)
                 {
-                    string srcFilePath = (string)(item.ToString() ?? "");
+                    string srcFilePath = (item.ToString() ?? "");
 
                     ZipEntry zipEntry = new ZipEntry(Path.GetFileName(srcFilePath));
                     zipEntry.DateTime = DateTime.Now;
@@ -179,14 +179,14 @@ namespace ZipUnzipFileFolder
                             // read. For example, a 5000-byte file gives 4096*2/5000*100 = 163.84.
                             // The Maximum check stops that from reaching the bar. A zero-length
                             // file gives infinity or NaN and is blocked by length > 0.
-                            double percentage = (double)((long)(fileByte.Length) * cnt) / (double)length * 100;
+                            double percentage = (double)((long)(fileByte.Length) * cnt) / length * 100;
                             // Keeps the text before the decimal point, so 42.7 gives "42". The
                             // invariant culture always prints '.' as the separator.
                             string newbal = percentage.ToString(System.Globalization.CultureInfo.InvariantCulture).Split(new Char[] { '.' })[0];
 
                             if (PBar.Value < 100 && length > 0 && percentage <= PBar.Maximum)
                             {
-                                PBar.Value = (int)System.Convert.ToInt16(newbal);
+                                PBar.Value = System.Convert.ToInt16(newbal);
                                 LblPercentage.Text = PBar.Value.ToString() + " %";
                             }
                             Application.DoEvents();
@@ -225,7 +225,7 @@ namespace ZipUnzipFileFolder
                     string[] recdFiles = Directory.GetFiles(srcFolderName);
                     foreach (var item in recdFiles)
                     {
-                        srcFilePath = (string)(item.ToString() ?? "");
+                        srcFilePath = (item.ToString() ?? "");
 
                         ZipEntry zipEntry = new ZipEntry(Path.GetFileName(srcFilePath));
                         zipEntry.DateTime = DateTime.Now;
@@ -244,7 +244,7 @@ namespace ZipUnzipFileFolder
                                 sourceBytes = sourceStream.Read(fileByte, 0, fileByte.Length);
                                 zis.Write(fileByte, 0, sourceBytes);
                                 cnt += 1;
-                                percentage = (double)((fileByte.Length) * cnt) / (double)length * 100;
+                                percentage = (double)((fileByte.Length) * cnt) / length * 100;
                                 try
                                 {
                                     // A zero-length file makes percentage NaN, which fails this
@@ -261,7 +261,7 @@ namespace ZipUnzipFileFolder
 
                                                 if (System.Convert.ToInt32(newbal) <= (PBar.Maximum))
                                                 {
-                                                    PBar.Value = (int)System.Convert.ToInt16(newbal);
+                                                    PBar.Value = System.Convert.ToInt16(newbal);
                                                     LblPercentage.Text = PBar.Value.ToString() + " % " + Path.GetFileName(srcFilePath);
                                                 }
                                             }

@@ -1027,7 +1027,7 @@ namespace CalriMex.BackupRestore
         private void WriteToStringBuilderOrFile(string sPath, string Script, bool AddIdentityInsertOff, string TableName)
         {
             this.insertStringBuilder.Append(Script);
-            if ((decimal)this.insertStringBuilder.Length / this.OneMegaByte >= (decimal)this.MaxFileSize)
+            if (this.insertStringBuilder.Length / this.OneMegaByte >= this.MaxFileSize)
             {
                 this.rowCountWritten = 0;
                 if (AddIdentityInsertOff)

@@ -332,7 +332,7 @@ namespace CalriMex.BackupRestore
         {
             FileInfo info = new FileInfo(FilePath);
             // FileInfo.Length throws when the file does not exist.
-            decimal size = (decimal)info.Length;
+            decimal size = info.Length;
             decimal result= new decimal();
             switch (SizeIn)
             {
