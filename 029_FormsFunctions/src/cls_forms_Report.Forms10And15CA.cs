@@ -206,10 +206,10 @@ namespace FormsFunctions
 
             // 100 + 500 + 5900 + 1500 + 1900 = 9900. The first 100-wide column is a blank spacer,
             // matching the leading "" in each row.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((object)100, 500, 5900, 1500, 1900));
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)0);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5);
+            rtfFunc.DefineArray(ref colwidth, DArrwid(100, 500, 5900, 1500, 1900));
+            rtfFunc.DefineArray(ref LeftLineRemove, 1);
+            rtfFunc.DefineArray(ref RightLineRemove, 0);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5);
 
             setBorder(false, false, true, true);
 
@@ -258,9 +258,9 @@ namespace FormsFunctions
 
             // An empty row whose only lines are the tops of columns 2 to 5 closes the grid under
             // the last data row.
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3, 4, 5);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3, 4, 5);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3, 4, 5);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4, 5);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5);
 
             setBorder(false, false, true, true);
 
@@ -301,10 +301,10 @@ namespace FormsFunctions
             rs = _anx1.Select("id=23", "").Length;
 
             // 100 + 900 + 5 × 1500 + 1400 = 9900.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((object)100, 900, 1500, 1500, 1500, 1500, 1500, 1400));
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)0);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5, 6, 7, 8);
+            rtfFunc.DefineArray(ref colwidth, DArrwid(100, 900, 1500, 1500, 1500, 1500, 1500, 1400));
+            rtfFunc.DefineArray(ref LeftLineRemove, 1);
+            rtfFunc.DefineArray(ref RightLineRemove, 0);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5, 6, 7, 8);
 
 
             setBorder(false, false, true, true);
@@ -374,9 +374,9 @@ namespace FormsFunctions
             mrtf.EndTable();
 
             // Same closing row as above, spanning columns 2 to 8.
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3, 4, 5, 6, 7, 8);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3, 4, 5, 6, 7, 8);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5, 6, 7, 8);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3, 4, 5, 6, 7, 8);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4, 5, 6, 7, 8);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5, 6, 7, 8);
 
             setBorder(false, false, true, true);
 
@@ -399,10 +399,10 @@ namespace FormsFunctions
             rs = _anx1.Select("id=32", "").Length;
 
             // 100 + 500 + 1900 + 1500 + 1500 + 4400 = 9900.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((object)100, 500, 1900, 1500, 1500, 4400)); ;
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)0);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5, 6);
+            rtfFunc.DefineArray(ref colwidth, DArrwid(100, 500, 1900, 1500, 1500, 4400)); ;
+            rtfFunc.DefineArray(ref LeftLineRemove, 1);
+            rtfFunc.DefineArray(ref RightLineRemove, 0);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5, 6);
 
             setBorder(false, false, true, true);
 
@@ -455,9 +455,9 @@ namespace FormsFunctions
             mrtf.EndTable();
 
             // Same closing row as above, spanning columns 2 to 6.
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3, 4, 5, 6);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3, 4, 5, 6);
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)2, 3, 4, 5, 6);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3, 4, 5, 6);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3, 4, 5, 6);
+            rtfFunc.DefineArray(ref TopLineDisplay, 2, 3, 4, 5, 6);
 
             setBorder(false, false, true, true);
 
@@ -472,13 +472,13 @@ namespace FormsFunctions
 
             // Borders are turned off before the signature block, so date, signature and address
             // print without lines.
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)0);
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3);
+            rtfFunc.DefineArray(ref TopLineDisplay, 0);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
             setBorder(false, false, false, false);
 
             // 100 + 1000 + 8800 = 9900.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((object)100, 1000, 8800));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(100, 1000, 8800));
 
 
             AddTable();
@@ -506,7 +506,7 @@ namespace FormsFunctions
 
             // 8000 + 1900 = 9900; the label sits right-aligned in the wide column with the value
             // beside it.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((object)8000, 1900));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(8000, 1900));
 
             AddTable();
             rtfFunc.PrintInTable(ref mrtf, "\\R", "Designation", "\\L", typestr);
@@ -688,9 +688,9 @@ namespace FormsFunctions
         /// </summary>
         private void print_headerlogo()
         {
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)0);
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3);
+            rtfFunc.DefineArray(ref TopLineDisplay, 0);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
 
             string gsbase64 = getcalogo();
             string fntsmall = "12";
@@ -703,22 +703,22 @@ namespace FormsFunctions
 
             // Columns 2 and 3 are marked for merging, with MergeRowNo counting rows 1 then 2.
             // These settings must be reset after the second row, or later tables inherit them.
-            rtfFunc.DefineArray(ref MergeCols1, (object)2, 3);
-            rtfFunc.DefineArray(ref MergeCols2, (object)2, 3);
+            rtfFunc.DefineArray(ref MergeCols1, 2, 3);
+            rtfFunc.DefineArray(ref MergeCols2, 2, 3);
             MergeRowNo = 1;
 
             // Widths sum to 10700 in portrait and 15800 in landscape. The middle logo column stays
             // 1500 either way.
             if (pageorientation == 0)
             {
-                rtfFunc.DefineArray(ref colwidth, DArrwid((object)5000, 1500, 4200));
+                rtfFunc.DefineArray(ref colwidth, DArrwid(5000, 1500, 4200));
             }
             else
             {
-                rtfFunc.DefineArray(ref colwidth, DArrwid((object)7200, 1500, 7100));
+                rtfFunc.DefineArray(ref colwidth, DArrwid(7200, 1500, 7100));
             }
 
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)0);
+            rtfFunc.DefineArray(ref TopLineDisplay, 0);
             FontBold = true;
 
             mrtf.FontBold(ref FontBold);
@@ -815,8 +815,8 @@ namespace FormsFunctions
 
 
             // Clearing the merge settings before EndTable keeps them out of the next table.
-            rtfFunc.DefineArray(ref MergeCols1, (object)0);
-            rtfFunc.DefineArray(ref MergeCols2, (object)0);
+            rtfFunc.DefineArray(ref MergeCols1, 0);
+            rtfFunc.DefineArray(ref MergeCols2, 0);
             MergeRowNo = 0;
             mrtf.EndTable();
 
@@ -832,9 +832,9 @@ namespace FormsFunctions
         /// </summary>
         private void print_headerlogo15CB()
         {
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)0);
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1, 2, 3);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1, 2, 3);
+            rtfFunc.DefineArray(ref TopLineDisplay, 0);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1, 2, 3);
+            rtfFunc.DefineArray(ref RightLineRemove, 1, 2, 3);
 
             string gsbase64 = getcalogo();
             string fntsmall = "12";
@@ -845,20 +845,20 @@ namespace FormsFunctions
             mrtf.FontSize(ref FontSize, ref temp);
             setBorder(false, false, false, false);
 
-            rtfFunc.DefineArray(ref MergeCols1, (object)2, 3);
-            rtfFunc.DefineArray(ref MergeCols2, (object)2, 3);
+            rtfFunc.DefineArray(ref MergeCols1, 2, 3);
+            rtfFunc.DefineArray(ref MergeCols2, 2, 3);
             MergeRowNo = 1;
 
             if (pageorientation == 0)
             {
-                rtfFunc.DefineArray(ref colwidth, DArrwid((object)5000, 1500, 4200));
+                rtfFunc.DefineArray(ref colwidth, DArrwid(5000, 1500, 4200));
             }
             else
             {
-                rtfFunc.DefineArray(ref colwidth, DArrwid((object)7200, 1500, 7100));
+                rtfFunc.DefineArray(ref colwidth, DArrwid(7200, 1500, 7100));
             }
 
-            rtfFunc.DefineArray(ref TopLineDisplay, (object)0);
+            rtfFunc.DefineArray(ref TopLineDisplay, 0);
             FontBold = true;
 
             mrtf.FontBold(ref FontBold);
@@ -952,8 +952,8 @@ namespace FormsFunctions
             mrtf.MoveNextRow();
 
 
-            rtfFunc.DefineArray(ref MergeCols1, (object)0);
-            rtfFunc.DefineArray(ref MergeCols2, (object)0);
+            rtfFunc.DefineArray(ref MergeCols1, 0);
+            rtfFunc.DefineArray(ref MergeCols2, 0);
             MergeRowNo = 0;
             mrtf.EndTable();
 

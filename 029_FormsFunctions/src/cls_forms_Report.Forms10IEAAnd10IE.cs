@@ -131,7 +131,7 @@ namespace FormsFunctions
                 emppan = dr1[0]["ElementData"].ToString();
             }
             mrtf.EndTable();
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)500, (int)3500, (int)6900));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(500, 3500, 6900));
             setBorder(true, true, true, true);
             AddTable();
 
@@ -187,7 +187,7 @@ namespace FormsFunctions
             mrtf.EndTable();
 
             // 500 + 3500 + 4000 + 2900 = 10900.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)500, (int)3500, (int)4000, (int)2900));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(500, 3500, 4000, 2900));
             // Columns 1 and 2 are marked for merging across this row and the next one. That is why
             // both rows carry the same serial number and label text.
             rtfFunc.DefineArray(ref MergeCols1, 1, 2);
@@ -217,7 +217,7 @@ namespace FormsFunctions
             rtfFunc.DefineArray(ref MergeCols2, 0);
             MergeRowNo = 0;
 
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)500, (int)3500, (int)6900));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(500, 3500, 6900));
             setBorder(true, true, true, true);
             AddTable();
 
@@ -250,7 +250,7 @@ namespace FormsFunctions
             mrtf.EndTable();
 
             // 500 + 3500 + 2400 + 3 × 1500 = 10900. The last three columns are Unit 1 to Unit 3.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)500, (int)3500, (int)2400, (int)1500, (int)1500, (int)1500));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(500, 3500, 2400, 1500, 1500, 1500));
             rtfFunc.DefineArray(ref MergeCols1, 1, 2);
             rtfFunc.DefineArray(ref MergeCols2, 1, 2);
             MergeRowNo = 1;
@@ -623,7 +623,7 @@ namespace FormsFunctions
 
             // 1000 + 9900 = 10900. The label sits in the narrow column and the bold value sits in
             // the wide one.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)1000, (int)9900));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(1000, 9900));
             AddTable();
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Place: ", "\\B", "\\L", place);
             rtfFunc.PrintInTable(ref mrtf, "", "");
@@ -631,14 +631,14 @@ namespace FormsFunctions
             mrtf.EndTable();
 
             // 8900 + 2000 = 10900. The closing words go in the right-hand column.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)8900, (int)2000));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(8900, 2000));
             AddTable();
             rtfFunc.PrintInTable(ref mrtf,"", "\\C", "Yours faithfully,");
             mrtf.EndTable();
 
             // 6900 + 1500 + 2500 = 10900. The left column stays empty so the signature block sits
             // at the right.
-            rtfFunc.DefineArray(ref colwidth, DArrwid((int)6900, (int)1500,(int)2500));
+            rtfFunc.DefineArray(ref colwidth, DArrwid(6900, 1500,2500));
             AddTable();
             // The empty rows printed between lines leave room for writing by hand.
             rtfFunc.PrintInTable(ref mrtf, "", "\\L", "Signature", "");

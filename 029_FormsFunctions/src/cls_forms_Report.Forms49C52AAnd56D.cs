@@ -144,7 +144,7 @@ namespace FormsFunctions
             FormsGeneral frmgen = new FormsGeneral();
 
             // and will set the page settings
-            pageorientation = (short)0;
+            pageorientation = 0;
             LeftMargin = ".5"; // dn't go over .5 for left margin
             // Page settings are applied before any content is written.
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
@@ -166,7 +166,7 @@ namespace FormsFunctions
             mrtf.Alignment("C");
 
             // A single full-width column with no borders holds the title lines.
-            rtfFunc.DefineArray(ref colwidth, (object)10000);
+            rtfFunc.DefineArray(ref colwidth, 10000);
             setBorder(false, false, false, false);
             AddTable();
             rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "FORM NO. 52A");
@@ -273,9 +273,9 @@ namespace FormsFunctions
 
             mrtf.EndTable();
 
-            rtfFunc.DefineArray(ref colwidth, (object)10000);
-            rtfFunc.DefineArray(ref LeftLineRemove, (object)1);
-            rtfFunc.DefineArray(ref RightLineRemove, (object)1);
+            rtfFunc.DefineArray(ref colwidth, 10000);
+            rtfFunc.DefineArray(ref LeftLineRemove, 1);
+            rtfFunc.DefineArray(ref RightLineRemove, 1);
             AddTable();
             sStr = "Verification";
             rtfFunc.PrintInTable(ref mrtf, "\\I", "\\B", "\\C", sStr);
@@ -321,7 +321,7 @@ namespace FormsFunctions
             mrtf.NewParaGraph();
             mrtf.NewParaGraph();
 
-            rtfFunc.DefineArray(ref colwidth, (object)7000, 10000);
+            rtfFunc.DefineArray(ref colwidth, 7000, 10000);
             rtfFunc.DefineArray(ref LeftLineRemove, 1, 2);
             rtfFunc.DefineArray(ref RightLineRemove, 1, 2);
 
@@ -365,9 +365,9 @@ namespace FormsFunctions
                 {
                     if (dt_annex1.Rows.Count > 0)
                     {
-                        rtfFunc.DefineArray(ref LeftLineRemove, (object)1);
-                        rtfFunc.DefineArray(ref RightLineRemove, (object)1);
-                        rtfFunc.DefineArray(ref colwidth, (object)10000);
+                        rtfFunc.DefineArray(ref LeftLineRemove, 1);
+                        rtfFunc.DefineArray(ref RightLineRemove, 1);
+                        rtfFunc.DefineArray(ref colwidth, 10000);
                         setBorder(false, false, false, false);
                         AddTable();
 
