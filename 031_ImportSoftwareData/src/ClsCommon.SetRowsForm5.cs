@@ -828,7 +828,7 @@ namespace ImportSoftwareData
                         // StateCode is converted to Int16 before the name lookup. An empty or
                         // DBNull value, or any text that is not a number, throws here, and the
                         // whole form load stops before the master row is added.
-                        string statename = new CalriMex.Function.Function().GetStateNameByCode((Int16)Convert.ToInt16(dv[m]["StateCode"]));
+                        string statename = new CalriMex.Function.Function().GetStateNameByCode(Convert.ToInt16(dv[m]["StateCode"]));
                         ADtlR["Col3"] = statename;
                         ADtlR["Col4"] = dv[m]["PinCode"];
                         ADtlR["Col5"] = dv[m]["CountryCode"];

@@ -812,7 +812,7 @@ namespace ImportSoftwareData
                 // in the destination table makes the whole update fail.
                 parti1 = parti1 + (string.IsNullOrEmpty(parti1) ? "" : ",") + "[" + dc.ColumnName.Replace("]", "]]") + "]=" + paramName;
                 // Empty cells become NULL, so an empty value clears the existing field.
-                parameters.Add(new SqlParameter(paramName, string.IsNullOrEmpty(colValue) ? (object)DBNull.Value : colValue));
+                parameters.Add(new SqlParameter(paramName, string.IsNullOrEmpty(colValue) ? DBNull.Value : colValue));
             }
             string sql = "update dbo.tbl_tax_balpl44ad set " + parti1 + " where [codeno]=@codeno";
 

@@ -33,7 +33,7 @@ namespace ImportSoftwareData
                     string sHouseCode = "Hou" + r;
                     System.Data.DataRow dr = tbl.Rows[i];
 
-                    Decimal uOwnerShipShare = (Decimal)100;
+                    Decimal uOwnerShipShare = 100;
                     String IfLetOut = "Y";
                     if (GetColValuedr(tbl, dr, "PropCoOwnedFlg").Trim().ToUpper() == "YES")
                     {

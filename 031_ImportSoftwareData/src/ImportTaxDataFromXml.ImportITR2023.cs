@@ -259,7 +259,7 @@ namespace ImportSoftwareData
                 // reads the same salary that the foreach is on.
                 foreach (JObject item in jac)
                 {
-                    JObject jsb = (JObject)item;
+                    JObject jsb = item;
                     ctrmain += 1;
                     // ctrno is the 1-based number of the salary being read, set for every
                     // salary whether or not it has an IncomeNotified89AType array.

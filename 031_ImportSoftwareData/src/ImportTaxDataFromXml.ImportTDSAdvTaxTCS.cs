@@ -204,7 +204,7 @@ namespace ImportSoftwareData
                         new SqlParameter("@RowID", _RowId),
                         new SqlParameter("@Parti3", GetColValue(dt, i, "Code")),
                         new SqlParameter("@Parti5", GetColValue(dt, i, "TradeName")),
-                        new SqlParameter("@Parti6", string.IsNullOrEmpty(_TradeType) ? (object)DBNull.Value : _TradeType));
+                        new SqlParameter("@Parti6", string.IsNullOrEmpty(_TradeType) ? DBNull.Value : _TradeType));
                 }
                 // Sector, subsector and type come from tbl_tax_businat18 only when Year is after
                 // 2011. For earlier years, just the XML values stay.

@@ -370,7 +370,7 @@ namespace ImportSoftwareData
                 dRow["CINissuedByMCA"] = CINissuedByMCA;
                 dtMaster.Rows.Add(dRow);
 
-                var jObjBankAccount = jDoc.SelectToken("$..Refund.BankAccountDtls.AddtnlBankDetails") as JToken;
+                var jObjBankAccount = jDoc.SelectToken("$..Refund.BankAccountDtls.AddtnlBankDetails");
                 if (jObjBankAccount != null)
                 {
                     // Each account is wrapped separately, so one entry with a missing property is
@@ -407,7 +407,7 @@ namespace ImportSoftwareData
 
     private JToken get_jtoken(JObject jObject, string xPath)
         {
-            return jObject.SelectToken(xPath) as JToken;
+            return jObject.SelectToken(xPath);
         }
         /// <summary>
         /// Leaves null when the path is absent, and "" when the token holds a JSON null.
@@ -416,7 +416,7 @@ namespace ImportSoftwareData
         private void set_jvalue(JObject jObject, string xPath, out string oVariable)
         {
             oVariable = null;
-            JToken jValue = jObject.SelectToken(xPath) as JToken;
+            JToken jValue = jObject.SelectToken(xPath);
             if (jValue != null)
             {
                 oVariable = jValue.ToObject<JValue>().Value?.ToString() ?? "";

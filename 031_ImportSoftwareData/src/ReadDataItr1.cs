@@ -407,10 +407,10 @@ namespace ImportSoftwareData
                     // SalNatureDesc is compared after the OTH substitution above. A free-text
                     // "OTH" entry therefore joins this sum only if its text is literally one of
                     // these four codes.
-                    if (((dtrow["SalNatureDesc"]?.ToString() ?? "") as string) == "10(14)(i)" ||
-                        ((dtrow["SalNatureDesc"]?.ToString() ?? "") as string) == "10(14)(ii)" ||
-                        ((dtrow["SalNatureDesc"]?.ToString() ?? "") as string) == "10(6)" ||
-                        ((dtrow["SalNatureDesc"]?.ToString() ?? "") as string) == "10(7)")
+                    if ((dtrow["SalNatureDesc"]?.ToString() ?? "") == "10(14)(i)" ||
+                        (dtrow["SalNatureDesc"]?.ToString() ?? "") == "10(14)(ii)" ||
+                        (dtrow["SalNatureDesc"]?.ToString() ?? "") == "10(6)" ||
+                        (dtrow["SalNatureDesc"]?.ToString() ?? "") == "10(7)")
                     {
                         Double SalOthAmount = 0;
                         // A blank or non-numeric allowance amount adds 0 instead of throwing.
@@ -428,7 +428,7 @@ namespace ImportSoftwareData
             }
 
             Double dSalary = 0;
-            Double.TryParse((dr["Salary"]?.ToString() ?? "") as string, out dSalary);
+            Double.TryParse(dr["Salary"]?.ToString() ?? "", out dSalary);
 
             // Salary is reduced by the allowances summed above. For example, Salary 500000 with
             // 10(14)(i) 20000 and 10(7) 5000 stores 475000. A missing Salary parses as 0, so the

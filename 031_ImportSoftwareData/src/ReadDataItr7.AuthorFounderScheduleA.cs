@@ -55,7 +55,7 @@ namespace ImportSoftwareData
         if (jElemnt.Property("Relation") != null)
           dRow["Relation"] = jElemnt.Property("Relation").Value.ToString();
         if (jElemnt.Property("ShareHoldingPercentage") != null)
-          dRow["ShareHoldingPercentage"] = (decimal)jElemnt.Property("ShareHoldingPercentage").Value.ToObject<decimal>();
+          dRow["ShareHoldingPercentage"] = jElemnt.Property("ShareHoldingPercentage").Value.ToObject<decimal>();
         if (jElemnt.Property("ResidentOfIndia") != null)
         dRow["ResidentOfIndia"] = jElemnt.Property("ResidentOfIndia").Value.ToString() == "Y";
         if (jElemnt.Property("UniqueIdentNumber") != null)

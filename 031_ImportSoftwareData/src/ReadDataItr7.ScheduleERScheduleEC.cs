@@ -127,32 +127,32 @@ namespace ImportSoftwareData
                 {
                     DataRow drScheduleER = ScheduleER.NewRow();
               
-                    drScheduleER["Rent"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Rent");
-                    drScheduleER["Repair"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Repair");
-                    drScheduleER["Compensation"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Compensation");
-                    drScheduleER["Insurance"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Insurance");
-                    drScheduleER["WorkStafWelfareExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "WorkStafWelfareExp");
-                    drScheduleER["EntertainHospit"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "EntertainHospit");
-                    drScheduleER["Advertisement"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Advertisement");
-                    drScheduleER["Commission"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Commission");
-                    drScheduleER["Royalty"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Royalty");
-                    drScheduleER["PrfnlCsulncyFee"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "PrfnlCsulncyFee");
-                    drScheduleER["CovncTrvlExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "CovncTrvlExp");
-                    drScheduleER["ForegTrvExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "ForegTrvExp");
-                    drScheduleER["Shlrship"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Shlrship");
-                    drScheduleER["Gift"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Gift");
-                    drScheduleER["Donation"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Donation");
-                    drScheduleER["Corpus"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Corpus");
-                    drScheduleER["OthThanCorpus"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "OthThanCorpus");
-                    drScheduleER["RatesTaxPaidPayGovt"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "RatesTaxPaidPayGovt");
-                    drScheduleER["AuditFee"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "AuditFee");
-                    drScheduleER["TotothRevExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "TotothRevExp");
-                    drScheduleER["ExpTotal"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "ExpTotal");
-                    drScheduleER["BadDebts"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "BadDebts");
-                    drScheduleER["Provision"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Provision");
-                    drScheduleER["Interest"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "Interest");
-                    drScheduleER["DepAmoztion"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "DepAmoztion");
-                    drScheduleER["TotRevExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], (DataRow)dataRows[0], "TotRevExp");
+                    drScheduleER["Rent"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Rent");
+                    drScheduleER["Repair"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Repair");
+                    drScheduleER["Compensation"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Compensation");
+                    drScheduleER["Insurance"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Insurance");
+                    drScheduleER["WorkStafWelfareExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "WorkStafWelfareExp");
+                    drScheduleER["EntertainHospit"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "EntertainHospit");
+                    drScheduleER["Advertisement"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Advertisement");
+                    drScheduleER["Commission"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Commission");
+                    drScheduleER["Royalty"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Royalty");
+                    drScheduleER["PrfnlCsulncyFee"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "PrfnlCsulncyFee");
+                    drScheduleER["CovncTrvlExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "CovncTrvlExp");
+                    drScheduleER["ForegTrvExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "ForegTrvExp");
+                    drScheduleER["Shlrship"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Shlrship");
+                    drScheduleER["Gift"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Gift");
+                    drScheduleER["Donation"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Donation");
+                    drScheduleER["Corpus"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Corpus");
+                    drScheduleER["OthThanCorpus"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "OthThanCorpus");
+                    drScheduleER["RatesTaxPaidPayGovt"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "RatesTaxPaidPayGovt");
+                    drScheduleER["AuditFee"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "AuditFee");
+                    drScheduleER["TotothRevExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "TotothRevExp");
+                    drScheduleER["ExpTotal"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "ExpTotal");
+                    drScheduleER["BadDebts"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "BadDebts");
+                    drScheduleER["Provision"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Provision");
+                    drScheduleER["Interest"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "Interest");
+                    drScheduleER["DepAmoztion"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "DepAmoztion");
+                    drScheduleER["TotRevExp"] = GetColValuedr(Ds.Tables["OutOfIncDuringPrevYear"], dataRows[0], "TotRevExp");
 
                     #region AmtUtilDeemedToAppEarYear
 
@@ -169,29 +169,29 @@ namespace ImportSoftwareData
                             // Source names carry no suffix, and the "b" is added only on the
                             // target side. Donation, Corpus and OthThanCorpus have no "b"
                             // counterpart and are not copied from this table.
-                            drScheduleER["Rentb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Rent");
-                            drScheduleER["Repairb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Repair");
-                            drScheduleER["Compensationb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Compensation");
-                            drScheduleER["Insuranceb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Insurance");
-                            drScheduleER["WorkStafWelfareExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "WorkStafWelfareExp");
-                            drScheduleER["EntertainHospitb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "EntertainHospit");
-                            drScheduleER["Advertisementb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Advertisement");
-                            drScheduleER["Commissionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Commission");
-                            drScheduleER["Royaltyb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Royalty");
-                            drScheduleER["PrfnlCsulncyFeeb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "PrfnlCsulncyFee");
-                            drScheduleER["CovncTrvlExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "CovncTrvlExp");
-                            drScheduleER["ForegTrvExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "ForegTrvExp");
-                            drScheduleER["Shlrshipb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Shlrship");
-                            drScheduleER["Giftb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Gift");
-                            drScheduleER["RatesTaxPaidPayGovtb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "RatesTaxPaidPayGovt");
-                            drScheduleER["AuditFeeb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "AuditFee");
-                            drScheduleER["TotothRevExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "TotothRevExp");
-                            drScheduleER["ExpTotalb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "ExpTotal");
-                            drScheduleER["BadDebtsb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "BadDebts");
-                            drScheduleER["Provisionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Provision");
-                            drScheduleER["Interestb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "Interest");
-                            drScheduleER["DepAmoztionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "DepAmoztion");
-                            drScheduleER["TotRevExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], (DataRow)dataRows1[0], "TotRevExp");
+                            drScheduleER["Rentb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Rent");
+                            drScheduleER["Repairb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Repair");
+                            drScheduleER["Compensationb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Compensation");
+                            drScheduleER["Insuranceb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Insurance");
+                            drScheduleER["WorkStafWelfareExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "WorkStafWelfareExp");
+                            drScheduleER["EntertainHospitb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "EntertainHospit");
+                            drScheduleER["Advertisementb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Advertisement");
+                            drScheduleER["Commissionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Commission");
+                            drScheduleER["Royaltyb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Royalty");
+                            drScheduleER["PrfnlCsulncyFeeb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "PrfnlCsulncyFee");
+                            drScheduleER["CovncTrvlExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "CovncTrvlExp");
+                            drScheduleER["ForegTrvExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "ForegTrvExp");
+                            drScheduleER["Shlrshipb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Shlrship");
+                            drScheduleER["Giftb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Gift");
+                            drScheduleER["RatesTaxPaidPayGovtb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "RatesTaxPaidPayGovt");
+                            drScheduleER["AuditFeeb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "AuditFee");
+                            drScheduleER["TotothRevExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "TotothRevExp");
+                            drScheduleER["ExpTotalb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "ExpTotal");
+                            drScheduleER["BadDebtsb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "BadDebts");
+                            drScheduleER["Provisionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Provision");
+                            drScheduleER["Interestb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "Interest");
+                            drScheduleER["DepAmoztionb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "DepAmoztion");
+                            drScheduleER["TotRevExpb"] = GetColValuedr(Ds.Tables["AmtUtilDeemedToAppEarYear"], dataRows1[0], "TotRevExp");
                         }
 
                     }
