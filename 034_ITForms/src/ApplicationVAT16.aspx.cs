@@ -219,22 +219,22 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT16 : System.Web
 
                 // These casts need each stored value to be a valid index for its list. A null or
                 // non-numeric column throws.
-                RdoOpt_Dec_Iwe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Dec_IWe"]);
-                RdoOpt_Dec_MyOur.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Dec_MyOur"]);
-                RdoOpt_Dec2_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Dec2_IWe"]);
+                RdoOpt_Dec_Iwe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Dec_IWe"]);
+                RdoOpt_Dec_MyOur.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Dec_MyOur"]);
+                RdoOpt_Dec2_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Dec2_IWe"]);
 
-                RdoOpt_a_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["a_IWe"]);
-                RdoOpt_a_MeUs.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["a_MeUs"]);
-                RdoOpt_b_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["b_IWe"]);
-                RdoOpt_b_MeUs.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["b_MeUs"]);
-                RdoOpt_c_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["c_IWe"]);
-                RdoOpt_c_MyOur.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["c_MyOur"]);
-                RdoOpt_d_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["d_IWe"]);
-                RdoOpt_e_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["e_Iwe"]);
+                RdoOpt_a_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["a_IWe"]);
+                RdoOpt_a_MeUs.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["a_MeUs"]);
+                RdoOpt_b_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["b_IWe"]);
+                RdoOpt_b_MeUs.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["b_MeUs"]);
+                RdoOpt_c_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["c_IWe"]);
+                RdoOpt_c_MyOur.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["c_MyOur"]);
+                RdoOpt_d_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["d_IWe"]);
+                RdoOpt_e_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["e_Iwe"]);
 
-                RdoOpt_Shri_IWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_IWe"]);
-                RdoOpt_Shri_MyOur1.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_MyOur1"]);
-                RdoOpt_Shri_MyOur2.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_MyOur2"]);
+                RdoOpt_Shri_IWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_IWe"]);
+                RdoOpt_Shri_MyOur1.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_MyOur1"]);
+                RdoOpt_Shri_MyOur2.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Shri_MyOur2"]);
 
                 frn.setDateInBox(TxtDTChallan_DepositDate, dst.Tables[0].Rows[0]["ChallanDepositDate"]);
                 if (dst.Tables[0].Rows[0]["Date1"].ToString().Trim() != "")

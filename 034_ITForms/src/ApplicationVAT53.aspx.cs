@@ -71,10 +71,10 @@ dcn = new dataConnSQL(61, Convert.ToInt32(AssYear ));
 
             this.TxtVarRvatName.Text = Convert.ToString(this.dst.Tables[0].Rows[0]["VarRvatName"]);
             this.TxtVarRvatPlace.Text = Convert.ToString(this.dst.Tables[0].Rows[0]["VarRvatPlace"]);
-            this.RdoIs_IncomeTax.SelectedIndex = (int)Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_IncomeTax"]);
-            this.RdoIs_SalesTax.SelectedIndex = (int)Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_SalesTax"]);
-            this.RdoIs_Retired.SelectedIndex = (int)Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_Retired"]);
-            this.RdoFhflag.SelectedIndex = (int)Convert.ToInt16(this.dst.Tables[0].Rows[0]["Fhflag"]);
+            this.RdoIs_IncomeTax.SelectedIndex = Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_IncomeTax"]);
+            this.RdoIs_SalesTax.SelectedIndex = Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_SalesTax"]);
+            this.RdoIs_Retired.SelectedIndex = Convert.ToInt16(this.dst.Tables[0].Rows[0]["Is_Retired"]);
+            this.RdoFhflag.SelectedIndex = Convert.ToInt16(this.dst.Tables[0].Rows[0]["Fhflag"]);
             if (this.dst.Tables[0].Rows[0]["VarRvatDate"].ToString().Trim() != "")
             {
                 TxtVarRvatDate.Text = Convert.ToDateTime(this.dst.Tables[0].Rows[0]["VarRvatDate"]).ToString("dd-MMM-yyyy");

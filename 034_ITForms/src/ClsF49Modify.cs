@@ -148,12 +148,12 @@ public class ClsF49Modify
         // Cell right edges in increasing order. The 16 cells from 2000 to 6500 are each 300 wide,
         // then 6500–7500 sits before the photo column at 7500–10500. Example: the cells 2000–2300
         // and 2300–2600 are 300 wide each.
-        RTFFunc.DefineArray(ref colwidth, (object)2000, (object)2300, (object)2600, (object)2900, (object)3200, (object)3500, (object)3800, (object)4100, (object)4400, (object)4700, (object)5000, (object)5300, (object)5600, (object)5900, (object)6200, (object)6500, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
+        RTFFunc.DefineArray(ref colwidth, 2000, 2300, 2600, 2900, 3200, 3500, 3800, 4100, 4400, 4700, 5000, 5300, 5600, 5900, 6200, 6500, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
         // Gives top lines to columns 2 through 16, the narrow boxes. Column 1, the "Ack No."
         // label, and the last two columns get none.
-        RTFFunc.DefineArray(ref dtopline, (object)2, (object)3, (object)4, (object)5, (object)6, (object)7, (object)8, (object)9, (object)10, (object)11, (object)12, (object)13, (object)14, (object)15, (object)16);
+        RTFFunc.DefineArray(ref dtopline, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16);
         FontSizeRTF = "10";
         mrtf.FontSize(ref FontSizeRTF, ref FontSizeDOS);
         TopBotBothBorder = 3;
@@ -180,10 +180,10 @@ public class ClsF49Modify
 
         // Redefined because PrintBlankPhotoRow has just replaced colwidth with the two-column
         // layout.
-        RTFFunc.DefineArray(ref colwidth, (object)3300, (object)6500, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
+        RTFFunc.DefineArray(ref colwidth, 3300, 6500, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
 
         TopBotBothBorder = 3;
 
@@ -203,8 +203,8 @@ public class ClsF49Modify
         lline = new short[1];
         dtopline = new short[1];
         colwidth = new short[2];
-        RTFFunc.DefineArray(ref colwidth, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1);
+        RTFFunc.DefineArray(ref colwidth, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1);
       
         TopBorder = false;
         LeftBorder = true;
@@ -224,8 +224,8 @@ public class ClsF49Modify
         PrintBlankPhotoRow(mrtf,true);
 
 
-        RTFFunc.DefineArray(ref colwidth, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1);
+        RTFFunc.DefineArray(ref colwidth, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1);
         TopBorder = false;
         LeftBorder = true;
         RightBorder = true;
@@ -238,10 +238,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
       
-        RTFFunc.DefineArray(ref colwidth, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
+        RTFFunc.DefineArray(ref colwidth, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1, 2);
+        RTFFunc.DefineArray(ref dtopline, 2);
         
         TopBorder = false;
         LeftBorder = false;
@@ -261,7 +261,7 @@ public class ClsF49Modify
         // aligned.
         TableAlignment = "R";
         // A 500-wide first cell holds the section's tick box, and the text runs on to 10500.
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -290,7 +290,7 @@ public class ClsF49Modify
         mrtf.EndTable();
 
         TableAlignment = "R";
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)1800, (object)2000, (object)5000, (object)6000, (object)6500, (object)7500, (object)8000, (object)9000, (object)9500, (object)10000, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 1800, 2000, 5000, 6000, 6500, 7500, 8000, 9000, 9500, 10000, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -385,7 +385,7 @@ public class ClsF49Modify
 
         TopBotBothBorder = 3;
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -402,9 +402,9 @@ public class ClsF49Modify
       
         // colwidth is reused from the label table above, so the value boxes line up with the label
         // columns.
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2, (object)3);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2, 3);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                 ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -416,7 +416,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L",x1, x2);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
 
         TopBorder = false;
         LeftBorder = false;
@@ -430,10 +430,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -448,10 +448,10 @@ public class ClsF49Modify
         // The paragraph break separates the name block from the card-name row.
         mrtf.NewParaGraph();
 
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref dtopline, (object)3);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1, 2);
+        RTFFunc.DefineArray(ref dtopline, 3);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -466,7 +466,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", x1, x2);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -494,7 +494,7 @@ public class ClsF49Modify
 
         TopBotBothBorder = 3;
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -506,9 +506,9 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L","Last Name / Surname " ,"First Name " );
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2,(object)3);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2,3);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -520,7 +520,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", x1, x2);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
 
         TopBorder = false;
         LeftBorder = false;
@@ -533,10 +533,10 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L","Middle Name ", " ");
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -549,10 +549,10 @@ public class ClsF49Modify
 
         mrtf.NewParaGraph();
 
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref dtopline, (object)3);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)9000, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1, 2);
+        RTFFunc.DefineArray(ref dtopline, 3);
+        RTFFunc.DefineArray(ref colwidth, 500, 9000, 10500);
 
         TopBorder = false;
         LeftBorder = false;
@@ -586,7 +586,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)7500, (object)8500, (object)9000, (object)10000, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 7500, 8500, 9000, 10000, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -642,7 +642,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
         
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -665,7 +665,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -687,7 +687,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
         
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)7500, (object)8500, (object)9000, (object)10000, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 7500, 8500, 9000, 10000, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -741,7 +741,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
                  
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -754,10 +754,10 @@ public class ClsF49Modify
          RTFFunc.PrintInTable(ref mrtf, "", "\\L","Office Name ( to be filled only in case of office address) ", " ");
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -767,7 +767,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", x1);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -779,10 +779,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -793,7 +793,7 @@ public class ClsF49Modify
         mrtf.EndTable();
 
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -805,10 +805,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -818,7 +818,7 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -830,10 +830,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -843,7 +843,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", x1);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)5500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 5500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -855,10 +855,10 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -868,7 +868,7 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", x1);
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)4500, (object)8500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 4500, 8500, 10500);
 
         TopBorder = false;
         LeftBorder = false;
@@ -882,12 +882,12 @@ public class ClsF49Modify
         RTFFunc.PrintInTable(ref mrtf, "", "\\L", "Town / City / District ", "State / Union Territory ", "Pin ");
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2, (object)3, (object)4);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2, 3, 4);
         // The three ruled boxes (500–4500, 4500–8500, 8500–10500) match the Town, State and Pin
         // labels above them.
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)4500, (object)8500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 4500, 8500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -900,7 +900,7 @@ public class ClsF49Modify
 
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -927,7 +927,7 @@ public class ClsF49Modify
         // This label table starts at 3000, while the value table below starts at 500 and has an
         // extra edge. The labels therefore line up with the STD, Tel. and Mail value cells and not
         // with the section number.
-        RTFFunc.DefineArray(ref colwidth, (object)3000, (object)4000, (object)6000, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 3000, 4000, 6000, 10500);
 
         TopBorder = false;
         LeftBorder = false;
@@ -943,10 +943,10 @@ public class ClsF49Modify
 
         // Five cells: tick, section text, STD, Tel. No. and Mail. Top lines are on cells 3–5, the
         // value boxes.
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)4000, (object)6000, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref dtopline, (object)3, (object)4, (object)5);
+        RTFFunc.DefineArray(ref colwidth, 500, 3000, 4000, 6000, 10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1, 2);
+        RTFFunc.DefineArray(ref dtopline, 3, 4, 5);
 
         TopBorder = false;
         LeftBorder = false;
@@ -987,7 +987,7 @@ public class ClsF49Modify
         mrtf.MoveNextRow();
         mrtf.EndTable();
 
-        RTFFunc.DefineArray(ref colwidth, (object)500, (object)10500);
+        RTFFunc.DefineArray(ref colwidth, 500, 10500);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -1017,10 +1017,10 @@ public class ClsF49Modify
 
         // Layout is label, value, label, value, with ruled value boxes in columns 3 and 5. Lines
         // 966 and 980 use "\\C" and "\\L" to centre the labels and left-align the values.
-        RTFFunc.DefineArray(ref colwidth, (object)3000, (object)4000, (object)6500, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)3, (object)5);
+        RTFFunc.DefineArray(ref colwidth, 3000, 4000, 6500, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 3, 5);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -1056,10 +1056,10 @@ public class ClsF49Modify
         mrtf.NewParaGraph();
         mrtf.NewParaGraph();
 
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref rline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)1000, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref rline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 1000, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -1091,10 +1091,10 @@ public class ClsF49Modify
 
         // Lines go on cells 1 and 3 and a top line on cell 2, which boxes the label, the date cell
         // and the remaining cell.
-        RTFFunc.DefineArray(ref lline, (object)1, (object)3);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)3);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
-        RTFFunc.DefineArray(ref colwidth, (object)2000, (object)3500, (object)10500);
+        RTFFunc.DefineArray(ref lline, 1, 3);
+        RTFFunc.DefineArray(ref rline, 1, 3);
+        RTFFunc.DefineArray(ref dtopline, 2);
+        RTFFunc.DefineArray(ref colwidth, 2000, 3500, 10500);
 
         mrtf.AddTable(ref colwidth, ref lline, ref rline, ref dtopline, ref bk, ref bk, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder,
                   ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin,
@@ -1113,10 +1113,10 @@ public class ClsF49Modify
         PrintBlankPhotoRow(mrtf,t);
         PrintBlankPhotoRow(mrtf,f);
 
-        RTFFunc.DefineArray(ref colwidth, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref rline, (object)1, (object)2);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
+        RTFFunc.DefineArray(ref colwidth, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1, 2);
+        RTFFunc.DefineArray(ref rline, 1, 2);
+        RTFFunc.DefineArray(ref dtopline, 2);
         TopBorder = false;
         LeftBorder = false;
         RightBorder = false;
@@ -1198,9 +1198,9 @@ public class ClsF49Modify
     {
         // The box column runs from 7500 to 10500, 3000 wide, the same edges the photo caption rows
         // use.
-        RTFFunc.DefineArray(ref colwidth, (object)7500, (object)10500);
-        RTFFunc.DefineArray(ref lline, (object)1);
-        RTFFunc.DefineArray(ref dtopline, (object)2);
+        RTFFunc.DefineArray(ref colwidth, 7500, 10500);
+        RTFFunc.DefineArray(ref lline, 1);
+        RTFFunc.DefineArray(ref dtopline, 2);
         // 0 here, while the data tables use 3. The value is kept as set until another table
         // changes it.
         TopBotBothBorder = 0;

@@ -40,7 +40,7 @@ public class ClsPrint_ST5_New
     }
     RTFFunctions rtfFunc = new RTFFunctions();
 
-    short pageorientation = (short)0;  //0 -portrait,1-landscape
+    short pageorientation = 0;  //0 -portrait,1-landscape
     bool col136printer = false;
     short[] colwidth = new Int16[0];
     byte shirnk = 0;//0 normal, 1 use (FontScale), 2 use (FontLetterSpace)
@@ -91,7 +91,7 @@ public class ClsPrint_ST5_New
     string[] Arr;
 
     // Initialise font size and underlining variables...
-    byte DosFont = (byte)13;
+    byte DosFont = 13;
 
     bool FontUnderline = false;
 

@@ -26,7 +26,7 @@ public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page
     {
         TabContainer1.ActiveTabIndex = 0;
         if (Request.QueryString["Tab"] != null)
-            TabContainer1.ActiveTabIndex = (Int16)Convert.ToInt16(Request.QueryString["Tab"]);
+            TabContainer1.ActiveTabIndex = Convert.ToInt16(Request.QueryString["Tab"]);
         Cls_ITServe_GenFunc frnITServeCls = new Cls_ITServe_GenFunc();
         string[] sData = new string[1];
         sData[0] = "FORM VAT-35";

@@ -501,7 +501,7 @@ private void AttachChTD(int idx, HtmlTableCell htc)
     /// </summary>
     private void FillGrid_Surety(int id)
     {
-        dcn = new dataConnSQL(61, (short)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         DataSet ds = null;
         DataTable dt = null;
         ds = dcn.FillDataset("usp_rvt_05_Surety", "@QryType~@ClientId~@Gridno~@MasterSrNo", 1, sCodeNo, id, SrNo);
@@ -527,7 +527,7 @@ private void AttachChTD(int idx, HtmlTableCell htc)
 
     private void FillGrid_Intend(int id)
     {
-        dcn = new dataConnSQL(61, (short)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         DataSet ds = null;
         DataTable dt = null;
         ds = dcn.FillDataset("usp_rvt_05_Intend", "@QryType~@ClientId~@Gridno~@MasterSrNo", 1, sCodeNo, id, SrNo);
@@ -553,7 +553,7 @@ private void AttachChTD(int idx, HtmlTableCell htc)
     }
     private void FillGrid_Deletion(int id)
     {
-        dcn = new dataConnSQL(61, (short)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         DataSet ds = null;
         DataTable dt = new DataTable();
         // The parameter names are given in a different order from FillGrid_Intend, and the values

@@ -66,7 +66,7 @@ public partial class New_Form_UPVAT_Form14_AnnexB : System.Web.UI.Page
         DbCon.AddInParameter(dbCmd, "@AssYear", DbType.Int32, AssYear);
         DbCon.AddInParameter(dbCmd, "@SrNo", DbType.String, SrNo);
 
-        DataSet objDs = (DataSet)DbCon.ExecuteDataSet(dbCmd);
+        DataSet objDs = DbCon.ExecuteDataSet(dbCmd);
         Grid.DataSource = objDs;
         Grid.DataBind();
 	}

@@ -401,7 +401,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
             #region "Link From Tax"
             if (DBConnect.IsDBAvailable(1, Convert.ToInt32(AssYear)))
             {
-                dcnSal = new dataConnSQL(1, (int)Convert.ToInt16(AssYear));
+                dcnSal = new dataConnSQL(1, Convert.ToInt16(AssYear));
                 dst = dcnSal.FillDataset("RETU_DataMAT", "@ClientId~@AssYear", HdnPartyCode.Value.ToString(), Convert.ToInt16(AssYear));
 
                 if (dst != null && dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
@@ -504,7 +504,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
             #region "Link From Tax Part B"
             if (DBConnect.IsDBAvailable(1, Convert.ToInt32(AssYear)))
             {
-                dcnSal = new dataConnSQL(1, (int)Convert.ToInt16(AssYear));
+                dcnSal = new dataConnSQL(1, Convert.ToInt16(AssYear));
 
                 dst = dcnSal.FillDataset("RETU_DataMAT", "@QType~@ClientId~@AssYear", "PART_B", HdnPartyCode.Value.ToString(), Convert.ToInt16(AssYear));
 
@@ -648,7 +648,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
 
             if (DBConnect.IsDBAvailable(3, Convert.ToInt32(AssYear)))
             {
-                dcnSal = new dataConnSQL(3, (int)Convert.ToInt16(AssYear));
+                dcnSal = new dataConnSQL(3, Convert.ToInt16(AssYear));
                 int branchId = 0;
                 int.TryParse(hddnBranchId.Value, out branchId);
                 string partyCode = HdnPartyCode.Value.ToString().Replace("'", "''");
@@ -891,7 +891,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
     #region "Fill dropdown of Sector,SubSector and Code of Nature of Business"
     private void LoadNatureBusinessData(String QryType, string sector)
     {
-        dataConnSQL dc = new dataConnSQL(1, (int)Convert.ToInt16(2018));
+        dataConnSQL dc = new dataConnSQL(1, Convert.ToInt16(2018));
         DataTable Dt = dc.FillDataset("uspGInfoNew", "@QryType~@ClientId~@AssYear~@Sector", QryType, HdnPartyCode.Value.ToString(), 2018, sector).Tables[0];
         if (QryType == "Load_sector")
         {

@@ -311,11 +311,11 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
         if (dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
         {
             txtnameaadhar.Text = Convert.ToString(dst.Tables[0].Rows[0]["AAdharName"]);
-            Title.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Title"]);
+            Title.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Title"]);
             TxtFirstName.Text = Convert.ToString(dst.Tables[0].Rows[0]["FName"]);
             TxtSurName.Text = Convert.ToString(dst.Tables[0].Rows[0]["LName"]);
             TxtMiddleName.Text = Convert.ToString(dst.Tables[0].Rows[0]["MName"]);
-            RadioButtonListSex.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Sex"]);
+            RadioButtonListSex.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Sex"]);
             TxtPrintName.Text = Convert.ToString(dst.Tables[0].Rows[0]["CardName"]);
             TxtFatherFName.Text = Convert.ToString(dst.Tables[0].Rows[0]["FatherFname"]);
             TxtFatherMName.Text = Convert.ToString(dst.Tables[0].Rows[0]["FatherMname"]);
@@ -324,7 +324,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
             TxtMotherMName.Text = Convert.ToString(dst.Tables[0].Rows[0]["MotherMname"]);
             TxtMotherSName.Text = Convert.ToString(dst.Tables[0].Rows[0]["MotherSName"]);
             if (dst.Tables[0].Rows[0]["print_motfat"].ToString() != "")
-                Rdoprint_motfat.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["print_motfat"]);
+                Rdoprint_motfat.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["print_motfat"]);
             else
                 Rdoprint_motfat.SelectedIndex = 0;
             if (dst.Tables[0].Rows[0]["Mothersingleparent"].ToString().Length > 0)
@@ -335,7 +335,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
             string Scriptsingel = "Display_SingelParant(" + css.ToString() + ");";
             System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ScriptSingle", Scriptsingel, true);
 
-            RadioButtonListRO.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["CommunicationAddress"]);
+            RadioButtonListRO.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["CommunicationAddress"]);
             TxtOffice.Text = Convert.ToString(dst.Tables[0].Rows[0]["NameO"]);
             TxtArea.Text = Convert.ToString(dst.Tables[0].Rows[0]["AreaO"]);
             TxtFlat.Text = Convert.ToString(dst.Tables[0].Rows[0]["FlatO"]);

@@ -82,7 +82,7 @@ public partial class ITForms_upvat_FormCSTA_AdPlace : System.Web.UI.Page
 
     private void FillGrid()
     {
-        dcn = new CalriMex.CommFunctions.dataConnSQL(62, (int)Convert.ToInt16(AssYear));
+        dcn = new CalriMex.CommFunctions.dataConnSQL(62, Convert.ToInt16(AssYear));
         CodeNo = Session["ClientId"].ToString();
         DataTable dt = new CalriMex.Function.Function().GetClientMultiAdd(CodeNo);
         DataView dv = new DataView(dt);

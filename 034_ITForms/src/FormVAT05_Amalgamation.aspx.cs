@@ -144,7 +144,7 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
     /// </summary>
     private void SaveData()
     {
-        dcn = new CalriMex.CommFunctions.dataConnSQL(61, (int)Convert.ToInt16(AssYear));
+        dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
         // QryType 5 lists the SrNo values already saved for this client, EditSrNo and form
         // variant.
         dst = dcn.FillDataset("usp_rvt_05_Amalgamation", "@QryType~@ClientId~@EditSrNo~@Type", new Object[] { 5, sCodeNo, Convert.ToInt32(Session["EditSrNo"]), id });
@@ -224,12 +224,12 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
             {
                 // A null Btype leaves the default first item selected.
                 if (dst.Tables[0].Rows[0]["Btype"] != System.DBNull.Value)
-                    rblTypeBusiness.SelectedIndex = (int)Convert.ToInt16(dst.Tables[0].Rows[0]["Btype"]);
+                    rblTypeBusiness.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Btype"]);
             }
             else if (id == 7)
             {
                 if (dst.Tables[0].Rows[0]["Btype"] != System.DBNull.Value)
-                    rblType.SelectedIndex = (int)Convert.ToInt16(dst.Tables[0].Rows[0]["Btype"]);
+                    rblType.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Btype"]);
             }
             if (dst.Tables[0].Rows[0]["date"] != System.DBNull.Value && dst.Tables[0].Rows[0]["date"].ToString() != "")
                 txtdtchange.Text = Convert.ToDateTime(dst.Tables[0].Rows[0]["date"]).ToString("dd/MMM/yyyy");
@@ -304,7 +304,7 @@ public class CyleTec_RVAT_FormVAT05_Amalgamation : System.Web.UI.Page
     }
     private void dropdown()
     {
-        dcn = new CalriMex.CommFunctions.dataConnSQL(61, (int)Convert.ToInt16(AssYear));
+        dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
         // QryType 22 lists the saved SrNo values. If none exist, the dropdown keeps its existing
         // items.
         dst = dcn.FillDataset("usp_rvt_05_Amalgamation", "@QryType~@ClientId~@MasterId~@Type", new Object[] { 22, sCodeNo, Convert.ToInt32(Session["Masterid"]), id });

@@ -119,7 +119,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
     #endregion | End
     private void SaveData()
     {
-        dcn = new dataConnSQL(61, (int)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         #region | Saving Data
 
         dst = dcn.FillDataset("usp_rvt_05_Partner", "@QryType~@ClientId~@EditSrNo~@FormId", 5, sCodeNo, Convert.ToInt32(Session["EditSrNo"]), FormId);
@@ -304,7 +304,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
     }
     private void dropdown()
     {
-        dcn = new dataConnSQL(61, (int)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         dst = dcn.FillDataset("usp_rvt_05_Partner", "@QryType~@ClientId~@MasterId~@FormId", 22, sCodeNo, Convert.ToInt32(Session["Masterid"]), FormId);
         if (dst.Tables.Count > 0)
         {
@@ -335,7 +335,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
     }
     protected void btnDelete_Click(object sender, EventArgs e)
     {
-        dcn = new dataConnSQL(61, (int)Convert.ToInt16(AssYear));
+        dcn = new dataConnSQL(61, Convert.ToInt16(AssYear));
         dcn.ExecNonQry("usp_rvt_05_Partner", "@QryType~@ClientId~@MasterId~@SrNo~@FormId", 4, sCodeNo, Convert.ToInt32(Session["Masterid"]), Convert.ToInt32(ddlSrNo.SelectedValue), FormId);
         SrNo--;
         if (SrNo == 0)

@@ -19,7 +19,7 @@ public partial class ITForms_FormWt1_save : System.Web.UI.Page
         {
             nvc.Add(nvcOriginal.AllKeys[i], nvcOriginal[i]);
         }
-        nvc.Add((string)Request.QueryString["ColId"], (string)Request.QueryString["CellText"]);
+        nvc.Add(Request.QueryString["ColId"], Request.QueryString["CellText"]);
 
         string ActionType = Convert.ToString(nvc["ActionType"]);
         string RowId = Convert.ToString(nvc["RowId"]);

@@ -33,11 +33,11 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
         IT.SetPageTitles(JavaFunctionName, LblCode, LblHeading, LblAssYear);
         // All three session values must be set before this page loads, and the assessment-year
         // value needs at least four characters for Substring(0, 4).
-        sCodeNo = ((String)Session["ClientId"].ToString());
-        AssYear = ((String)Session["ITAssYear"].ToString()).Substring(0, 4);
+        sCodeNo = Session["ClientId"].ToString();
+        AssYear = Session["ITAssYear"].ToString().Substring(0, 4);
         // The form's rows are in the Rajasthan VAT database of the year, where ETLA01.aspx and the preview read them.
         dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
-        PartyCode = ((String)Session["ItPartyCode"].ToString());
+        PartyCode = Session["ItPartyCode"].ToString();
         //***************************************
         SrNo = Convert.ToInt32(Session["EditSrNo"]);
         SetJavaScript();
@@ -638,7 +638,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
         {
             // Highlights the last row and stores its zero-based index as the selected row.
             Grid.Rows[Grid.Rows.Count - 1].BackColor = System.Drawing.Color.Cyan;
-            HdnRowNumber.Value = ((int)Grid.Rows.Count - 1).ToString();
+            HdnRowNumber.Value = (Grid.Rows.Count - 1).ToString();
         }
     }
 

@@ -335,19 +335,19 @@ public partial class ITForms_Rvat_09 : System.Web.UI.Page
 
             // The stored option numbers are list positions, the same SelectedIndex values SaveData
             // writes. Each one must be a valid index for its list.
-            rblIWe.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe"]);
-            rblIWe1.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe1"]);
-            rblMyour.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour"]);
-            rblIWe2.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe2"]);
-            rblmeus1.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optmeous"]);
-            rbliwe3.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe3"]);
-            rbliwe4.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe4"]);
-            rbloptIwe5.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe5"]);
-            rblMyour1.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour1"]);
-            rblIwe6.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe6"]);
-            rblMyour2.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour2"]);
-            rblMyour3.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour3"]);
-            rblSignStatus.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["SignatureStatus"]);
+            rblIWe.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe"]);
+            rblIWe1.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe1"]);
+            rblMyour.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour"]);
+            rblIWe2.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe2"]);
+            rblmeus1.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optmeous"]);
+            rbliwe3.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe3"]);
+            rbliwe4.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe4"]);
+            rbloptIwe5.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe5"]);
+            rblMyour1.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour1"]);
+            rblIwe6.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["OptIwe6"]);
+            rblMyour2.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour2"]);
+            rblMyour3.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optmyour3"]);
+            rblSignStatus.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["SignatureStatus"]);
 
         }
     }

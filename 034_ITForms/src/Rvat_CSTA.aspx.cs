@@ -53,7 +53,7 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
             new Cls_ITServe_GenFunc().SetPageTitles("FORM CST-A", LblCode, LblHeading, LblAssYear);
             TabContainer1.ActiveTabIndex = 0;
             if (Request.QueryString["Tab"] != null)
-                TabContainer1.ActiveTabIndex = (Int16)Convert.ToInt16(Request.QueryString["Tab"]);
+                TabContainer1.ActiveTabIndex = Convert.ToInt16(Request.QueryString["Tab"]);
         }
         // Whatever index was chosen above, the page ends up on the first tab on every request,
         // with tabs 1 to 3 disabled.
@@ -189,7 +189,7 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
             // An empty address id leaves addressid at 0.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
                 addressid = Convert.ToInt32(dst.Tables[0].Rows[0]["addressid"]);
-            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, (Int16)0);
+            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, 0);
             string hno = "";
             if (dr != null)
             {
@@ -230,7 +230,7 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
             txtstatus.Text =Convert.ToString(dst.Tables[0].Rows[0]["status_dealer"]);
             // The stored value is used as a position in the radio list, not as a list value. It
             // must be a valid index, and a null stored value throws.
-            Rdooptaccountsale.SelectedIndex = (Int16)Convert.ToInt16(dst.Tables[0].Rows[0]["Optaccountmakeup"]);
+            Rdooptaccountsale.SelectedIndex = Convert.ToInt16(dst.Tables[0].Rows[0]["Optaccountmakeup"]);
 
             if (dst.Tables[0].Rows[0]["date"].ToString().Trim() != "")
                 TxtDtDate.Text = Convert.ToDateTime(dst.Tables[0].Rows[0]["date"]).ToString("dd-MMM-yyyy");

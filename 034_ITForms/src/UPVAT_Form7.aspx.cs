@@ -272,8 +272,8 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
             frn.findcombotext(ddl_StatusCode2, dr["Status"].ToString(),true);
             // The stored introducer type and father/husband flag are radio-list indexes, not
             // values.
-            RdoIntroducerType.SelectedIndex = (short)Convert.ToInt16(dr["IntroducerType"].ToString());
-            RdoFatherHusband.SelectedIndex = (short)Convert.ToInt16(dr["FatherHusband"].ToString());
+            RdoIntroducerType.SelectedIndex = Convert.ToInt16(dr["IntroducerType"].ToString());
+            RdoFatherHusband.SelectedIndex = Convert.ToInt16(dr["FatherHusband"].ToString());
             // Offices are rebound for the stored location before the stored OfficeId is selected.
             // Selecting first would fail against the office list of the previous location.
             DDL_location.SelectedValue = dr["locationId"].ToString();

@@ -694,7 +694,7 @@ public class clsForm49AAInBox
 
         // The TIN goes into a single row of blocks.
         z1 = dr["TIN"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, (float)286, (float)173, 12, 0, 72, 20, 20);
+        obj.writeInBlocks(cb, z1, 286, 173, 12, 0, 72, 20, 20);
 
         z1 = "";
         z1 = dr["IWeName"].ToString().ToUpper();

@@ -94,7 +94,7 @@ public class clsForm49AModifyNewInBox
         iTextSharp.text.pdf.BaseFont bf = iTextSharp.text.pdf.BaseFont.CreateFont(iTextSharp.text.pdf.BaseFont.COURIER_BOLD, System.Text.Encoding.ASCII.EncodingName, false);
 
         z1 = dr["PAN"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 230, 748, (float)8, 0, 68, 25, 25, 2, "", "");
+        obj.writeInBlocks(cb, z1, 230, 748, 8, 0, 68, 25, 25, 2, "", "");
         if (dr["Title"].ToString().Trim().Equals("0"))
             obj.WriteText(cb, "_/", 196, 672, 8);
         if (dr["Title"].ToString().Trim().Equals("1"))
@@ -110,14 +110,14 @@ public class clsForm49AModifyNewInBox
         {
             z1 = "";
             z1 = dr["LName"].ToString().ToUpper();
-            obj.writeInBlocks(cb, z1, 145, 656, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 656, 10, 13, 90, 4, 25, 0, "", "");
             z1 = "";
             z1 = dr["FName"].ToString().ToUpper();
-            obj.writeInBlocks(cb, z1, 145, 644, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 644, 10, 13, 90, 4, 25, 0, "", "");
 
             z1 = "";
             z1 = dr["MName"].ToString().ToUpper();
-            obj.writeInBlocks(cb, z1, 145, 631, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 631, 10, 13, 90, 4, 25, 0, "", "");
         }
         else
         {
@@ -144,25 +144,25 @@ public class clsForm49AModifyNewInBox
             }
             z1 = b2.ToUpper();
 
-            obj.writeInBlocks(cb, z1, 145, 656, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 656, 10, 13, 90, 4, 25, 0, "", "");
             z1 = d2.ToUpper();
 
-            obj.writeInBlocks(cb, z1, 145, 644, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 644, 10, 13, 90, 4, 25, 0, "", "");
 
             z1 = c2.ToUpper();
-            obj.writeInBlocks(cb, z1, 145, 631, (float)10, 13, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 145, 631, 10, 13, 90, 4, 25, 0, "", "");
         }
 
 
         z1 = dr["CardName"].ToString().ToUpper();
         // The first line is limited to 37 boxes. Anything beyond 37 characters continues on a
         // second line that holds at most 25 more.
-        obj.writeInBlocks(cb, z1, 50, 605, (float)10, 13, 90, 6, 37, 0, "", "");
+        obj.writeInBlocks(cb, z1, 50, 605, 10, 13, 90, 6, 37, 0, "", "");
 
         if (z1.Length > 37)
         {
             z1 = z1.Substring(37);
-            obj.writeInBlocks(cb, z1, 50, 593, (float)10, 13, 90, 6, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 50, 593, 10, 13, 90, 6, 25, 0, "", "");
         }
 
         // There are no braces here, so the else belongs to the inner if. A non-individual gets no
@@ -176,28 +176,28 @@ public class clsForm49AModifyNewInBox
         //father's name
         z1 = "";
         z1 = dr["FatherSName"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 145, 540, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 540, 10, 13, 90, 4, 25, 0, "", "");
         z1 = "";
         z1 = dr["FatherFName"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 145, 527, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 527, 10, 13, 90, 4, 25, 0, "", "");
         z1 = "";
         z1 = dr["FatherMName"].ToString().ToUpper();
 
-        obj.writeInBlocks(cb, z1, 145, 514, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 514, 10, 13, 90, 4, 25, 0, "", "");
 
 
         //mother's name
         z1 = "";
         z1 = dr["MotherSName"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 145, 491, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 491, 10, 13, 90, 4, 25, 0, "", "");
         z1 = "";
         z1 = dr["MotherFName"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 145, 479, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 479, 10, 13, 90, 4, 25, 0, "", "");
 
         z1 = "";
         z1 = dr["MotherMName"].ToString().ToUpper();
 
-        obj.writeInBlocks(cb, z1, 145, 465, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 145, 465, 10, 13, 90, 4, 25, 0, "", "");
 
         if (HttpContext.Current.Session["Status"] != null && HttpContext.Current.Session["Status"].ToString().Trim().Equals("01"))
         {
@@ -236,43 +236,43 @@ public class clsForm49AModifyNewInBox
 
         z1 = "";
         z1 = dr["NameO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 331, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 331, 10, 13, 90, 4, 25, 0, "", "");
         z1 = "";
         z1 = dr["FlatO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 317, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 317, 10, 13, 90, 4, 25, 0, "", "");
         z1 = "";
         z1 = dr["PremisesO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 303, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 303, 10, 13, 90, 4, 25, 0, "", "");
 
         z1 = dr["RoadO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 289, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 289, 10, 13, 90, 4, 25, 0, "", "");
 
         z1 = dr["AreaO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 275, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 275, 10, 13, 90, 4, 25, 0, "", "");
 
         z1 = dr["TownO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 225, 261, (float)10, 13, 90, 4, 25, 0, "", "");
+        obj.writeInBlocks(cb, z1, 225, 261, 10, 13, 90, 4, 25, 0, "", "");
 
         z1 = dr["StateO"].ToString().ToUpper();
         obj.WriteText(cb, z1, 50, 238, 10);
 
         z1 = dr["PinO"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 278, 238, (float)10, 13, 90, 4, 7, 0, "", "");
+        obj.writeInBlocks(cb, z1, 278, 238, 10, 13, 90, 4, 7, 0, "", "");
 
         z1 = dr["CountryNameO"].ToString().ToUpper();
         obj.WriteText(cb, z1, 364, 238, 10);
 
         //Country Code
         z1 = dr["CountryCode"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 100, 189, (float)10, 13, 90, 4, 3, 0, "", "");
+        obj.writeInBlocks(cb, z1, 100, 189, 10, 13, 90, 4, 3, 0, "", "");
 
         //STD Code
         z1 = dr["STD"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 170, 189, (float)10, 13, 90, 4, 7, 0, "", "");
+        obj.writeInBlocks(cb, z1, 170, 189, 10, 13, 90, 4, 7, 0, "", "");
 
         //Tel no
         z1 = dr["TelNo"].ToString().ToUpper();
-        obj.writeInBlocks(cb, z1, 272, 189, (float)10, 13, 90, 4, 13, 0, "", "");
+        obj.writeInBlocks(cb, z1, 272, 189, 10, 13, 90, 4, 13, 0, "", "");
 
         //e-mail id
         z1 = dr["Mail"].ToString().ToUpper();
@@ -291,7 +291,7 @@ public class clsForm49AModifyNewInBox
         // text is not cut at 25.
         if (z1.Length <= 25)
         {
-            obj.writeInBlocks(cb, z1, (float)50, (float)141, 9f, 15, 90, 4, 25, 0, "", "");
+            obj.writeInBlocks(cb, z1, 50, 141, 9f, 15, 90, 4, 25, 0, "", "");
 
         }
 
@@ -354,7 +354,7 @@ public class clsForm49AModifyNewInBox
         // ddMMyyyy gives exactly 8 characters, one per box. For example, 07031990.
         z1 = dr["VerifiedDt"].ToString().Trim() == "" ? "" : Convert.ToDateTime(dr["VerifiedDt"]).ToString("ddMMyyyy");
         if (z1.Length > 0)
-            obj.writeInBlocks(cb, z1, 112, 18, (float)12, 15, 90, 4, (short)8, (short)0, "", "");
+            obj.writeInBlocks(cb, z1, 112, 18, 12, 15, 90, 4, 8, 0, "", "");
 
 
         // ch holds one Y/N flag per checklist position, read by zero-based index. IndexOf(value,

@@ -332,7 +332,7 @@ public partial class frmFormASTR2 : System.Web.UI.Page
         // window opened below.
         string myString = ObjRtf.closeRTFWeb(ref d, ref e, ref f, ref k);
         System.Web.HttpContext.Current.Session["sFilename"] = "form.rtf";
-        System.Web.HttpContext.Current.Session["sRtfVal"] = (string)myString;
+        System.Web.HttpContext.Current.Session["sRtfVal"] = myString;
         // The script key is the client id, so only one open-window script is registered per client
         // on a response.
         System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClintId, "window.open('RTF.aspx');", true);

@@ -383,8 +383,8 @@ public partial class ITForms_frmServiceTaxCode : System.Web.UI.Page, System.Web.
     {
         Co = new CalriMex.Pridedor();
         object[] PInfo = new object[2];
-        PInfo[0] = (object[])Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"]));
-        PInfo[1] = (object[])Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]));
+        PInfo[0] = Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"]));
+        PInfo[1] = Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]));
         return PInfo;
     }
     #endregion

@@ -43,7 +43,7 @@ public class preview
         // tables that use the assessment year.
         dc = new CalriMex.CommFunctions.dataConnSQL(0, 0);
         dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
-        dst = dc.FillDataset("usp_itf_GetFormData", "@TableName~@SrNo~@PartyCode~@SoftNo~@AssYear", new object[] { TableName, (object)SrNo, PtCode, "61", AssYear });
+        dst = dc.FillDataset("usp_itf_GetFormData", "@TableName~@SrNo~@PartyCode~@SoftNo~@AssYear", new object[] { TableName, SrNo, PtCode, "61", AssYear });
         DataSet dsmain = null;
         // Nothing is printed unless the master query returns at least one row; unknown table names
         // also print nothing.

@@ -18,7 +18,7 @@ namespace ITForms
             {
                 // Five edges give the five cells written next: "7.", the heading, the tick, the
                 // date label and the date.
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)5000, (object)6000, (object)8000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 5000, 6000, 8000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -46,7 +46,7 @@ namespace ITForms
 
                 // Three edges give a spacer, a label column up to 3000 and a value column up to
                 // 10500.
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -60,7 +60,7 @@ namespace ITForms
                 // The values are cumulative right edges of the cells. Eleven edges give eleven
                 // cells: a 500-wide spacer, then five label and box pairs. For example,
                 // Manufacture takes 500–2000 and its box takes 2000–2500.
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)2000, (object)2500, (object)4000, (object)4500,(object)6000,(object)6500,(object)8000,(object)8500,(object)10000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 2000, 2500, 4000, 4500,6000,6500,8000,8500,10000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -158,7 +158,7 @@ namespace ITForms
                 mrtf.EndTable();
                 // Six edges hold the spacer, Export with its box, Others with its box, and a
                 // trailing cell. They are written in exactly that order below.
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)2000, (object)2500, (object)6000, (object)6500, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 2000, 2500, 6000, 6500, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -197,7 +197,7 @@ namespace ITForms
                 mrtf.TypeTableText(ref TypeTableText);
                 mrtf.MoveNextRow();
                 mrtf.EndTable();
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
              ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
              ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -239,7 +239,7 @@ namespace ITForms
                 mrtf.EndTable();
                 // Five edges give five cells: spacer, label, value, second label, second value.
                 // The Pin/Email and Phone/Fax rows follow this pattern.
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)5500, (object)7000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 5500, 7000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -260,7 +260,7 @@ namespace ITForms
         {
             for (int i = 0; i < id; i++)
             {
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)5000, (object)6000, (object)8000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 5000, 6000, 8000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -284,7 +284,7 @@ namespace ITForms
                 mrtf.MoveNextRow();
                 mrtf.EndTable();
               
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                    ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                    ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -293,7 +293,7 @@ namespace ITForms
                 rtfFunc.PrintInTable(ref mrtf, "\\C", "", "\\L", "Nature of Business", "");
                 mrtf.EndTable();
 
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)2000, (object)2500, (object)4000, (object)4500, (object)6000, (object)6500, (object)8000, (object)8500, (object)10000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 2000, 2500, 4000, 4500, 6000, 6500, 8000, 8500, 10000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -379,7 +379,7 @@ namespace ITForms
                     funcheck(mrtf);
                 mrtf.MoveNextRow();
                 mrtf.EndTable();
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)2000, (object)2500, (object)6000, (object)6500, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 2000, 2500, 6000, 6500, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -417,7 +417,7 @@ namespace ITForms
                 mrtf.TypeTableText(ref TypeTableText);
                 mrtf.MoveNextRow();
                 mrtf.EndTable();
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
              ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
              ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,
@@ -448,7 +448,7 @@ namespace ITForms
                 rtfFunc.PrintInTable(ref mrtf, "\\C", "", "\\L", "District(State)", "\\B", Address3);
                 mrtf.EndTable();
 
-                rtfFunc.DefineArray(ref colwidth, (object)500, (object)3000, (object)5500, (object)7000, (object)10500);
+                rtfFunc.DefineArray(ref colwidth, 500, 3000, 5500, 7000, 10500);
                 mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder,
                     ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin,
                     ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, this.inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment,

@@ -95,7 +95,7 @@ namespace ITForms
             // held.
             if (ds_05.Tables[10].Rows.Count > 0)
             {
-                dtAdd = ds_05.Tables[10] as DataTable;
+                dtAdd = ds_05.Tables[10];
                 dv = new DataView(dtAdd);
                 dv.RowFilter = "addressid=" + addId;
                 dtAdd = dv.ToTable();
