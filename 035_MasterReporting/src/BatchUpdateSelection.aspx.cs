@@ -108,28 +108,28 @@ public partial class CalriMexV2_BatchUpdateSelection : System.Web.UI.Page, Syste
 			Int32.TryParse(dr["SoftwareId"] + string.Empty, out tId);
             switch (tId)
             {
-                case (int)Softwares.TaxApp:
+                case Softwares.TaxApp:
                     AddJObjectProperty("1", "y");   //calrimex allY
                     break;
 
-                case (int)Softwares.GrpCmpTax:
+                case Softwares.GrpCmpTax:
                     AddJObjectProperty("1", "y");   //calrimex allY
                     AddJObjectProperty("2", "y");   //deskbase allY
                     break;
 
-                case (int)Softwares.TdsApp:
+                case Softwares.TdsApp:
                     AddJObjectProperty("3", "y");   //tds
                     break;
 
-                case (int)Softwares.BalApp:
+                case Softwares.BalApp:
                     AddJObjectProperty("4", "y");   //bal
                     break;
 
-                case (int)Softwares.FbtApp:
+                case Softwares.FbtApp:
                     AddJObjectProperty("5", "y");   //fbt
                     break;
 
-                case (int)Softwares.VatApp:
+                case Softwares.VatApp:
                     if (ApkCMA.Contains("1")) {
                         AddJObjectProperty("61", "y");  //cma-v1
                     }
@@ -141,33 +141,33 @@ public partial class CalriMexV2_BatchUpdateSelection : System.Web.UI.Page, Syste
                     }
                     break;
 
-                case (int)Softwares.ServTaxApp:
+                case Softwares.ServTaxApp:
                     AddJObjectProperty("7", "y");  //servetax
                     break;
 
-                case (int)Softwares.RocApp:
+                case Softwares.RocApp:
                     AddJObjectProperty("8", "y");   //roc
                     break;
 
-                case (int)Softwares.CheckApp:
+                case Softwares.CheckApp:
                     AddJObjectProperty("9", "y");   //check
                     break;
 
-                case (int)Softwares.XbrlApp:
+                case Softwares.XbrlApp:
                     AddJObjectProperty("10", "y");  //xbrlapp not in payroll
                     break;
 
-                case (int)Softwares.GrpCmpPay:
+                case Softwares.GrpCmpPay:
                     AddJObjectProperty("11", "y");  //paygroup
                     AddJObjectProperty("1", "y");   //calrimex allY
                     AddJObjectProperty("2", "y");   //deskbase allY
                     break;
                                 
-                case (int)Softwares.PayRollApp:
+                case Softwares.PayRollApp:
                     AddJObjectProperty("12", "y");  //payapp
                     break;
                 
-                case (int)Softwares.GstApp:
+                case Softwares.GstApp:
                     AddJObjectProperty("16", "y");   //GST tmpl
                     break;
 

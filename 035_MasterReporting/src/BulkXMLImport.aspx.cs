@@ -1022,8 +1022,8 @@ public partial class Master_OfficeAssistance_BulkXMLImport : System.Web.UI.Page,
 
             dcn.FillDataset(SQLQuery.ToString(), CommandType.Text,
                             new SqlParameter("@codeno", codeno),
-                            new SqlParameter("@pan", (!string.IsNullOrEmpty(pan) ? (object)pan : DBNull.Value)),
-                            new SqlParameter("@belvanex", (!string.IsNullOrEmpty(password) ? (object)password : DBNull.Value)));
+                            new SqlParameter("@pan", (!string.IsNullOrEmpty(pan) ? pan : DBNull.Value)),
+                            new SqlParameter("@belvanex", (!string.IsNullOrEmpty(password) ? password : DBNull.Value)));
             if (!string.IsNullOrEmpty(dcn.LastError))
             {
                 WriteJSON("{ \"status\": \"failed\", \"error\": \"" + dcn.LastError + "\" }");
@@ -1104,8 +1104,8 @@ public partial class Master_OfficeAssistance_BulkXMLImport : System.Web.UI.Page,
 
         dcn = new dataConnSQL(DBConnect.DBTypes.NonCompute, 0);
         dcn.FillDataset(qStr, CommandType.Text,
-                        new SqlParameter("@status", (!string.IsNullOrEmpty(status) ? (object)status : DBNull.Value)),
-                        new SqlParameter("@yearsp", (!string.IsNullOrEmpty(yearsp) ? (object)yearsp : DBNull.Value)),
+                        new SqlParameter("@status", (!string.IsNullOrEmpty(status) ? status : DBNull.Value)),
+                        new SqlParameter("@yearsp", (!string.IsNullOrEmpty(yearsp) ? yearsp : DBNull.Value)),
                         new SqlParameter("@codeno", codeno + ""));
     }
 

@@ -31,12 +31,12 @@ public partial class Master_OfficeAssistance_CPCDispatch : System.Web.UI.Page
             if (Convert.ToInt32(qry["AId"]) > 0)
                 if (qry["CPDate"].Trim().Equals(""))
                 {
-                    res = (int)dcn.ExecNonQry("usp_Mst_GetReturnFilingCPC", "@Qt~@CPCDate~@autoReturnId", new object[] { 1, null, qry["Aid"] });
+                    res = dcn.ExecNonQry("usp_Mst_GetReturnFilingCPC", "@Qt~@CPCDate~@autoReturnId", new object[] { 1, null, qry["Aid"] });
                     retvalue = "YES1~";
                 }
                 else
                 {
-                    res = (int)dcn.ExecNonQry("usp_Mst_GetReturnFilingCPC", "@Qt~@CPCDate~@autoReturnId", new object[] { 1, qry["CPDate"], qry["Aid"] });
+                    res = dcn.ExecNonQry("usp_Mst_GetReturnFilingCPC", "@Qt~@CPCDate~@autoReturnId", new object[] { 1, qry["CPDate"], qry["Aid"] });
                     retvalue = "YES2~";
                 }
 

@@ -72,55 +72,55 @@ public partial class CalriMexV2_frmSelectPartyXML : System.Web.UI.Page, System.W
 
             switch ((iSwTypeId))
             {
-                case (int)Softwares.TaxApp:
+                case Softwares.TaxApp:
                     strSwName = "CompuTax";
                     break;
-                case (int)Softwares.TdsApp:
+                case Softwares.TdsApp:
                     strSwName = "CompuTds";
                     break;
-                case (int)Softwares.BalApp:
+                case Softwares.BalApp:
                     strSwName = "QuareVex";
                     break;
-                case (int)Softwares.FbtApp:
+                case Softwares.FbtApp:
                     strSwName = "CompuFbt";
                     break;
-                case (int)Softwares.ServTaxApp:
+                case Softwares.ServTaxApp:
                     strSwName = "CompuServe";
                     break;
-                case (int)Softwares.VatApp:
+                case Softwares.VatApp:
                     strSwName = "CyleTec";
                     break;
-                case (int)Softwares.RocApp:
+                case Softwares.RocApp:
                     strSwName = "CompuRoc";
                     break;
-                case (int)Softwares.CMAApp:
+                case Softwares.CMAApp:
                     strSwName = "CompuCma";
                     break;
-                case (int)Softwares.CheckApp:
+                case Softwares.CheckApp:
                     strSwName = "CompuChk";
                     break;
-                case (int)Softwares.XbrlApp:
+                case Softwares.XbrlApp:
                     strSwName = "CompuXBRL";
                     break;
-                case (int)Softwares.PayRollApp:
+                case Softwares.PayRollApp:
                     strSwName = "CompuPay";
                     break;
-                case (int)Softwares.GrpCmpTax:
+                case Softwares.GrpCmpTax:
                     strSwName = "Masterdatabase";
                     break;
-                case (int)Softwares.GrpCmpTds:
+                case Softwares.GrpCmpTds:
                     strSwName = "Masterdatabase";
                     break;
-                case (int)Softwares.GrpCmpBal:
+                case Softwares.GrpCmpBal:
                     strSwName = "Masterdatabase";
                     break;
-                case (int)Softwares.GrpCmpPay:
+                case Softwares.GrpCmpPay:
                     strSwName = "Masterdatabase";
                     break;
-                case (int)Softwares.GstApp:
+                case Softwares.GstApp:
                     strSwName = "CompuGst";
                     break;
-                case (int)Softwares.SftApp:
+                case Softwares.SftApp:
                     strSwName = "CompuSft";
                     break;
                 default:

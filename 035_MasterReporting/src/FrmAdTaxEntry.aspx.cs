@@ -62,11 +62,11 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
         }
         if (isExist == true)
         {
-            dcn = new dataConnSQL(1, (Int16)Convert.ToInt16(siAssYear));
+            dcn = new dataConnSQL(1, Convert.ToInt16(siAssYear));
         }
         else
         {
-            dcn = new dataConnSQL(1, (Int16)Convert.ToInt16(sAssYear));
+            dcn = new dataConnSQL(1, Convert.ToInt16(sAssYear));
         }
 
         switch (this.softid)
@@ -386,7 +386,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
     protected void SaveData(GridView Grv)
     {
         isExist = DBConnect.IsDBAvailable(1, Convert.ToInt32(siAssYear));
-        dcn1 = new dataConnSQL(1, (Int16)Convert.ToInt16(sAssYear));
+        dcn1 = new dataConnSQL(1, Convert.ToInt16(sAssYear));
 
         for (Int16 i = 0; i < Grv.Rows.Count; i++)
         {

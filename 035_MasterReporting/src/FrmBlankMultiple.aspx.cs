@@ -55,7 +55,7 @@ public partial class Master_FormsPridedor_FrmBlankMultiple : System.Web.UI.Page
 
                 if (Session["Type"].ToString() == "Address")
                 {
-                    IsAutomatic = GF.GetClientDetail(Convert.ToString(Session["Type"]), Convert.ToInt32(Session["id"]), Convert.ToString(Session["CodeNo"]), Convert.ToString(Session["FilingDate"]), Convert.ToBoolean(Session["Prompt"]), (Int16)Convert.ToInt16(Session["AddressType"]));
+                    IsAutomatic = GF.GetClientDetail(Convert.ToString(Session["Type"]), Convert.ToInt32(Session["id"]), Convert.ToString(Session["CodeNo"]), Convert.ToString(Session["FilingDate"]), Convert.ToBoolean(Session["Prompt"]), Convert.ToInt16(Session["AddressType"]));
                 }
 
                 if (IsAutomatic == false)

@@ -135,7 +135,7 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
                         //Downloading the file from Server
                         using (FileStream sw = new FileStream(sLocalLink + ".new", FileMode.Create))
                         {
-                        Stream resp = (Stream)res.GetResponseStream();
+                        Stream resp = res.GetResponseStream();
                         long totSize = res.ContentLength;
                         byte[] buff = new byte[1024];
                         int count = 0;

@@ -298,7 +298,7 @@ public partial class CalriMexV2_FrmRegistration : System.Web.UI.Page
         XmlDocument ObjXmlDoc = new XmlDocument();
         ObjXmlDoc.XmlResolver = null;
         ObjXmlDoc.Load(new StringReader(htmlPage));
-        XmlNode NewDataSet = ((XmlNode)(((XmlNode)(ObjXmlDoc.FirstChild)).NextSibling));
+        XmlNode NewDataSet = ObjXmlDoc.FirstChild.NextSibling;
         htmlPage = NewDataSet.InnerText;
 
         return htmlPage;
@@ -410,7 +410,7 @@ public partial class CalriMexV2_FrmRegistration : System.Web.UI.Page
             XmlDocument ObjXmlDoc = new XmlDocument();
             ObjXmlDoc.XmlResolver = null;
             ObjXmlDoc.Load(new StringReader(Sresult));
-            XmlNode NewDataSet = ((XmlNode)(((XmlNode)(ObjXmlDoc.FirstChild)).NextSibling));
+            XmlNode NewDataSet = ObjXmlDoc.FirstChild.NextSibling;
             Sresult = NewDataSet.InnerText;
             this.resultStr = Sresult.Split('~');
             #endregion

@@ -452,7 +452,7 @@ public partial class Master_OfficeAssistance_GetEriStatus : System.Web.UI.Page
         if (Shylastyear == 0) { Shylastyear = 2014; }
         Session["FinancialYear"] = Convert.ToString((Shylastyear - 1)) + "-" + Shylastyear;
         Session["Software"] = "CYRAVEL";
-        Session["SwRights"] = CalriMex.UserPermission.GetSwRightString(1, (int)Convert.ToInt16(Session["UserId"]));
+        Session["SwRights"] = CalriMex.UserPermission.GetSwRightString(1, Convert.ToInt16(Session["UserId"]));
         if (Session["Log_Sys"] != null && Convert.ToBoolean(Session["Log_Sys"]) == false)
         {
             Session["TaxUserId"] = -1;
@@ -461,7 +461,7 @@ public partial class Master_OfficeAssistance_GetEriStatus : System.Web.UI.Page
         {
             Session["TaxUserId"] = Session["UserId"];
         }
-        Session["ConDBSal"] = new CalriMex.Function.Function().GetDatabaseString((int)CalriMex.CommFunctions.sSoftwares.Tax, (int)Shylastyear);
+        Session["ConDBSal"] = new CalriMex.Function.Function().GetDatabaseString((int)CalriMex.CommFunctions.sSoftwares.Tax, Shylastyear);
         Session["LicUpTo"] = CalriMex.UserPermission.getInstalledSwYear(1) + 1;
 
     }

@@ -412,7 +412,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
             if (Directory.Exists(Server.MapPath("~\\Intimation")))
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(Server.MapPath("~\\Intimation"));
-                FileInfo[] arrFList = (System.IO.FileInfo[])dirInfo.GetFiles();
+                FileInfo[] arrFList = dirInfo.GetFiles();
 
                 if (arrFList.Length <= 0)
                 {
@@ -456,7 +456,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     if (dsLetters.Tables[0].Rows[0]["ITR4S12Update"].ToString() != "B")
                     {
 
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_P*.pdf");
+                        arrFList = dirInfo.GetFiles("*_P*.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -477,7 +477,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     else if (dsLetters.Tables[0].Rows[0]["ITR411Update"].ToString() != "Y")
                     {
 
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_P4.pdf");
+                        arrFList = dirInfo.GetFiles("*_P4.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -497,7 +497,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     }
                     if (dsLetters.Tables[0].Rows[0]["G2Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*G2.pdf");
+                        arrFList = dirInfo.GetFiles("*G2.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -518,7 +518,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
                     if (dsLetters.Tables[0].Rows[0]["G5Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*G5.pdf");
+                        arrFList = dirInfo.GetFiles("*G5.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -540,7 +540,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
                     if (dsLetters.Tables[0].Rows[0]["P1Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_P1.pdf");
+                        arrFList = dirInfo.GetFiles("*_P1.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -561,7 +561,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
                     if (dsLetters.Tables[0].Rows[0]["A113Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_A1.pdf");
+                        arrFList = dirInfo.GetFiles("*_A1.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -582,7 +582,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
                     if (dsLetters.Tables[0].Rows[0]["A4413Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_A44.pdf");
+                        arrFList = dirInfo.GetFiles("*_A44.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -603,7 +603,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
                     if (dsLetters.Tables[0].Rows[0]["A213Update"].ToString() != "Y")
                     {
-                        arrFList = (System.IO.FileInfo[])dirInfo.GetFiles("*_A2.pdf");
+                        arrFList = dirInfo.GetFiles("*_A2.pdf");
                         if (arrFList.Length > 0)
                         {
                             Session["IntFileList"] = arrFList;
@@ -833,7 +833,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         if (Directory.Exists(Server.MapPath("~\\Intimation")))
         {
             DirectoryInfo dirInfo = new DirectoryInfo(Server.MapPath("~\\Intimation"));
-            FileInfo[] arrFList = (System.IO.FileInfo[])dirInfo.GetFiles();
+            FileInfo[] arrFList = dirInfo.GetFiles();
             foreach (FileInfo fInfo in arrFList)
             {
                 if (fInfo.Extension.ToUpper() == ".PDF" && fInfo.Name.Length >= 12

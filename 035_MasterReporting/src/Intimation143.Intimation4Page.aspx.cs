@@ -285,7 +285,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
 
             if (dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Non-Receipt of ITR-V")
             {
-                Session["sIndData"] = (byte[])response;
+                Session["sIndData"] = response;
                 Response.Redirect("RTF.aspx?Int143=1");
             }
             else if (dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Claim of Refund in your ITR" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Compliance-eFiling of ITR" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "E-Sahyog Letter" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Re-verification E-Sahyog" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "APPEAL U/S DTDRS2016" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "High Value Cash transactions" || dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Cash Transactions made during Demonetisation")
@@ -354,7 +354,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
 
                         
                         string str = "";
-                        Session["sIndData"] = (byte[])response;
+                        Session["sIndData"] = response;
 
                         if (dsResult.Tables[0].Rows[0]["Itr"].ToString().Trim() == "Appreciation Letter")
                         {
@@ -372,7 +372,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
                         {
                             PdfEncryptor.Encrypt(reader, ms, true, null, null, 2068);
                             byte[] strres = ms.ToArray();
-                            Session["sIndData"] = (byte[])strres;
+                            Session["sIndData"] = strres;
                             str = System.Convert.ToBase64String(strres);
                         }                    
                         

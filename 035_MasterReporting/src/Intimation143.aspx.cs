@@ -1114,7 +1114,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", PrintScript, true);
                 return;
             }
-            ScriptManager.RegisterStartupScript((Page)this, this.GetType(), this.ClientID, "print_Intimation1();", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "print_Intimation1();", true);
             return;
         }
 

@@ -199,13 +199,13 @@ public partial class Master_OfficeAssistance_IntimationToDelete : System.Web.UI.
             else if (File.Exists(Server.MapPath("~\\PData\\CyraVel\\" + fyear + "\\" + clientid + "\\" + ds.Tables[0].Rows[0]["FlName"].ToString())))
             {
 
-                buffer = (Byte[])File.ReadAllBytes(Server.MapPath("~\\PData\\CyraVel\\" + fyear + "\\" + clientid + "\\" + ds.Tables[0].Rows[0]["FlName"].ToString()));
+                buffer = File.ReadAllBytes(Server.MapPath("~\\PData\\CyraVel\\" + fyear + "\\" + clientid + "\\" + ds.Tables[0].Rows[0]["FlName"].ToString()));
 
 
             }
             else if (ds.Tables[0].Rows[0]["Itr"].ToString().Trim() == "NotPicked" && File.Exists(Server.MapPath("~\\Intimation\\" + ds.Tables[0].Rows[0]["FlName"].ToString())))
             {
-                buffer = (Byte[])File.ReadAllBytes(Server.MapPath("~\\Intimation\\" + ds.Tables[0].Rows[0]["FlName"].ToString()));
+                buffer = File.ReadAllBytes(Server.MapPath("~\\Intimation\\" + ds.Tables[0].Rows[0]["FlName"].ToString()));
             }
 
             else

@@ -377,7 +377,7 @@ public partial class Master_Forms_frmswitchboardreturnstr : System.Web.UI.Page
         db.AddInParameter(spRights, "@isOnline", DbType.Int16, iSetOnline);
         db.AddInParameter(spRights, "@isTmplApp", DbType.Boolean, CalriMex.CoSettings.IsTMPLApplicable);
         DataSet ds;
-        ds = (DataSet)db.ExecuteDataSet(spRights);
+        ds = db.ExecuteDataSet(spRights);
         if (ds != null)
         {
             if (ds.Tables.Count > 0)

@@ -89,7 +89,7 @@ public partial class CalriMex_Form16Config_NewUserCreation : System.Web.UI.Page
         DbCommand dbcom = db.GetStoredProcCommand("UspIndividual");
         db.AddInParameter(dbcom, "@QryType", DbType.String,sType);
         db.AddInParameter(dbcom, "@Type", DbType.String,"");
-        db.AddInParameter(dbcom, "@nameid",DbType.Int32,(Int32)1);
+        db.AddInParameter(dbcom, "@nameid",DbType.Int32,1);
         string sCodeno=txtUserId.Text;
         db.AddInParameter(dbcom, "@codeno",DbType.String,sCodeno);
         db.AddInParameter(dbcom, "@RefCodeNo", DbType.String, sCodeno);

@@ -409,7 +409,7 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
             pageType = "Correct";
         }
 
-        Database edb = (Database)(new CalriMex.Function.Function()).GetDatabaseConnection(0, 0);
+        Database edb = (new CalriMex.Function.Function()).GetDatabaseConnection(0, 0);
         DbCommand cmd = edb.GetStoredProcCommand("UspIndividual");
 
         edb.AddInParameter(cmd, "@QryType", DbType.String, mdFlag);

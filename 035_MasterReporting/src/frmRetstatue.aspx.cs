@@ -23,7 +23,7 @@ public partial class Master_OfficeAssistance_frmRetstatue : System.Web.UI.Page
 
         if (Session["FinancialYear"] == null)
         {
-            Session["FinancialYear"] = CalriMex.CommFunctions.SwYear.sGetYear((int)Convert.ToInt16(1));
+            Session["FinancialYear"] = CalriMex.CommFunctions.SwYear.sGetYear(Convert.ToInt16(1));
         }
         iFinYear = Convert.ToInt32(Session["FinancialYear"].ToString().Substring(0, 4));
         sAssYear = Convert.ToString((iFinYear + 1)) + "-" + (iFinYear + 2);
@@ -405,7 +405,7 @@ public partial class Master_OfficeAssistance_frmRetstatue : System.Web.UI.Page
         }
         else
         {
-            int sct = (int)col / 26;
+            int sct = col / 26;
             tempcol = 26 * sct;
             if (col > tempcol)
             {

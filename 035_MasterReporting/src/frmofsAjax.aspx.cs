@@ -38,7 +38,7 @@ public partial class Master_OfficeAssistance_frmofsAjax : System.Web.UI.Page
 
         }
 
-        dcn = new dataConnSQL(1, (Int16)Convert.ToInt16(sAssYear));
+        dcn = new dataConnSQL(1, Convert.ToInt16(sAssYear));
 
         Double.TryParse(Request.QueryString["AD1"].ToString(), out AD1);
         Double.TryParse(Request.QueryString["AD2"].ToString(), out AD2);

@@ -35,7 +35,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
         // filled it.
         DataSet DsFinal2 = (DataSet)Session["SplitTable"];
         // ImportFrom is one-based, so ImportFrom=1 reads table 0.
-        DataTable DtFinal2 = (DataTable)DsFinal2.Tables[Convert.ToInt16(q["ImportFrom"]) - 1];
+        DataTable DtFinal2 = DsFinal2.Tables[Convert.ToInt16(q["ImportFrom"]) - 1];
         DataView DvFinal2 = DtFinal2.DefaultView;
 
         CalriMex.ClientCreation.ClientCreation objClientCreation = new CalriMex.ClientCreation.ClientCreation();

@@ -512,21 +512,21 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         if (SName == "01")
                         {
                             // INDIVIDUAL
-                            GridPartyCode = ClientCreationCls.SaveClientDetailsIndivdual(opr, ClintCode, ((ImportCommonTDS)ItXLS).GetSoftwareIDbyName(soft), s_SEX, SName, residentialStatus, DOB, PassportNo, s_FirstName, s_MiddleName, s_LastName, strPrefix, s_FatherFirstName, s_FatherMiddleName, s_FatherLastName, "", "", "", "", "", s_BussName, "", strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, DIN, "", "", "", "", "~" + GroupNo);
+                            GridPartyCode = ClientCreationCls.SaveClientDetailsIndivdual(opr, ClintCode, ItXLS.GetSoftwareIDbyName(soft), s_SEX, SName, residentialStatus, DOB, PassportNo, s_FirstName, s_MiddleName, s_LastName, strPrefix, s_FatherFirstName, s_FatherMiddleName, s_FatherLastName, "", "", "", "", "", s_BussName, "", strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, DIN, "", "", "", "", "~" + GroupNo);
                         }
                         else if (SName == "03" || SName == "05" || SName == "10" || SName == "09" || SName == "16")
                         {
-                            GridPartyCode = ClientCreationCls.SaveClientDetailsHUF(opr, ClintCode, ((ImportCommonTDS)ItXLS).GetSoftwareIDbyName(soft), SName, residentialStatus, DOB, Code, strPrefix, s_BussName, "", strPrefix, Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, "", true, GroupNo);
+                            GridPartyCode = ClientCreationCls.SaveClientDetailsHUF(opr, ClintCode, ItXLS.GetSoftwareIDbyName(soft), SName, residentialStatus, DOB, Code, strPrefix, s_BussName, "", strPrefix, Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, "", true, GroupNo);
                         }
                         else if (SName == "07" || SName == "08" || SName == "11" || SName == "12" || SName == "13" || SName == "14")
                         {
                             //COMPANY
-                            GridPartyCode = ClientCreationCls.SaveClientDetailsCompany(opr, ClintCode, ((ImportCommonTDS)ItXLS).GetSoftwareIDbyName(soft), SName, residentialStatus, DOB, Code, strPrefix, s_BussName, strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, CINNo, "", "", "", "", "", 0, "", "", "", GroupNo);
+                            GridPartyCode = ClientCreationCls.SaveClientDetailsCompany(opr, ClintCode, ItXLS.GetSoftwareIDbyName(soft), SName, residentialStatus, DOB, Code, strPrefix, s_BussName, strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, CINNo, "", "", "", "", "", 0, "", "", "", GroupNo);
                         }
                         else
                         {
                             // other than individual
-                            GridPartyCode = ClientCreationCls.SaveClientDetailsIndivdual(opr, ClintCode, ((ImportCommonTDS)ItXLS).GetSoftwareIDbyName(soft), s_SEX, SName, residentialStatus, DOB, PassportNo, s_FirstName, s_MiddleName, s_LastName, strPrefix, s_FatherFirstName, s_FatherMiddleName, s_FatherLastName, "", "", "", "", "", s_BussName, "", strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, DIN, "", "", "", "", "~" + GroupNo + "~");
+                            GridPartyCode = ClientCreationCls.SaveClientDetailsIndivdual(opr, ClintCode, ItXLS.GetSoftwareIDbyName(soft), s_SEX, SName, residentialStatus, DOB, PassportNo, s_FirstName, s_MiddleName, s_LastName, strPrefix, s_FatherFirstName, s_FatherMiddleName, s_FatherLastName, "", "", "", "", "", s_BussName, "", strPrefix, "", Pan, TanNo, TINNo, CSTNo, "", "", SigningPerson, SigningPersonFatherName, Designation, DIN, "", "", "", "", "~" + GroupNo + "~");
                         }
                     }
                     else

@@ -170,7 +170,7 @@ namespace MasterReporting
                 // run 3100 through 10100. With more than 14 result columns, 10100 - 13*700 = 1000
                 // drops below the code column's 1200 edge.
                 short firstremarkcolumnwidth = Convert.ToInt16(10100 - ((total_columns - 2) * 700));
-                colwidth[0] = (short)1200;
+                colwidth[0] = 1200;
                 colwidth[1] = firstremarkcolumnwidth;
                 for (int i = 2; i < total_columns; i++)
                 {

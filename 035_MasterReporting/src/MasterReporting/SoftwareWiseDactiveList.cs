@@ -166,10 +166,10 @@ namespace MasterReporting
                 // 5600 + 13*700 = 14700, and more columns are needed to reach the 15800 page
                 // width.
                 short firstremarkcolumnwidth = Convert.ToInt16(5600);
-                colwidth[0] = (short)1200;
-                colwidth[1] = (short)4000;
-                colwidth[2] = (short)5500;
-                colwidth[3] = (short)7000;
+                colwidth[0] = 1200;
+                colwidth[1] = 4000;
+                colwidth[2] = 5500;
+                colwidth[3] = 7000;
 
                 // Assumes at least four result columns; with fewer, the fixed assignments above
                 // still index slots 0 to 3 of the header array.

@@ -419,7 +419,7 @@ namespace Master_deploy
                         if (chkcol > 0 && iTdLoop==chkcol) 
                         {
                             ldt.Columns.Add(); 
-                            ldt.Rows[ldt.Rows.Count - 1][ix] = (td.ChildNodes[1] as HtmlAgilityPack.HtmlNode).OuterHtml.Trim();
+                            ldt.Rows[ldt.Rows.Count - 1][ix] = td.ChildNodes[1].OuterHtml.Trim();
                             ix++;
                         }
                     }
