@@ -224,7 +224,7 @@ namespace MigrationCallUtility
 			// 
 			// btnImport
 			// 
-			this.btnImport.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.btnImport.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.btnImport.Location = new System.Drawing.Point(522, 441);
 			this.btnImport.Name = "btnImport";
 			this.btnImport.Size = new System.Drawing.Size(101, 29);
@@ -236,8 +236,8 @@ namespace MigrationCallUtility
 			// chkTax
 			// 
 			this.chkTax.AutoSize = true;
-			this.chkTax.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkTax.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkTax.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkTax.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkTax.Location = new System.Drawing.Point(24, 51);
 			this.chkTax.Name = "chkTax";
 			this.chkTax.Size = new System.Drawing.Size(124, 17);
@@ -277,7 +277,7 @@ namespace MigrationCallUtility
 			// chkImportTaxSelected
 			// 
 			this.chkImportTaxSelected.AutoSize = true;
-			this.chkImportTaxSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportTaxSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportTaxSelected.Location = new System.Drawing.Point(137, -1);
 			this.chkImportTaxSelected.Name = "chkImportTaxSelected";
 			this.chkImportTaxSelected.Size = new System.Drawing.Size(154, 17);
@@ -288,7 +288,7 @@ namespace MigrationCallUtility
 			// chkImportTaxDetailOnly
 			// 
 			this.chkImportTaxDetailOnly.AutoSize = true;
-			this.chkImportTaxDetailOnly.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportTaxDetailOnly.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportTaxDetailOnly.Location = new System.Drawing.Point(312, 0);
 			this.chkImportTaxDetailOnly.Name = "chkImportTaxDetailOnly";
 			this.chkImportTaxDetailOnly.Size = new System.Drawing.Size(134, 17);
@@ -337,8 +337,8 @@ namespace MigrationCallUtility
 			// chkTDS
 			// 
 			this.chkTDS.AutoSize = true;
-			this.chkTDS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkTDS.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkTDS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkTDS.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkTDS.Location = new System.Drawing.Point(24, 106);
 			this.chkTDS.Name = "chkTDS";
 			this.chkTDS.Size = new System.Drawing.Size(128, 17);
@@ -367,7 +367,7 @@ namespace MigrationCallUtility
 			// chkImportTdsSelected
 			// 
 			this.chkImportTdsSelected.AutoSize = true;
-			this.chkImportTdsSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportTdsSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportTdsSelected.Location = new System.Drawing.Point(268, 1);
 			this.chkImportTdsSelected.Name = "chkImportTdsSelected";
 			this.chkImportTdsSelected.Size = new System.Drawing.Size(154, 17);
@@ -517,7 +517,7 @@ namespace MigrationCallUtility
 			// 
 			// button1
 			// 
-			this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.button1.Location = new System.Drawing.Point(629, 440);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(99, 30);
@@ -591,8 +591,8 @@ namespace MigrationCallUtility
 			// chkFBT
 			// 
 			this.chkFBT.AutoSize = true;
-			this.chkFBT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkFBT.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkFBT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkFBT.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkFBT.Location = new System.Drawing.Point(24, 165);
 			this.chkFBT.Name = "chkFBT";
 			this.chkFBT.Size = new System.Drawing.Size(126, 17);
@@ -677,8 +677,8 @@ namespace MigrationCallUtility
 			// chkServe
 			// 
 			this.chkServe.AutoSize = true;
-			this.chkServe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkServe.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkServe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkServe.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkServe.Location = new System.Drawing.Point(24, 218);
 			this.chkServe.Name = "chkServe";
 			this.chkServe.Size = new System.Drawing.Size(136, 17);
@@ -690,7 +690,7 @@ namespace MigrationCallUtility
 			// label3
 			// 
 			this.label3.AutoSize = true;
-			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.label3.ForeColor = System.Drawing.Color.Indigo;
 			this.label3.Location = new System.Drawing.Point(16, 8);
 			this.label3.Name = "label3";
@@ -701,8 +701,8 @@ namespace MigrationCallUtility
 			// chkWTax
 			// 
 			this.chkWTax.AutoSize = true;
-			this.chkWTax.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkWTax.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkWTax.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkWTax.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkWTax.Location = new System.Drawing.Point(25, 273);
 			this.chkWTax.Name = "chkWTax";
 			this.chkWTax.Size = new System.Drawing.Size(130, 17);
@@ -799,8 +799,8 @@ namespace MigrationCallUtility
 			// chkVat
 			// 
 			this.chkVat.AutoSize = true;
-			this.chkVat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.chkVat.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.chkVat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.chkVat.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.chkVat.Location = new System.Drawing.Point(26, 327);
 			this.chkVat.Name = "chkVat";
 			this.chkVat.Size = new System.Drawing.Size(122, 17);
@@ -837,7 +837,7 @@ namespace MigrationCallUtility
 			// chkImportVatSelected
 			// 
 			this.chkImportVatSelected.AutoSize = true;
-			this.chkImportVatSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportVatSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportVatSelected.Location = new System.Drawing.Point(266, 1);
 			this.chkImportVatSelected.Name = "chkImportVatSelected";
 			this.chkImportVatSelected.Size = new System.Drawing.Size(154, 17);
@@ -935,8 +935,8 @@ namespace MigrationCallUtility
 			// ChkRoc
 			// 
 			this.ChkRoc.AutoSize = true;
-			this.ChkRoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ChkRoc.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(192)));
+			this.ChkRoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.ChkRoc.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.ChkRoc.Location = new System.Drawing.Point(26, 381);
 			this.ChkRoc.Name = "ChkRoc";
 			this.ChkRoc.Size = new System.Drawing.Size(126, 17);
@@ -948,7 +948,7 @@ namespace MigrationCallUtility
 			// chkImportRocSelected
 			// 
 			this.chkImportRocSelected.AutoSize = true;
-			this.chkImportRocSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportRocSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportRocSelected.Location = new System.Drawing.Point(266, 3);
 			this.chkImportRocSelected.Name = "chkImportRocSelected";
 			this.chkImportRocSelected.Size = new System.Drawing.Size(154, 17);
@@ -959,7 +959,7 @@ namespace MigrationCallUtility
 			// chkImportWTaxSelected
 			// 
 			this.chkImportWTaxSelected.AutoSize = true;
-			this.chkImportWTaxSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.chkImportWTaxSelected.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.chkImportWTaxSelected.Location = new System.Drawing.Point(267, 2);
 			this.chkImportWTaxSelected.Name = "chkImportWTaxSelected";
 			this.chkImportWTaxSelected.Size = new System.Drawing.Size(154, 17);
