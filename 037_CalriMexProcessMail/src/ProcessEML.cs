@@ -262,7 +262,7 @@ namespace CalriMex.ProcessMail
                                             // Get Each Email Id 
 
                                             string emnyid = emdr["emailid"].ToString(); // Get Email id from dataview
-                                            msgDefDtl = ((InternetTextMessage)msg).Subject;
+                                            msgDefDtl = msg.Subject;
                                             if (msg.To.ToLower().Contains(emnyid.ToLower())
                                                 || msg.Cc.ToLower().Contains(emnyid.ToLower())
                                                 || msg.Bcc.ToLower().Contains(emnyid.ToLower())) // Check for current email is for active account or not
@@ -281,7 +281,7 @@ namespace CalriMex.ProcessMail
 
                                                 //Save Uid
                                                 AddInDb(smailuid.Trim());
-                                                WriteLog("Received: " + smailuid.Trim() + ":" + ((InternetTextMessage)msg).Subject);
+                                                WriteLog("Received: " + smailuid.Trim() + ":" + msg.Subject);
 
                                                 #region Dtc
                                                 try
@@ -313,7 +313,7 @@ namespace CalriMex.ProcessMail
 
                                                 //Save Uid
                                                 AddInDb(smailuid.Trim());
-                                                WriteLog("Received: " + smailuid.Trim() + ":" + ((InternetTextMessage)msg).Subject);
+                                                WriteLog("Received: " + smailuid.Trim() + ":" + msg.Subject);
                                                 //Delete Msg
                                                 #region Dtc
                                                 try
