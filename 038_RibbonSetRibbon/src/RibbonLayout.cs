@@ -29,7 +29,7 @@ namespace Ribbon.SetRibbon
             {
                 try
                 {
-                    ((System.Web.UI.Control)((CalriMex.ElbeBexCtl)page.FindControl("Ribbon1"))).Visible = false;
+                    (((CalriMex.ElbeBexCtl)page.FindControl("Ribbon1"))).Visible = false;
                 }
                 catch (Exception ex)
                 {
