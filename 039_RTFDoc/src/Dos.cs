@@ -1488,23 +1488,23 @@ namespace RTFDoc
 					{ //the data has the two conditions..multiple lines and is more than the required width
 						if (lennew > bb)
 						{ //the 1st line is more than the widh of the cell
-							colsValue[colno] = Strings.Right(str, (int)(l - bb));
+							colsValue[colno] = Strings.Right(str, (l - bb));
 							morecharinnextline = true;
 						}
 						else
 						{
-							colsValue[colno] = Strings.Right(str, (int)(l - (lennew + singlineorsplit)));
+							colsValue[colno] = Strings.Right(str, (l - (lennew + singlineorsplit)));
 							str = Strings.Left(str, lennew - 1);
 						}
 					}
 					else if (l > bb)
 					{
-						colsValue[colno] = Strings.Right(str, (int)(l - bb));
+						colsValue[colno] = Strings.Right(str, (l - bb));
 						morecharinnextline = true;
 					}
 					else if (!(lennew == 0))
 					{
-						colsValue[colno] = Strings.Right(str, (int)(l - (lennew + singlineorsplit)));
+						colsValue[colno] = Strings.Right(str, (l - (lennew + singlineorsplit)));
 						str = Strings.Left(str, lennew - 1);
 					}
 				}
@@ -1533,7 +1533,7 @@ namespace RTFDoc
 							str = Strings.Space((int)Math.Round((double)(spcount / 2))) + str + Strings.Space((int)Math.Round((double)(spcount / 2)));
 						else
 						{
-							str = Strings.Space(Conversions.ToInteger(Strings.Format((object) (spcount / 2d), "###"))) + str + Strings.Space(spcount / 2);
+							str = Strings.Space(Conversions.ToInteger(Strings.Format( (spcount / 2d), "###"))) + str + Strings.Space(spcount / 2);
 						}
 					}
 				}
@@ -1579,23 +1579,23 @@ namespace RTFDoc
 						{ //if the line has \r\n in the midsection or 
 							if (lennew > bb)
 							{
-								rowValue = Strings.Right(str, (int)(l - bb));
+								rowValue = Strings.Right(str, (l - bb));
 								morecharinnextline = true;
 							}
 							else
 							{
-								rowValue = Strings.Right(str, (int)(l - (lennew + singlineorsplit)));
+								rowValue = Strings.Right(str, (l - (lennew + singlineorsplit)));
 								str = Strings.Left(str, lennew - 1);
 							}
 						}
 						else if (l > bb)
 						{
-							rowValue = Strings.Right(str, (int)(l - bb));
+							rowValue = Strings.Right(str, (l - bb));
 							morecharinnextline = true;
 						}
 						else if (!(lennew == 0))
 						{
-							rowValue = Strings.Right(str, (int)(l - (lennew + singlineorsplit)));
+							rowValue = Strings.Right(str, (l - (lennew + singlineorsplit)));
 							str = Strings.Left(str, lennew - 1);
 						}
 					}
@@ -1613,7 +1613,7 @@ namespace RTFDoc
 				{
 					sname = Replacechar(ref str);
 					bb = (short)(Strings.Len(str) - Strings.Len(sname));
-					str = Strings.Left(str, (int)((Width + bb)));
+					str = Strings.Left(str, ((Width + bb)));
 					spcount=(short)(Width - Strings.Len(sname));
 				}
 				//to align the strings left/center/right
@@ -1743,7 +1743,7 @@ namespace RTFDoc
                     bCheck = (Strings.Asc(tmpVal2) >= 32 & Strings.Asc(tmpVal2) <= 34) | Strings.Asc(tmpVal2) == 39 | Strings.Asc(tmpVal2) == 41 | Strings.Asc(tmpVal2) == 44 | Strings.Asc(tmpVal2) == 46 | (Strings.Asc(tmpVal2) >= 58 & Strings.Asc(tmpVal2) <= 59) | Strings.Asc(tmpVal2) == 63 | Strings.Asc(tmpVal2) == 93 | (Strings.Asc(tmpVal2) >= 95 & Strings.Asc(tmpVal2) <= 96) | Strings.Asc(tmpVal2) == 125 | (Strings.Asc(tmpVal2) >= 249 & Strings.Asc(tmpVal2) <= 250);
                     if (bCheck)
                     {
-                        strsec = Strings.Right(strfirst, (int)i) + strsec;
+                        strsec = Strings.Right(strfirst, i) + strsec;
                         strfirst = tmpVal;
                         break;
                     }

@@ -160,7 +160,7 @@ namespace RTFDoc
 					// The array grows by one slot and the new name goes into the slot before the
 					// last. The last slot stays empty, so an index of UBound-1 always equals the
 					// number written into the table.
-					this.fontarr = (string[])Utils.CopyArray((Array) this.fontarr, new string[Information.UBound(this.fontarr, 1) + 1 + 1]);
+					this.fontarr = (string[])Utils.CopyArray( this.fontarr, new string[Information.UBound(this.fontarr, 1) + 1 + 1]);
 					this.fontarr[Information.UBound(this.fontarr, 1) - 1] = FontNameStr;
 					this.fontString = this.fontString + "{\\f" + Conversions.ToString(Information.UBound(this.fontarr, 1) - 1) + " " + FontNameStr + ";}";
 					Tmpstr = "\\f" + Conversions.ToString(Information.UBound(this.fontarr, 1) - 1);
