@@ -60,7 +60,7 @@ namespace TaxData
                             DateTime bookDate;
                             bool booked = DateTime.TryParseExact(f[5].Trim(), "dd-MMM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out bookDate);
                             part.Rows.Add(int.Parse(srNo), name, tan, f[2].Trim(), date, Amount(f[7]), Amount(f[8]), Amount(f[9]),
-                                f[4].Trim(), booked ? (object)bookDate : DBNull.Value, f[6].Trim());
+                                f[4].Trim(), booked ? bookDate : DBNull.Value, f[6].Trim());
                         }
                     }
                 }
