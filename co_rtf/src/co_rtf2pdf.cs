@@ -58,7 +58,7 @@ namespace co_rtfpdf
         static IElement ToElement(object block, int page, int total, float width)
         {
             RtfRow row = block as RtfRow;
-            return row != null ? (IElement)ToTable(row, page, total, width) : ToParagraph((RtfParagraph)block, page, total);
+            return row != null ? ToTable(row, page, total, width) : ToParagraph((RtfParagraph)block, page, total);
         }
 
         static Paragraph ToParagraph(RtfParagraph p, int page, int total)
