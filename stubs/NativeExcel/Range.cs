@@ -99,7 +99,7 @@ namespace NativeExcel
                 CellType t = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
                 switch (t)
                 {
-                    case CellType.Numeric: return DateUtil.IsCellDateFormatted(cell) ? (object)cell.DateCellValue : cell.NumericCellValue;
+                    case CellType.Numeric: return DateUtil.IsCellDateFormatted(cell) ? cell.DateCellValue : cell.NumericCellValue;
                     case CellType.Boolean: return cell.BooleanCellValue;
                     case CellType.String: return cell.StringCellValue;
                     default: return null;

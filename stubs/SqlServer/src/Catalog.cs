@@ -51,7 +51,7 @@ namespace SqlServerStandIn
         public object DbId(string name)
         {
             int i = Names().FindIndex(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
-            return i < 0 ? (object)DBNull.Value : (long)(i + 1);
+            return i < 0 ? DBNull.Value : (long)(i + 1);
         }
 
         public void Create(string db)

@@ -125,7 +125,7 @@ namespace SqlServerStandIn
     [SqliteFunction(Name = "replicate", Arguments = 2, FuncType = FunctionType.Scalar)]
     class FReplicate : SqliteFunction
     {
-        public override object Invoke(object[] a) => a[0] is DBNull || a[1] is DBNull ? DBNull.Value : (object)string.Concat(Enumerable.Repeat(Conv.ToStr(a[0]), (int)Math.Max(0, Conv.ToLong(a[1]))));
+        public override object Invoke(object[] a) => a[0] is DBNull || a[1] is DBNull ? DBNull.Value : string.Concat(Enumerable.Repeat(Conv.ToStr(a[0]), (int)Math.Max(0, Conv.ToLong(a[1]))));
     }
     [SqliteFunction(Name = "space", Arguments = 1, FuncType = FunctionType.Scalar)]
     class FSpace : SqliteFunction { public override object Invoke(object[] a) => new string(' ', (int)Math.Max(0, Conv.ToLong(a[0]))); }
@@ -149,7 +149,7 @@ namespace SqlServerStandIn
             if (a[0] is DBNull || a[1] is DBNull) return DBNull.Value;
             int start = a.Length > 2 ? (int)Math.Max(1, Conv.ToLong(a[2])) - 1 : 0;
             string s = Conv.ToStr(a[1]);
-            return start > s.Length ? 0L : (long)(s.IndexOf(Conv.ToStr(a[0]), start, StringComparison.OrdinalIgnoreCase) + 1);
+            return start > s.Length ? 0L : (s.IndexOf(Conv.ToStr(a[0]), start, StringComparison.OrdinalIgnoreCase) + 1);
         }
     }
     [SqliteFunction(Name = "tsql_left", Arguments = 2, FuncType = FunctionType.Scalar)]

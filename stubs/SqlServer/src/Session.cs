@@ -165,7 +165,7 @@ namespace SqlServerStandIn
             {
                 c.Parameters.AddWithValue("@n", obj.S);
                 object r = c.ExecuteScalar();
-                return r == null || r is DBNull ? null : (object)Convert.ToInt64(r);
+                return r == null || r is DBNull ? null : Convert.ToInt64(r);
             }
         }
 
@@ -215,7 +215,7 @@ namespace SqlServerStandIn
                 {
                     c.Parameters.AddWithValue("@n", parts.Last().S);
                     object r = c.ExecuteScalar();
-                    return r == null || r is DBNull ? null : (object)Convert.ToInt64(r);
+                    return r == null || r is DBNull ? null : Convert.ToInt64(r);
                 }
             }
             catch (SqliteException) { return null; }

@@ -57,7 +57,7 @@ namespace SqlServerStandIn
                     if (targets[i].fold)
                     {
                         object cur = Get(targets[i].name);
-                        v = cur is DBNull || v is DBNull ? DBNull.Value : cur is string || v is string ? Conv.ToStr(cur) + Conv.ToStr(v) : (object)(Conv.ToDecimal(cur) + Conv.ToDecimal(v));
+                        v = cur is DBNull || v is DBNull ? DBNull.Value : cur is string || v is string ? Conv.ToStr(cur) + Conv.ToStr(v) : (Conv.ToDecimal(cur) + Conv.ToDecimal(v));
                     }
                     Set(targets[i].name, v);
                 }

@@ -127,7 +127,7 @@ namespace SqlServerStandIn
                     while (r.Read())
                     {
                         bool str = ColType.FromName(r.GetString(2))?.Kind == Kind.Str;
-                        rs.Rows.Add(new object[] { r.GetInt64(0), r.GetString(1), str ? new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 } : (object)DBNull.Value, str ? "SQL_Latin1_General_CP1_CI_AS" : (object)DBNull.Value });
+                        rs.Rows.Add(new object[] { r.GetInt64(0), r.GetString(1), str ? new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 } : DBNull.Value, str ? "SQL_Latin1_General_CP1_CI_AS" : DBNull.Value });
                     }
             }
             output.Add(rs);

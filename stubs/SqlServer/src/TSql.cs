@@ -408,7 +408,7 @@ namespace SqlServerStandIn
                         {
                             var args = Lexer.SplitCommas(t, i + 2, close);
                             object v = x.Is("db_name") ? s.Database : x.Is("object_id") ? s.ObjectId(Value(args[0])) : x.Is("ident_current") ? s.IdentCurrent(Value(args[0]))
-                                : x.Is("host_name") ? Environment.MachineName : (object)"dbo";
+                                : x.Is("host_name") ? Environment.MachineName : "dbo";
                             t.RemoveRange(i, close - i + 1);
                             t.Insert(i, v is long ? new Tok(T.Num, v.ToString()) : v is string ? new Tok(T.Str, (string)v) : new Tok(T.Word, "NULL"));
                             break;

@@ -510,9 +510,9 @@ namespace SqlServerStandIn
             switch (w.Type)
             {
                 case 0x26: len = r.ReadByte();
-                    return len == 0 ? (object)DBNull.Value : len == 1 ? r.ReadByte() : len == 2 ? r.ReadInt16() : len == 4 ? r.ReadInt32() : (object)r.ReadInt64();
-                case 0x68: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : r.ReadByte() != 0;
-                case 0x6D: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : len == 4 ? r.ReadSingle() : (object)r.ReadDouble();
+                    return len == 0 ? DBNull.Value : len == 1 ? r.ReadByte() : len == 2 ? r.ReadInt16() : len == 4 ? r.ReadInt32() : (object)r.ReadInt64();
+                case 0x68: len = r.ReadByte(); return len == 0 ? DBNull.Value : r.ReadByte() != 0;
+                case 0x6D: len = r.ReadByte(); return len == 0 ? DBNull.Value : len == 4 ? r.ReadSingle() : (object)r.ReadDouble();
                 case 0x6E:
                     len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
@@ -532,8 +532,8 @@ namespace SqlServerStandIn
                     var mag = new int[4]; var raw = r.ReadBytes(len - 1);
                     Buffer.BlockCopy(raw, 0, mag, 0, Math.Min(raw.Length, 16));
                     return new decimal(mag[0], mag[1], mag[2], !pos, w.Scale);
-                case 0x24: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : new Guid(r.ReadBytes(16));
-                case 0x28: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : new DateTime(1, 1, 1).AddDays(Read3(r));
+                case 0x24: len = r.ReadByte(); return len == 0 ? DBNull.Value : new Guid(r.ReadBytes(16));
+                case 0x28: len = r.ReadByte(); return len == 0 ? DBNull.Value : new DateTime(1, 1, 1).AddDays(Read3(r));
                 case 0x2A:
                     len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
@@ -546,7 +546,7 @@ namespace SqlServerStandIn
                         len = r.ReadInt32();
                         if (len == -1) return DBNull.Value;
                         byte[] b = r.ReadBytes(len);
-                        return w.Type == 0x22 ? b : (object)(w.Type == 0x63 ? Encoding.Unicode : Conv.Ansi).GetString(b);
+                        return w.Type == 0x22 ? b : (w.Type == 0x63 ? Encoding.Unicode : Conv.Ansi).GetString(b);
                     }
                 default:
                     {
