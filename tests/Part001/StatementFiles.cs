@@ -19,7 +19,7 @@ namespace Tests.Part001
         /// <summary>One sheet; a string cell for text, a numeric cell for double, no cell for null.</summary>
         public static string Excel(string extension, params object[][] rows)
         {
-            IWorkbook book = extension == ".xls" ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            IWorkbook book = extension == ".xls" ? new HSSFWorkbook() : new XSSFWorkbook();
             ISheet sheet = book.CreateSheet("Statement");
             for (int r = 0; r < rows.Length; r++)
             {
