@@ -224,13 +224,13 @@ public partial class Printing
             addTable();
 
             //"Bank Name",
-            string branch = chD.roChallanData["crBankName"].ToString();
-            // branch holds the bank name from crBankName, and custom holds crBankBranch. Both are
+            string bankName = chD.roChallanData["crBankName"].ToString();
+            // bankName holds the bank name from crBankName, and bankBranch holds crBankBranch. Both are
             // read once and reused on page two.
-            string custom = chD.roChallanData["crBankBranch"].ToString();
+            string bankBranch = chD.roChallanData["crBankBranch"].ToString();
 
-            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",branch,"","\\B",branch,"",
-			"\\B",branch});
+            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",bankName,"","\\B",bankName,"",
+			"\\B",bankName});
             obj.EndTable();
 
             // These are the same two-cell-per-copy edges as the amount table above, so the rows
@@ -260,7 +260,7 @@ public partial class Printing
             rtfFunc.PrintInTable(ref obj, new object[]{"   (iii)Miscellaneous Receipts","\\B",chD.HEduCess,"","  (iii)Miscellaneous Receipts",
 			"\\B",chD.HEduCess,"","  (iii)Miscellaneous Receipts","\\B",chD.HEduCess});
             //"Bank Name",
-            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",custom,"\\B"," ","","\\B",custom,"\\B"," ","","\\B",custom,"\\B"," "});
+            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",bankBranch,"\\B"," ","","\\B",bankBranch,"\\B"," ","","\\B",bankBranch,"\\B"," "});
             // Total(b) adds the three (b) lines, for example 300 + 0 + 20 = 320. Like the other
             // totals, a result of 0 prints blank.
             TotalB = convertInt(chD.Surcharge) + convertInt(chD.EduCess) + convertInt(chD.HEduCess);
@@ -515,15 +515,15 @@ public partial class Printing
 			"\\B",chD.roChallanData["ExcessAmount"].ToString()});
             obj.EndTable();
 
-            // One full-width cell per copy holds the bank name (branch) line.
+            // One full-width cell per copy holds the bank name (bankName) line.
             rtfFunc.DefineArray(ref colwidth, new object[] { 5430, 5435, 10865 });
             rtfFunc.DefineArray(ref TopLineDisplay, new object[] { 1, 3 });
             addTable();
 
             //"Bank Name",
 
-            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",branch,"",
-			"\\B",branch});
+            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",bankName,"",
+			"\\B",bankName});
             obj.EndTable();
 
             rtfFunc.DefineArray(ref colwidth, new object[] { 3000, 5430, 5435, 8410, 10865 });
@@ -549,7 +549,7 @@ public partial class Printing
             rtfFunc.PrintInTable(ref obj, new object[]{"   (iii)Miscellaneous Receipts","\\B",chD.HEduCess,"",
 			"  (iii)Miscellaneous Receipts","\\B",chD.HEduCess});
             //"Bank Name",
-            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",custom,"\\B"," ","","\\B",custom,"\\B"," "});
+            rtfFunc.PrintInTable(ref obj, new object[]{"\\B",bankBranch,"\\B"," ","","\\B",bankBranch,"\\B"," "});
 
             //"Total(b)",
             rtfFunc.PrintInTable(ref obj, new object[]{"Total(b)","\\B",TotalB.ToString("########"),"","Total(b)",
