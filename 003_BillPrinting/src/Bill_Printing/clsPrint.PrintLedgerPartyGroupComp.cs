@@ -288,14 +288,14 @@ namespace Bill_Printing
                     // Total.
                     dtotdebit = dtotcredit = 0;
                     sPrevCode = System.Convert.ToString(ds.Tables[0].Rows[i]["CodeNo"]);
-                    string sRefno = System.Convert.ToString(ds.Tables[0].Rows[i]["PartyName"]);
+                    string sPartyName = System.Convert.ToString(ds.Tables[0].Rows[i]["PartyName"]);
                     string sRefCode = System.Convert.ToString(ds.Tables[0].Rows[i]["refcode"]);
                     flgOpBal = false;
                     RTFF.FontBold(ref flgOpBal);
                     // The party header puts the reference code in the date column and the party
                     // name in the particulars column.
                     sdate = sRefCode;
-                    sparticular = sRefno;
+                    sparticular = sPartyName;
                     sdebit = scredit = "";
                     if (ExcelFlag == 0)
                     {

@@ -296,7 +296,7 @@ namespace Bill_Printing
             string Taddress = "";
             string emailid = "";
             string sname = "";
-            string Cvta = "";
+            string receiptName = "";
 
 
 
@@ -336,7 +336,7 @@ namespace Bill_Printing
                 Database MyDB = new CalriMex.Function.Function().GetDatabaseConnection(0, 0);
                 BillCom billCom = new BillCom(Company_Id, "GETDETAILS");
                 sname = billCom.Name;
-                Cvta = billCom.ReceiptName;
+                receiptName = billCom.ReceiptName;
                 string Stax_Applicable = Convert.ToString(billCom.Stax_Applicable);
                 txt_CompanyChq = billCom.Designation;
                 txt_type = billCom.Firm_Type;
@@ -390,7 +390,7 @@ namespace Bill_Printing
 
                 DbCommand cmd1 = MyDB.GetStoredProcCommand("uspBillFormat");
                 MyDB.AddInParameter(cmd1, "@QryType", DbType.String, "SELECTBYNAME");
-                MyDB.AddInParameter(cmd1, "@DocName", DbType.String, Cvta);
+                MyDB.AddInParameter(cmd1, "@DocName", DbType.String, receiptName);
                 MyDB.AddInParameter(cmd1, "@formtype", DbType.Int16, 1);
                 System.Data.DataSet ds = new System.Data.DataSet();
 
@@ -410,7 +410,7 @@ namespace Bill_Printing
                     {
                          cmd1 = MyDB.GetStoredProcCommand("uspBillFormat");
                         MyDB.AddInParameter(cmd1, "@QryType", DbType.String, "SELECTBYNAME");
-                        MyDB.AddInParameter(cmd1, "@DocName", DbType.String, Cvta);
+                        MyDB.AddInParameter(cmd1, "@DocName", DbType.String, receiptName);
                         MyDB.AddInParameter(cmd1, "@formtype", DbType.Int16, 1);
                          ds = new System.Data.DataSet();
 

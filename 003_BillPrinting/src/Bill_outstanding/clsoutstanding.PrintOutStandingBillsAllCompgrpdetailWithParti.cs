@@ -477,7 +477,7 @@ namespace Bill_outstanding
                         }
                         break;
                 }
-                string cKcode = Convert.ToString(dv[i]["companyname"]);
+                string compName = Convert.ToString(dv[i]["companyname"]);
                 partyname = Convert.ToString(dv[i]["partyname"]);
 
                 // A party name over 35 characters is counted as wrapping onto a second line.
@@ -519,7 +519,7 @@ namespace Bill_outstanding
                     rundate = "";
                 }
                 cmp = ""; ass = ""; bno = ""; bparti = ""; pnm = ""; amt = "";
-                cmp = cKcode;
+                cmp = compName;
                 ass = Convert.ToString(dv[i]["Ass_Year"]);
                 bno = Convert.ToString(dv[i]["Bill_no"]);
                 bparti = "";
