@@ -39,7 +39,7 @@ namespace Bill_Printing
             string strPan = "", Forum = "", caseRef = "";
             string CodeNo = "", Paymentdesc = "";
             string strcltaddress1 = "", PartyName = "";
-            string hkfirm = "", CaseTradeMark = "", designation = "", strCmpName = "", strCmpAdd = "", strCmpPhone = "";
+            string billNote2 = "", CaseTradeMark = "", designation = "", strCmpName = "", strCmpAdd = "", strCmpPhone = "";
             string InputField1 = "", InputField2 = "";
             string DCNo = "", DCDate = "";
             string totlat = "", TotalAmtword = "", BillNo = "", gtotal = "", BilDate = "";
@@ -112,7 +112,7 @@ namespace Bill_Printing
             strPan = ClsOld.Pan;
             CMPTYPE = ClsOld.Firm_Type;
             CaseTradeMark = ClsOld.Bill_Note1;
-            hkfirm = ClsOld.Bill_Note2;
+            billNote2 = ClsOld.Bill_Note2;
             InputField1 = ClsOld.InputCaption1;
             InputField2 = ClsOld.InputCaption2;
             strPan = ClsOld.Pan;
@@ -833,8 +833,8 @@ namespace Bill_Printing
                 dstModel.Range.Replace("[NOTE]", CaseTradeMark, false, false);
                 dstModel.Range.Replace("«NOTE»", CaseTradeMark, false, false);
 
-                dstModel.Range.Replace("[NOTE2]", hkfirm, false, false);
-                dstModel.Range.Replace("«NOTE2»", hkfirm, false, false);
+                dstModel.Range.Replace("[NOTE2]", billNote2, false, false);
+                dstModel.Range.Replace("«NOTE2»", billNote2, false, false);
 
                 // An empty signing person or designation is replaced with "", so no placeholder
                 // text is left in the output.

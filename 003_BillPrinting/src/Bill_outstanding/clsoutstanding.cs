@@ -328,7 +328,7 @@ namespace Bill_outstanding
             }
             DataView ddvc = new DataView();
             ddvc = dsbLL.Tables[0].DefaultView;
-            DataTable dtBross = dsbLL.Tables[1];
+            DataTable dtBillItems = dsbLL.Tables[1];
             if (!bCompWise)
             {
                 // When nOrder is outside 1 to 5, no sort is set and rows stay in the
@@ -479,7 +479,7 @@ namespace Bill_outstanding
                 // after the first adds a page line.
                 if (ddvc[j]["bill_id"].ToString().Trim() != "0")// means ac adj with bill then find the particular from bill items
                 {
-                    DataRow[] dra = dtBross.Select("bill_id=" + ddvc[j]["bill_id"].ToString( ), "");
+                    DataRow[] dra = dtBillItems.Select("bill_id=" + ddvc[j]["bill_id"].ToString( ), "");
                     for (int tc = 0; tc < dra.Length; tc++)
                     {
                         if (FBillParticular.Trim() == "")
