@@ -300,12 +300,12 @@ namespace ChromeHelper
             // days to the 25th of a 30-day month gives the 5th of the next month. If that falls
             // after To, To is returned.
             DateTime VDate = new DateTime(Convert.ToInt32(dtl[2]), Convert.ToInt32(dtl[1]), Convert.ToInt32(dtl[0]));
-            DateTime DFate = new DateTime(Convert.ToInt32(dtlF[2]), Convert.ToInt32(dtlF[1]), Convert.ToInt32(dtlF[0]));
+            DateTime toDate = new DateTime(Convert.ToInt32(dtlF[2]), Convert.ToInt32(dtlF[1]), Convert.ToInt32(dtlF[0]));
 
             
             VDate = VDate.AddDays(noOfDay);
-            if (DFate < VDate)
-                VDate = DFate;
+            if (toDate < VDate)
+                VDate = toDate;
 
             return VDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.CreateSpecificCulture("en-INGB"));
         }

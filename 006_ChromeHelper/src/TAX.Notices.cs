@@ -500,10 +500,10 @@ namespace ChromeHelper
                                             // picker.
                                             String[] DTA = strDate.Split('-', '/');
                                             String Day = Convert.ToInt32(DTA[0]).ToString();
-                                            String MonthE = DTA[1].ToUpper();
-                                            String MonthV = DTA[2];
-                                            DateTime bubu = new DateTime(int.Parse(MonthV), int.Parse(MonthE), int.Parse(Day));
-                                            strDate = bubu.ToString("dd-MMM-yyyy");
+                                            String Month = DTA[1].ToUpper();
+                                            String Year = DTA[2];
+                                            DateTime sdDate = new DateTime(int.Parse(Year), int.Parse(Month), int.Parse(Day));
+                                            strDate = sdDate.ToString("dd-MMM-yyyy");
 
                                             tax_Callander(strDate);
 
