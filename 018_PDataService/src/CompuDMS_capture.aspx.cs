@@ -39,13 +39,13 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         sethtml();
         if (Session["Software"]!=null && Session["Software"].ToString() == "CompuTax")
         {
-            if (!CalriMex.UserPermission.GetSw(1, 12))
+            if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             {
                 Response.Redirect("../Tax/frmcomputation.aspx");
                 return;
             }
         }   
-        if (!CalriMex.UserPermission.GetSw(1, 12))
+        if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("SetupDefault.aspx");
             return;
@@ -133,7 +133,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         lnkNewWord.Attributes.Add("onclick", "return CheckEntries(" + ddldoctyp1.ClientID + ",2," + HdnInsertUpdate.ClientID + "," + HdnScanOrBrowse.ClientID + ",1 );");
         lnkNewExcel.Attributes.Add("onclick", "return CheckEntries(" + ddldoctyp1.ClientID + ",2," + HdnInsertUpdate.ClientID + "," + HdnScanOrBrowse.ClientID + ",1 );");
         LnkOpenFile.Attributes.Add("onclick", "return CloseDocument();");
-        if (!CalriMex.UserPermission.GetSw(18, 12))
+        if (!CalriMex.UserPermission.GetSw(18, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             lnkprint.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         }
@@ -364,7 +364,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         }
         else
         {
-            if (!CalriMex.UserPermission.GetSw(5, 12) || Session["STYPE"].ToString() == "DMS")
+            if (!CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) || Session["STYPE"].ToString() == "DMS")
                 CmdText = CmdText + " and Doc_UserId= " + userid;
             else if (Session["STYPE"].ToString() == "TMPL")
                 CmdText = CmdText + " and Doc_AssId=" + Session["ASSID"].ToString();

@@ -57,7 +57,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
 
         userid = Convert.ToInt32(Session["UserId"]);
 
-        if (UserPermission.GetSw(20, 12) == false)
+        if (UserPermission.GetSw(20, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false)
         {
             Response.Redirect("SetupDefault.aspx");
             return;
@@ -83,12 +83,12 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
             SetGridProperties(false);
 
         SetAttrib();
-        if (UserPermission.GetSw(20, 12) == false)
+        if (UserPermission.GetSw(20, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false)
         {
             A2.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             LnkModify.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         }
-        if (UserPermission.GetSw(21, 12) == false)
+        if (UserPermission.GetSw(21, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false)
             A3.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
     }
     #endregion Page Load Event

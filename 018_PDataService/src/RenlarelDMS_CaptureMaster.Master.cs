@@ -208,13 +208,13 @@ public partial class RenlarelDMS_CaptureMaster : System.Web.UI.MasterPage
     private void AddCtrlAttrib()
     {
         //Search Control
-        if (!CalriMex.UserPermission.GetSw(0, 12))
+        if (!CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnksearch.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnksearch.Attributes["onclick"] += "document.location.replace('frmsearch.aspx');return false;";
 
         //Capture Control
-        if (!CalriMex.UserPermission.GetSw(1, 12))
+        if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkcapture.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkcapture.Attributes["onclick"] += "document.location.replace('capture.aspx');return false;";

@@ -99,27 +99,27 @@ public partial class RenlarelDMS_ContactMaster : System.Web.UI.MasterPage
 
 
         //Search Control
-        if (!CalriMex.UserPermission.GetSw(0, 12))
+        if (!CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnksearch.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnksearch.Attributes.Add("onclick", "document.location.replace('frmsearch.aspx');return false;");
 
         //Capture Control
-        if (!CalriMex.UserPermission.GetSw(1, 12))
+        if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A1.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A1.Attributes.Add("onclick", "document.location.replace('capture.aspx');return false;");
 
 
         //ContactList Control        
-         if (!CalriMex.UserPermission.GetSw(9, 12))
+         if (!CalriMex.UserPermission.GetSw(9, (int)CalriMex.CommFunctions.sSoftwares.DMS))
          A4.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
          else  A4.Attributes.Add("onclick", "alert('under construction.');return false;");
 
         lnkSetup.Attributes.Add("onclick", "document.location.replace('SetupDefault.aspx');return false;");
 
         //OutBox Control
-        if (!CalriMex.UserPermission.GetSw(14, 12))
+        if (!CalriMex.UserPermission.GetSw(14, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A3.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A3.Attributes.Add("onclick", "alert('under construction.');return false;");
@@ -127,7 +127,7 @@ public partial class RenlarelDMS_ContactMaster : System.Web.UI.MasterPage
 
         //APPROVE CONTROL        
 
-        if (!CalriMex.UserPermission.GetSw(17, 12))
+        if (!CalriMex.UserPermission.GetSw(17, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A5.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A5.Attributes.Add("onclick", "alert('under construction.');return false;");

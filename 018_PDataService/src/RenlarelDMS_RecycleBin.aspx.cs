@@ -152,7 +152,7 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         CmdText = "SELECT tbl_DMS_DocumentMain.Doc_id,tbl_DMS_DocumentMain.Doc_id as 'pid',Doc_Title,Doc_CreateDt,Doc_DeleteDt,Doc_Size,LevelDescription,Doc_Ext as 'Doc_Ext','Main' as Doc_Type FROM tbl_DMS_DocumentMain,tbl_DMS_DocLevel1 where tbl_DMS_DocLevel1.LevelId=tbl_DMS_DocumentMain.Doc_Type ";
         if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
             CmdText += " and Doc_UserId= " + userid;
-        else if (CalriMex.UserPermission.GetSw(5,12) == false || Session["STYPE"].ToString() == "DMS")
+        else if (CalriMex.UserPermission.GetSw(5,(int)CalriMex.CommFunctions.sSoftwares.DMS) == false || Session["STYPE"].ToString() == "DMS")
             CmdText += " and Doc_UserId= " + userid;
         else if (Session["STYPE"].ToString() == "TMPL")
             CmdText += " and Doc_AssId=" + Session["ASSID"].ToString();
@@ -162,7 +162,7 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         CmdText = "SELECT at.Attach_Id as 'Doc_id',at.Attach_PId as 'pid',at.Attach_Name as 'Doc_Title',dm.Doc_CreateDt,at.DeleteDt as 'Doc_DeleteDt',at.Doc_Size,dl.LevelDescription,Attach_Ext as 'Doc_Ext','Attachment' as Doc_Type FROM tbl_DMS_DocumentMain dm,tbl_DMS_DocLevel1 dl,tbl_DMS_DocAttachment at where dl.LevelId=dm.Doc_Type ";
         if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
             CmdText += " and AttachUserId= " + userid;
-        else if (CalriMex.UserPermission.GetSw(5, 12) == false || Session["STYPE"].ToString() == "DMS")
+        else if (CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false || Session["STYPE"].ToString() == "DMS")
             CmdText += " and AttachUserId= " + userid ;
         else if (Session["STYPE"].ToString() == "TMPL")
             CmdText += " and AttachAssId=" + Session["ASSID"].ToString();
@@ -178,7 +178,7 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         CmdText = "SELECT Doc_id FROM tbl_DMS_DocumentMain where Doc_id=" + docid + " and isnull(Doc_IsRecycled,0)=1 ";
         if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
             CmdText += " and Doc_UserId= " + userid;
-        else if (CalriMex.UserPermission.GetSw(5, 12) == false || Session["STYPE"].ToString() == "DMS")
+        else if (CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false || Session["STYPE"].ToString() == "DMS")
             CmdText += " and Doc_UserId= " + userid;
         else if (Session["STYPE"].ToString() == "TMPL")
             CmdText += " and Doc_AssId=" + Session["ASSID"].ToString();

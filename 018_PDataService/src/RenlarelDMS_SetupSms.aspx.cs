@@ -36,18 +36,18 @@ public partial class RenlarelDMS_SetupSms : System.Web.UI.Page
             tuserid = 1;
 
 
-        if (!CalriMex.UserPermission.GetSw(0, 12))
+        if (!CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             A2.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             FindinAll.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             FindinDoc.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         }
-        if (!CalriMex.UserPermission.GetSw(1, 12))
+        if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             A1.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             lnkUnApprove.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         }
-        if (!CalriMex.UserPermission.GetSw(9, 12))
+        if (!CalriMex.UserPermission.GetSw(9, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A4.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A4.Attributes.Add("onclick", "alert('under construction.');return false;");
@@ -56,43 +56,43 @@ public partial class RenlarelDMS_SetupSms : System.Web.UI.Page
         if (userlevel > 1)
             A7.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(14, 12))
+        if (!CalriMex.UserPermission.GetSw(14, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A3.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A3.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(17, 12))
+        if (!CalriMex.UserPermission.GetSw(17, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A5.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             A5.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(20, 12))
+        if (!CalriMex.UserPermission.GetSw(20, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             A6.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(22, 12))
+        if (!CalriMex.UserPermission.GetSw(22, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkmastsetting.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkmastsetting.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(23, 12))
+        if (!CalriMex.UserPermission.GetSw(23, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkusersetting.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(24, 12))
+        if (!CalriMex.UserPermission.GetSw(24, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkothsetting.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkothsetting.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(25, 12))
+        if (!CalriMex.UserPermission.GetSw(25, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkDataUtility.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkDataUtility.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(26, 12))
+        if (!CalriMex.UserPermission.GetSw(26, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkGenUtility.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkGenUtility.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(27, 12))
+        if (!CalriMex.UserPermission.GetSw(27, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkStancapt.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkStancapt.Attributes.Add("onclick", "alert('under construction.');return false;");

@@ -60,12 +60,12 @@ public class RenlarelDMS_frmEmail : System.Web.UI.Page
             lnkExit.Attributes.Add("onclick", "document.location.replace('../Default.aspx');return false;");
         else
             lnkExit.Attributes.Add("onclick", "document.location.replace('../Master/Forms/FrmSwitchBoard.aspx');return false;");
-        if (!CalriMex.UserPermission.GetSw(0, 12))
+        if (!CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnksearch.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnksearch.Attributes.Add("onclick", "document.location.replace('frmsearch.aspx');return false;");
 
-        if (!CalriMex.UserPermission.GetSw(1, 12))
+        if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             lnkcapture.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             lnkUnApprove.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");

@@ -74,7 +74,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
 
         BtnDelChild.Attributes.Add("onclick", "return confirm('Are you sure to delete this type.');");
 
-        if (!CalriMex.UserPermission.GetSw(5, 12) && Session["STYPE"].ToString().Trim() != "DMS")
+        if (!CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) && Session["STYPE"].ToString().Trim() != "DMS")
             ChkApproval.Enabled = false;
         else
             ChkApproval.Attributes.Add("onclick", "askforapprove(this);");

@@ -70,14 +70,14 @@ public partial class MelveVo_Ajax_SaveITE : System.Web.UI.Page
                 obj.UpdateDataCompact(CmdText);
             if (FieldValue == "0")
             {
-                if (!UserPermission.GetSw(5, 12))
+                if (!UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                     return;
 
                 CmdText = "update tbl_DMS_DocumentMain set Doc_IsApprove=1 ";
 
                 if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
                     CmdText += " where Doc_UserId= " + userid + " or Doc_ClientAccessAll=1 or (Doc_ClientAccess=1 and Doc_Clientid='" + SqlText(Session["UserNm"].ToString()) + "' )";
-                else if (!UserPermission.GetSw(5, 12) || Session["STYPE"].ToString() == "DMS")
+                else if (!UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) || Session["STYPE"].ToString() == "DMS")
                     CmdText += " where Doc_UserId= " + userid;
                 else if (Session["STYPE"].ToString() == "TMPL")
                     CmdText += " where Doc_AssId=" + Session["ASSID"].ToString();

@@ -186,9 +186,9 @@ public partial  class RenlarelDMS_SetUpMaster : System.Web.UI.MasterPage
 	private void AddCtrlAttrib()
 	{
 		
-		if (!UserPermission.GetSw(0, 12))
+		if (!UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
 			this.lnksearch.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-		if (!UserPermission.GetSw(1, 12))
+		if (!UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
 			this.lnkcapture.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 		if (this.Session["STYPE"].ToString() != "DMS")
 		{
@@ -200,9 +200,9 @@ public partial  class RenlarelDMS_SetUpMaster : System.Web.UI.MasterPage
 				this.lnkMailConfig.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 				this.LnkEmailIncoming.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 			}
-			if (!UserPermission.GetSw(20, 12))
+			if (!UserPermission.GetSw(20, (int)CalriMex.CommFunctions.sSoftwares.DMS))
 				this.lnkITemplate.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-			if (!UserPermission.GetSw(25, 12))
+			if (!UserPermission.GetSw(25, (int)CalriMex.CommFunctions.sSoftwares.DMS))
 				this.lnkRecycleBin.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 		}
 	}

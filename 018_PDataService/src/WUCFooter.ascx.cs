@@ -35,7 +35,7 @@ public partial class CompuDMS_WUCFooter : System.Web.UI.UserControl
         // bulletin dialog.
         if (Session["STYPE"].ToString() == "DMS" && Convert.ToInt32(Session["UserLavel"]) > 1)
             lnkbulletin.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        else if (CalriMex.UserPermission.GetSw(19, 12) == false)
+        else if (CalriMex.UserPermission.GetSw(19, (int)CalriMex.CommFunctions.sSoftwares.DMS) == false)
             lnkbulletin.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         else
             lnkbulletin.Attributes.Add("onclick", "return openbulletin(" + Button1.ClientID + ");");

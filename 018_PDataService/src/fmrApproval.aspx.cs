@@ -111,13 +111,13 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             lnkbrowAttach.Visible = false; FlUploadAttach.Visible = true;
         }
 
-        if (!UserPermission.GetSw(3, 12))
+        if (!UserPermission.GetSw(3, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkdel.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        if (!UserPermission.GetSw(4, 12))
+        if (!UserPermission.GetSw(4, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkassign.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        if (!UserPermission.GetSw(5, 12))
+        if (!UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkApprov.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        if (!UserPermission.GetSw(18, 12))
+        if (!UserPermission.GetSw(18, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             lnkprint.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         if (Session["STYPE"].ToString().Trim() == "DMS")
             SetAsPerSoftType();
@@ -239,7 +239,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
 
         if ((Session["STYPE"].ToString() != "DMS") && (Session["STYPE"].ToString() != "LOCAL") && (Convert.ToInt32(Session["UserLavel"].ToString()) == 3))
             CmdText = CmdText + " and ( Doc_UserId= " + userid + " or Doc_ClientAccessAll=1 or (Doc_ClientAccess=1 and Doc_Clientid='" + SqlText(ToUserNm) + "' ) )";
-        else if (!UserPermission.GetSw(5, 12) || Session["STYPE"].ToString() == "DMS")
+        else if (!UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) || Session["STYPE"].ToString() == "DMS")
             CmdText = CmdText + " and Doc_UserId= " + userid;
         else if (Session["STYPE"].ToString() == "TMPL")
             CmdText = CmdText + " and Doc_AssId=" + Session["ASSID"].ToString();
@@ -1523,7 +1523,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     protected void lnkdel_ServerClick(object sender, EventArgs e)
     {
-        if (!UserPermission.GetSw(3, 12))
+        if (!UserPermission.GetSw(3, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             return;
         DeleteRecords();
     }
@@ -1652,7 +1652,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     }
     protected void lnkApprov_ServerClick(object sender, EventArgs e)
     {
-        if (!UserPermission.GetSw(5, 12))
+        if (!UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             return;
         if (HdnRowNumber.Value != "")
         {

@@ -28,7 +28,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
         if (Session["UserId"] == null)
             Response.Redirect("SessionExpire.aspx");        
 
-        if (!CalriMex.UserPermission.GetSw(0, 12))
+        if (!CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("SetupDefault.aspx");
             return;
@@ -184,16 +184,16 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
             SetAsPerVersion();
         // These permission handlers must stay after the ones attached above. Attributes.Add
         // replaces an existing onclick, so the permission alert wins.
-        if (!(CalriMex.UserPermission.GetSw(2, 12)))
+        if (!(CalriMex.UserPermission.GetSw(2, (int)CalriMex.CommFunctions.sSoftwares.DMS)))
         {
             lnkcheckout.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             lnkSave.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
         }
-        if (!(CalriMex.UserPermission.GetSw(3, 12)))
+        if (!(CalriMex.UserPermission.GetSw(3, (int)CalriMex.CommFunctions.sSoftwares.DMS)))
             lnkdel.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        if (!(CalriMex.UserPermission.GetSw(4, 12)))
+        if (!(CalriMex.UserPermission.GetSw(4, (int)CalriMex.CommFunctions.sSoftwares.DMS)))
             lnkassign.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
-        if (!(CalriMex.UserPermission.GetSw(18, 12)))
+        if (!(CalriMex.UserPermission.GetSw(18, (int)CalriMex.CommFunctions.sSoftwares.DMS)))
         {
             lnkprint1.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             lnkprint.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");

@@ -100,7 +100,7 @@ namespace CompuDMS
 
             if (Session["Software"] != null && Session["Software"].ToString() == "CompuTax")
             {
-                if (!CalriMex.UserPermission.GetSw(1, 12))
+                if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 {
                     Response.Redirect("../Tax/frmcomputation.aspx");
                     return;
@@ -108,7 +108,7 @@ namespace CompuDMS
             }
             else
             {
-                if (!CalriMex.UserPermission.GetSw(1, 12))
+                if (!CalriMex.UserPermission.GetSw(1, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 {
                     Response.Redirect("SetupDefault.aspx");
                     return;
@@ -207,41 +207,41 @@ namespace CompuDMS
             lnkNewWord.Attributes.Add("onclick", "return CheckEntries(" + txtdoctyp1.ClientID + ",2," + HdnInsertUpdate.ClientID + "," + HdnScanOrBrowse.ClientID + ",1 );");
             lnkNewExcel.Attributes.Add("onclick", "return CheckEntries(" + txtdoctyp1.ClientID + ",2," + HdnInsertUpdate.ClientID + "," + HdnScanOrBrowse.ClientID + ",1 );");
             LnkOpenFile.Attributes.Add("onclick", "return CloseDocument();");
-            if (CalriMex.UserPermission.GetSw(0, 12))
+            if (CalriMex.UserPermission.GetSw(0, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnksearch.Attributes.Add("onclick", "document.location.replace('frmsearch.aspx');return false;");
             else
                 lnksearch.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(3, 12))
+            if (!CalriMex.UserPermission.GetSw(3, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkdel.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(4, 12))
+            if (!CalriMex.UserPermission.GetSw(4, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkassign.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(5, 12))
+            if (!CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkApprov.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(7, 12))
+            if (!CalriMex.UserPermission.GetSw(7, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 Image2.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             else
                 Image2.Attributes.Add("onclick", "alert('under construction.');return false;");
 
 
-            if (!CalriMex.UserPermission.GetSw(9, 12))
+            if (!CalriMex.UserPermission.GetSw(9, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkmsg.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(14, 12))
+            if (!CalriMex.UserPermission.GetSw(14, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkweb.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             else
                 lnkweb.Attributes.Add("onclick", "alert('under construction.');return false;");
 
-            if (!CalriMex.UserPermission.GetSw(17, 12))
+            if (!CalriMex.UserPermission.GetSw(17, (int)CalriMex.CommFunctions.sSoftwares.DMS))
                 lnkreports.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
             else
                 lnkreports.Attributes.Add("onclick", "alert('under construction.');return false;");
 
 
-            if (!CalriMex.UserPermission.GetSw(18, 12))
+            if (!CalriMex.UserPermission.GetSw(18, (int)CalriMex.CommFunctions.sSoftwares.DMS))
             {
                 lnkprint1.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
                 lnkprint.Attributes.Add("onclick", "alert('You Do Not Have Permission For This Operation.');return false;");
@@ -525,7 +525,7 @@ namespace CompuDMS
 
             if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
                 CmdText = CmdText + " and Doc_UserId= " + userid + " or Doc_ClientAccessAll=1 or (Doc_ClientAccess=1 and Doc_Clientid='" + SqlText(uname) + "' )";
-            else if (!CalriMex.UserPermission.GetSw(5, 12) || Session["STYPE"].ToString() == "DMS")
+            else if (!CalriMex.UserPermission.GetSw(5, (int)CalriMex.CommFunctions.sSoftwares.DMS) || Session["STYPE"].ToString() == "DMS")
                 CmdText = CmdText + " and Doc_UserId= " + userid;
             else if (Session["STYPE"].ToString() == "TMPL")
                 CmdText = CmdText + " and Doc_AssId=" + Session["ASSID"].ToString();
