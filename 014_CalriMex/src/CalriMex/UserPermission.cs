@@ -1316,7 +1316,7 @@ namespace CalriMex
         {
             string UsRights = "";
             int UserId = System.Convert.ToInt32(System.Web.HttpContext.Current.Session["UserId"]);
-            if (CoSettings.IsDMSApplicable && SoftwareId == 12)
+            if (CoSettings.IsDMSApplicable && SoftwareId == (int)sSoftwares.DMS)
             {
                 if (HttpContext.Current.Session["SwRights"] != null)
                 {

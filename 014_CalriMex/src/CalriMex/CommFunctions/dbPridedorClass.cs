@@ -80,7 +80,7 @@ namespace CalriMex.CommFunctions
                 // For software id 12 with DMS enabled, the connection is built from the
                 // appSettings DBServer, DmsDB_12 and DBProvider values instead of the database
                 // list. IntegratedSecurity decides between SSPI and the UID/BELVANEX pair.
-                if (CoSettings.IsDMSApplicable && SoftId == 12)
+                if (CoSettings.IsDMSApplicable && SoftId == (int)sSoftwares.DMS)
                 {
                     if (!Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["IntegratedSecurity"]))
                     {
