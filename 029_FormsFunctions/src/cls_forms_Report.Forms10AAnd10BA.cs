@@ -67,7 +67,7 @@ namespace FormsFunctions
         {
             string s="";
             FormsGeneral fngeneral = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin,
                 ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer,
                 ref samefontforwhole, ref shirnk);

@@ -15,7 +15,7 @@ namespace FormsFunctions
             FormsFunctions.FormsGeneral formsfunc = new FormsFunctions.FormsGeneral();
             // Orientation and margins must be set before PageSettings, which takes them by
             // reference.
-            pageorientation = 0;// Portrait
+            pageorientation = PrintOrientation.Potrait;// Portrait
             BotMargin = TopMargin = ".5";
 
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin,
@@ -709,7 +709,7 @@ namespace FormsFunctions
 
             // Widths sum to 10700 in portrait and 15800 in landscape. The middle logo column stays
             // 1500 either way.
-            if (pageorientation == 0)
+            if (pageorientation == PrintOrientation.Potrait)
             {
                 rtfFunc.DefineArray(ref colwidth, DArrwid(5000, 1500, 4200));
             }
@@ -849,7 +849,7 @@ namespace FormsFunctions
             rtfFunc.DefineArray(ref MergeCols2, 2, 3);
             MergeRowNo = 1;
 
-            if (pageorientation == 0)
+            if (pageorientation == PrintOrientation.Potrait)
             {
                 rtfFunc.DefineArray(ref colwidth, DArrwid(5000, 1500, 4200));
             }

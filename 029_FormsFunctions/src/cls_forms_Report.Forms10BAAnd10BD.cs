@@ -13,7 +13,7 @@ namespace FormsFunctions
         {
             string StrCon = "";
             FormsGeneral FrmsGen = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
             BottomBorder = false;
@@ -335,7 +335,7 @@ namespace FormsFunctions
         void print_data_10BD()
         {
             FormsGeneral FrmsGen = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
 
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;

@@ -176,7 +176,7 @@ namespace FormsFunctions
             DataSet ds; DataTable all_details, tbl_frm_AllFormatTabs;
             String sq;
             FormsGeneral formfun = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false; BottomBorder = false; LeftBorder = false; RightBorder = false;
             ColumnHeight = 260;

@@ -16,7 +16,7 @@ namespace FormsFunctions
         private void print_data_10IC()
         {
             FormsGeneral fg = new FormsGeneral();
-            this.pageorientation = 0;
+            this.pageorientation = PrintOrientation.Potrait;
             this.TopMargin = ".5";
             this.BotMargin = ".5";
             this.LeftMargin = ".5";

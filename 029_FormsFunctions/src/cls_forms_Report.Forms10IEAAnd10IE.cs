@@ -20,7 +20,7 @@ namespace FormsFunctions
         {
             //============ Paper Size Setting ========================
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             TopMargin = ".25";
             BotMargin = ".25";
             LeftMargin = ".5";

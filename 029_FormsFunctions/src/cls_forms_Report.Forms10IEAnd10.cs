@@ -28,7 +28,7 @@ namespace FormsFunctions
             
             // Page setup is applied before any content is written. RightMargin is not assigned
             // here and keeps its current field value.
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             TopMargin = ".25";
             BotMargin = ".25";
             LeftMargin = ".5";

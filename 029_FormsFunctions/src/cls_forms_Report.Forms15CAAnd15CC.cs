@@ -70,7 +70,7 @@ namespace FormsFunctions
 
             TopMargin = ".25";
             FormsFunctions.FormsGeneral formsGeneral = new FormsFunctions.FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
 
             // Orientation and margins are passed by reference, so they must be set before this
             // call.

@@ -32,7 +32,7 @@ namespace FormsFunctions
             DataRow dr=obj.GetDataForm1(Convert.ToInt32(CvalIDD));
 
             // heading
-            pageorientation = 0;        // 0 = Portrait, 1 = Landscape
+            pageorientation = PrintOrientation.Potrait;        // 0 = Portrait, 1 = Landscape
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
             BottomBorder = false;

@@ -134,7 +134,7 @@ namespace FormsFunctions
 
             #region "Orientation/margin/border initialization"
             // Page settings are applied before anything is written.
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             LeftMargin = ".4";
             RightMargin = ".4";
             BotMargin = ".20";

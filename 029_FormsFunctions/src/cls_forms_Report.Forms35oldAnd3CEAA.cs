@@ -21,7 +21,7 @@ namespace FormsFunctions
 			string outstring = "";
 			int iCntOut = 1;
 			new FormsGeneral();
-			pageorientation = 0;
+			pageorientation = PrintOrientation.Potrait;
 			mrtf.PageSettings(ref pageorientation,ref LeftMargin,ref RightMargin,ref TopMargin,ref BotMargin,ref FirstPage,ref col136printer,ref samefontforwhole,ref shirnk);
 
 			TopBorder = false;

@@ -124,7 +124,7 @@ namespace FormsFunctions
             string text = "";
             new FormsGeneral();
             // pageorientation is passed by reference into PageSettings, so it has to be set first.
-            this.pageorientation = 0;
+            this.pageorientation = PrintOrientation.Potrait;
             this.mrtf.PageSettings(ref this.pageorientation, ref this.LeftMargin, ref this.RightMargin, ref this.TopMargin, ref this.BotMargin, ref this.FirstPage, ref this.col136printer, ref this.samefontforwhole, ref this.shirnk);
             this.TopBorder = false;
             this.BottomBorder = false;

@@ -144,7 +144,7 @@ namespace FormsFunctions
             FormsGeneral frmgen = new FormsGeneral();
 
             // and will set the page settings
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             LeftMargin = ".5"; // dn't go over .5 for left margin
             // Page settings are applied before any content is written.
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);

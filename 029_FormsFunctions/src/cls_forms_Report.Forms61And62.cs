@@ -23,7 +23,7 @@ namespace FormsFunctions
             FormsGeneral gfunc;
             gfunc = new FormsGeneral();
 
-            pageorientation = 0;//potrait
+            pageorientation = PrintOrientation.Potrait;//potrait
 
             FirstPage = true;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin,
@@ -326,7 +326,7 @@ namespace FormsFunctions
 
 
             //starting a new page for Part B.
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             FirstPage = false;
             // Page settings are applied again before Part B, this time with FirstPage false.
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin,

@@ -21,7 +21,7 @@ namespace FormsFunctions
 
             FormsGeneral fGen = new FormsGeneral();
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
 
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
@@ -550,7 +550,7 @@ namespace FormsFunctions
 
             FormsGeneral fGen = new FormsGeneral();
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
 
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 

@@ -170,7 +170,7 @@ namespace FormsFunctions
             FormsGeneral formsg = new FormsGeneral();
                        
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin,
                                     ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, 
                                     ref samefontforwhole, ref shirnk);

@@ -26,7 +26,7 @@ namespace FormsFunctions
 
             //----------- BEGINS Page Settings -----------------
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
             TopBorder = false;

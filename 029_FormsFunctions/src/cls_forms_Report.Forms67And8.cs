@@ -38,7 +38,7 @@ namespace FormsFunctions
 			string sStr = "";
 			FormsGeneral mb = new FormsGeneral();
 
-			pageorientation = 1;
+			pageorientation = PrintOrientation.Landscape;
 			mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 			TopBorder = false;
 			BottomBorder = false;

@@ -12,7 +12,7 @@ namespace FormsFunctions
             FormsGeneral FrmGen = new FormsGeneral();
 
             #region Page Settings
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin,
                     ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
@@ -633,7 +633,7 @@ namespace FormsFunctions
             FormsGeneral frmGeneral = new FormsGeneral();
 
             #region Page Settings
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             // Margins are narrowed here, so this form uses a wider body, 10900, than Form 9's
             // 10000.
             TopMargin = ".5";

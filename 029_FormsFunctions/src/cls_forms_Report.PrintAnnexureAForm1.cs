@@ -79,7 +79,7 @@ namespace FormsFunctions
                 if (Annex_A1_print == true)
                 {
                     FirstPage = false;
-                    pageorientation = 1;
+                    pageorientation = PrintOrientation.Landscape;
                     LeftMargin = ".5";
                     mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
                     mrtf.Alignment("C");
@@ -260,7 +260,7 @@ namespace FormsFunctions
                     {
 
                         FirstPage = false;
-                        pageorientation = 0;
+                        pageorientation = PrintOrientation.Potrait;
                         mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
                         mrtf.Alignment("C");
                         mrtf.NewParaGraph();

@@ -27,7 +27,7 @@ namespace FormsFunctions
             FormsGeneral mymethods = new FormsGeneral();
             String strCell;
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
             BottomBorder = false;

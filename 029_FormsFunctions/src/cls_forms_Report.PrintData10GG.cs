@@ -15,7 +15,7 @@ namespace FormsFunctions
             string dataval = "";           
             string dataValue = "";
             FormsGeneral ObjGen = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
 
             //*************************** Set Page Settings ********
             mrtf.PageSettings(ref pageorientation,

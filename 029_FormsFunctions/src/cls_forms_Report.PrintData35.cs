@@ -22,7 +22,7 @@ namespace FormsFunctions
         {
             string dat = "";
             FormsGeneral gen = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(
                      ref pageorientation,
                      ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin,

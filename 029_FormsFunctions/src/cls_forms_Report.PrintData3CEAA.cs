@@ -27,7 +27,7 @@ namespace FormsFunctions
             // Only orientation and the top and bottom margins are set here. The left and right
             // margins and the other page values go to PageSettings with whatever the fields
             // already hold.
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             TopMargin = ".5";
             BotMargin = ".5";
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);

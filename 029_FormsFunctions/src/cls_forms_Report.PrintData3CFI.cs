@@ -28,7 +28,7 @@ namespace FormsFunctions
         {
             string tempstr = "";
             new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer,
             ref samefontforwhole, ref shirnk); TopBorder = false; BottomBorder = false; LeftBorder = false; RightBorder = false;
             ColumnHeight = 260;

@@ -23,7 +23,7 @@ namespace FormsFunctions
 
             FormsGeneral objfgeneral1 = new FormsGeneral();
 
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
             BottomBorder = false;

@@ -22,7 +22,7 @@ namespace FormsFunctions
             FormsGeneral fg = new FormsGeneral();
             // pageorientation and the margin fields are passed by ref, so PageSettings may write
             // new values back into them.
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin,
                 ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;

@@ -10,7 +10,7 @@ namespace FormsFunctions
         {
             string valtoprint = "";
             FormsGeneral fg = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref  RightMargin, ref  TopMargin, ref  BotMargin, ref  FirstPage, ref  col136printer, ref samefontforwhole, ref shirnk);
 
             TopBorder = false;

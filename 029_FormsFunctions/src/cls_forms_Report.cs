@@ -21,7 +21,7 @@ namespace FormsFunctions
         /// every later table until it is replaced.
         /// </summary>
         private short[] colwidth = new short[] { };
-        private short pageorientation = 1;
+        private short pageorientation = PrintOrientation.Landscape;
         private string LeftMargin = "1";
         private string RightMargin = ".5";
         private string TopMargin = "1";

@@ -43,7 +43,7 @@ namespace FormsFunctions
 
             FormsGeneral frmGen = new FormsGeneral();
 
-            pageorientation = 0;  //1-Landscape, 0-Portrait
+            pageorientation = PrintOrientation.Potrait;  //1-Landscape, 0-Portrait
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
             TopBorder = false;

@@ -19,7 +19,7 @@ namespace FormsFunctions
             FormsGeneral general = new FormsGeneral();
             // RightMargin is not set here, so PageSettings gets whatever value that field already
             // holds.
-            this.pageorientation = 0;
+            this.pageorientation = PrintOrientation.Potrait;
             this.TopMargin = ".5";
             this.BotMargin = ".5";
             this.LeftMargin = ".5";

@@ -21,7 +21,7 @@ namespace FormsFunctions
         {
             FormsGeneral Forms = new FormsGeneral();
             DataRow dr = Forms.GetDataForm8(Convert.ToInt32(CvalIDD));
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
             // row height font
@@ -235,7 +235,7 @@ namespace FormsFunctions
         {
             string a,b;
             FormsGeneral Forms = new FormsGeneral();
-            pageorientation = 0;
+            pageorientation = PrintOrientation.Potrait;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
             // row height font
