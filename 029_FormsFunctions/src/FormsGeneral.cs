@@ -22,7 +22,7 @@ namespace FormsFunctions
 
         private DataSet General(int QryTyp, string PartyCode, string AssYear, int EntryID, int FormId, string Value)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             DataSet ds = con.FillDataset("usp_frm_General", "@QryTyp~@PartyCode~@AssYear~@EntryID~@FormId~@Value",
                 QryTyp, PartyCode ?? "", AssYear ?? "", EntryID, FormId, Value ?? "");
             if (con.LastError != null)
@@ -57,14 +57,14 @@ namespace FormsFunctions
 
         public void SaveLoginDetails(string PartyCode, string PAN, string Belvanex, string Birth, string Dummy, string DscType, string UploadType, string SigningPAN, string TanBelvanex)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             con.ExecNonQry("usp_frm_General", "@QryTyp~@PartyCode~@PAN~@Belvanex~@Birth~@DscType~@UploadType~@SigningPAN~@TanBelvanex",
                 4, PartyCode, PAN, Belvanex, Birth, DscType, UploadType, SigningPAN, TanBelvanex);
         }
 
         public void SaveFilingDetails(string PartyCode, int EntryID, string FilingDate, string AckNo)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             con.ExecNonQry("usp_frm_General", "@QryTyp~@PartyCode~@EntryID~@FilingDate~@AckNo", 5, PartyCode, EntryID, FilingDate, AckNo);
         }
 
@@ -132,7 +132,7 @@ namespace FormsFunctions
         /// <summary>Makes a new, empty entry of the form for the party and year and gives its id.</summary>
         public int InsertBlankEntryInTable(int QryType, string PartyCode, string AssYear, int FormId)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             string id = con.ExecSclrQry("usp_frm_AllFormat", "@QryType~@FormId~@PartyCode~@AssYear", QryType, FormId, PartyCode, AssYear);
             if (con.LastError != null)
                 throw new Exception(con.LastError);
@@ -168,7 +168,7 @@ namespace FormsFunctions
         /// <summary>A field of a Form 15CA entry (NewScreen: of the new screen's) saved as it is typed, in the column of its name.</summary>
         public void SaveFieldForm15CA(bool NewScreen, string PartyCode, int EntryID, string FieldName, string FieldValue)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             con.ExecNonQry("usp_Frm_Form15CA", "@qryType~@partyCode~@recId~@fieldName~@fieldValue", NewScreen ? 2 : 1, PartyCode, EntryID, FieldName, FieldValue ?? "");
             if (con.LastError != null)
                 throw new Exception(con.LastError);
@@ -190,7 +190,7 @@ namespace FormsFunctions
         /// <summary>Form 61: its statement row (Tables[0]) and its items (Tables[1]).</summary>
         public DataSet GetDataForm61(int EntryID, string PartyCode, string AssYear)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             DataSet ds = con.FillDataset("usp_Frm_Form61", "@qryType~@partyCode~@assYear~@recId", 0, PartyCode, AssYear, EntryID);
             if (con.LastError != null)
                 throw new Exception(con.LastError);
@@ -235,7 +235,7 @@ namespace FormsFunctions
         /// <summary>The synonyms the forms database reads the common database's tables through.</summary>
         public void CreateSysnonm()
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             con.ExecNonQry("usp_frm_General", "@QryTyp", 24);
         }
 

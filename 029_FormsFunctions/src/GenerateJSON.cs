@@ -679,7 +679,7 @@ namespace FormsFunctions
         public string generateFile(int FormID, int roId)
         {
             string fileURL = "";
-            CalriMex.CommFunctions.dataConnSQL ds = new CalriMex.CommFunctions.dataConnSQL(99, 0);
+            CalriMex.CommFunctions.dataConnSQL ds = new CalriMex.CommFunctions.dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             if (!Directory.Exists(HttpContext.Current.Server.MapPath("ExcelUpload")))
             {
                 Directory.CreateDirectory(HttpContext.Current.Server.MapPath("ExcelUpload"));

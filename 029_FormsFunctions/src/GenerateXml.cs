@@ -1292,7 +1292,7 @@ namespace FormsFunctions
            
             TblXmlErrors = new DataTable();
             TblXmlErrors.Columns.AddRange(new DataColumn[] { new DataColumn("SrNo"), new DataColumn("ErrorDesc") });
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             // Query type 37 loads the rows for the "~"-separated id list in EntryIDs.
             DataSet dsData = con.FillDataset("usp_frm_General", "@QryTyp~@PartyCode~@Assyear~@EntryIDs"
                 , new object[] { 37, PartyCode, AssYear, EntryIDs });
@@ -2073,7 +2073,7 @@ namespace FormsFunctions
         /// </summary>
         public Stream GenerateXML15CB(int EntryId)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
           
             DataSet dsData = con.FillDataset("usp_Frm_Form15CB", "@qryType~@partyCode~@assYear~@form15CARecId"
                 , new object[] { 0, PartyCode, AssYear,EntryId });
@@ -2784,7 +2784,7 @@ namespace FormsFunctions
         /// </summary>
         public string GenerateXMLForm1(int EntryID)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             // 38 is the form id. Table 0 holds part A and verification rows by Id, and table 1
             // holds the part B grids.
             DataSet dsData = FrmGen.GetData4XmlAllForms(PartyCode, AssYear, EntryID, 38);

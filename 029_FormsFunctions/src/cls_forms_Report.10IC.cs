@@ -19,7 +19,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             this.mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string mpath = System.Web.HttpContext.Current.Server.MapPath("nn") + ".rtf";
             mrtf.Add(ref mpath);
             print_data_10IC();

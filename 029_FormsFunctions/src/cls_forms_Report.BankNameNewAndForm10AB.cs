@@ -579,7 +579,7 @@ namespace FormsFunctions
             mrtf = mrt;
             // The connection is stored in compuForm, but get_data_10AB opens its own connection
             // and does not read this field.
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
 
 
@@ -610,7 +610,7 @@ namespace FormsFunctions
         private DataSet get_data_10AB()
         {
             // This opens a new connection on each call, separate from compuForm.
-            Database Compudb = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database Compudb = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCommand = Compudb.GetStoredProcCommand("usp_frm_AllFormat");
             // The QryType value selects which query the procedure runs. Changing it changes the
             // shape of the returned tables.

@@ -29,7 +29,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string str = "nn";
             // MapPath resolves against the web application's folder and needs a current request,
             // since HttpContext.Current is null outside one.
@@ -42,7 +42,7 @@ namespace FormsFunctions
         DataSet get_data_10A()
         {
             DataSet ds = new DataSet();
-            Database Df = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database Df = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             var cmdCommand3 = Df.GetStoredProcCommand("usp_frm_AllFormat");
             // Both queries use this procedure and these four keys. Type 6 reads the main form
             // data, and type 8 reads the annex rows for one id.
@@ -59,7 +59,7 @@ namespace FormsFunctions
         DataSet get_data_Annex_10A(string id)
         {
             DataSet ds = new DataSet();
-            Database Df = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database Df = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             var cmdCommand3 = Df.GetStoredProcCommand("usp_frm_AllFormat");
             Df.AddInParameter(cmdCommand3, "@QryType", DbType.Int32, 8);
             Df.AddInParameter(cmdCommand3, "@FormId", DbType.Int32, sFormid);

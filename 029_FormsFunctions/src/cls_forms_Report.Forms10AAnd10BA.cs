@@ -446,7 +446,7 @@ namespace FormsFunctions
 
             mrtf = mrt;
             CalriMex.Function.Function offunc = new CalriMex.Function.Function();
-            compuForm = offunc.GetDatabaseConnection(99, 0);
+            compuForm = offunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
 
             string reportSartPath = "nn";
@@ -460,7 +460,7 @@ namespace FormsFunctions
         private DataSet get_data_10BA()
         {
             DataSet dsForm = new DataSet();
-            Database frmCoDB = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database frmCoDB = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCmd = null;
 
             dbCmd = frmCoDB.GetStoredProcCommand("usp_frm_AllFormat");
@@ -481,7 +481,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_10BA(string id)
         {
             DataSet dsForm = new DataSet();
-            Database frmCoDB = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database frmCoDB = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCmd = null;
 
             dbCmd = frmCoDB.GetStoredProcCommand("usp_frm_AllFormat");

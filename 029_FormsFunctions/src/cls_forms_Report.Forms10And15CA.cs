@@ -574,7 +574,7 @@ namespace FormsFunctions
             drM_15ca = _ds15ca.Tables[0].Rows[0];
             _row15CB = _ds15cbnew.Tables[0].Rows[0];
 
-            renlarelForm = (new CalriMex.Function.Function()).GetDatabaseConnection(99, 0);
+            renlarelForm = (new CalriMex.Function.Function()).GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
 
             // MapPath resolves "nn" against the folder of the current request; ".rtf" is added
@@ -595,7 +595,7 @@ namespace FormsFunctions
         {
             System.Data.DataSet ds = new System.Data.DataSet();
             Microsoft.Practices.EnterpriseLibrary.Data.Database db;
-            db = (new CalriMex.Function.Function()).GetDatabaseConnection(99, 0);
+            db = (new CalriMex.Function.Function()).GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             System.Data.Common.DbCommand cmd = db.GetStoredProcCommand("usp_Frm_Form15CB");
             db.AddInParameter(cmd, "@qryType", System.Data.DbType.Int32, 0);
             db.AddInParameter(cmd, "@partyCode", System.Data.DbType.String, System.Web.HttpContext.Current.Session["FormsPartyCode"].ToString());
@@ -614,7 +614,7 @@ namespace FormsFunctions
         {
             System.Data.DataSet ds = new System.Data.DataSet();
             Microsoft.Practices.EnterpriseLibrary.Data.Database db;
-            db = (new CalriMex.Function.Function()).GetDatabaseConnection(99, 0);
+            db = (new CalriMex.Function.Function()).GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             System.Data.Common.DbCommand cmd = db.GetStoredProcCommand("usp_frm_General");
 
             // nver 0 selects query type 6; any other value selects type 23.

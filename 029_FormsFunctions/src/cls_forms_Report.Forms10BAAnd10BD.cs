@@ -321,7 +321,7 @@ namespace FormsFunctions
             string fout;
 
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string fn = "nn";
             // HttpContext.Current is set only during an ASP.NET request, so this method cannot run
             // outside one. The relative name is resolved against the current request's folder, and
@@ -574,7 +574,7 @@ namespace FormsFunctions
         private DataSet get_data_10BD()
         {
             DataSet ds = new DataSet();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dcmd = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dcmd, "@QryType", DbType.Int32, 6);
             // sFormid and gsEntryid are strings sent as Int32 parameters, so they must hold

@@ -18,7 +18,7 @@ namespace FormsFunctions
         {
             DataSet ds = new DataSet();
             Database objSQLdatabase;
-            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCommand1 = objSQLdatabase.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 8 with @id returns one element's rows. get_data_Annex_10E sends the
             // identical query.
@@ -111,7 +111,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             String relPath = "nn";
             // MapPath needs HttpContext.Current, so this only works inside an ASP.NET request. The
             // path is resolved relative to the current request.
@@ -125,7 +125,7 @@ namespace FormsFunctions
         {
             DataSet ds = new DataSet();
             Database objSQLdatabase;
-            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCommand1 = objSQLdatabase.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 6 returns the whole form: element rows and tab rows as two result sets.
             objSQLdatabase.AddInParameter(dbCommand1, "@QryType", DbType.Int32, 6);
@@ -140,7 +140,7 @@ namespace FormsFunctions
         {
             DataSet ds = new DataSet();
             Database objSQLdatabase;
-            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            objSQLdatabase = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCommand1 = objSQLdatabase.GetStoredProcCommand("usp_frm_AllFormat");
             objSQLdatabase.AddInParameter(dbCommand1, "@QryType", DbType.Int32, 8);
             objSQLdatabase.AddInParameter(dbCommand1, "@FormId", DbType.Int32, sFormid);

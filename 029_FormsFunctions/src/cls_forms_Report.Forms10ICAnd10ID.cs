@@ -623,7 +623,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             this.mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string filename = "nn";
             // MapPath needs a current HTTP request; outside one, HttpContext.Current is null. The
             // file is "nn.rtf", resolved against the request path.
@@ -640,7 +640,7 @@ namespace FormsFunctions
         private DataSet get_data_10ID()
         {
             DataSet ds = new DataSet();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             // The command object.
             System.Data.Common.DbCommand sqlComm = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(sqlComm, "@QryType", System.Data.DbType.Int32, 6);
@@ -657,7 +657,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_10ID(string id)
         {
             DataSet ds = new DataSet();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             // The command object.
             System.Data.Common.DbCommand sqlComm = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(sqlComm, "@QryType", System.Data.DbType.Int32, 8);

@@ -668,7 +668,7 @@ namespace FormsFunctions
             // Printing writes through this shared field, so it must be set before the print call.
             mrtf = mrt;
             CalriMex.Function.Function func = new CalriMex.Function.Function();
-            compuForm = func.GetDatabaseConnection(99, 0);
+            compuForm = func.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             // The output path is the mapped path plus ".rtf".
             string GenForm_path = "nn";
@@ -689,7 +689,7 @@ namespace FormsFunctions
             DataSet dtsItrDetails = new DataSet();
 
             CalriMex.Function.Function func = new CalriMex.Function.Function();
-            Database dtab = func.GetDatabaseConnection(99, 0);
+            Database dtab = func.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             DbCommand dscmd;
             dscmd = dtab.GetStoredProcCommand("usp_frm_AllFormat");
@@ -715,7 +715,7 @@ namespace FormsFunctions
             DataSet dsscd = new DataSet();
 
             CalriMex.Function.Function func = new CalriMex.Function.Function();
-            Database dtab = func.GetDatabaseConnection(99, 0);
+            Database dtab = func.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             DbCommand dscmd;
 

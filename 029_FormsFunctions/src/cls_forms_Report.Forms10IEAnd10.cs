@@ -620,7 +620,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             String  filename = "nn";
             String filepath = System.Web.HttpContext.Current.Server.MapPath(filename);
             filepath = filepath + ".rtf";
@@ -634,7 +634,7 @@ namespace FormsFunctions
         /// </summary>
         private DataSet get_data_Annex_10(String id)
         {
-            Database uploadForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database uploadForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dcmd = uploadForm.GetStoredProcCommand("usp_frm_AllFormat");
             uploadForm.AddInParameter(dcmd, "@QryType", System.Data.DbType.Int32, 8);
             uploadForm.AddInParameter(dcmd, "@FormId", System.Data.DbType.Int32, sFormid);
@@ -651,7 +651,7 @@ namespace FormsFunctions
         /// </summary>
         private DataSet get_data_10()
         {
-            Database uploadForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database uploadForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dcmd = uploadForm.GetStoredProcCommand("usp_frm_AllFormat");
             uploadForm.AddInParameter(dcmd, "@QryType", System.Data.DbType.Int32, 6);
             uploadForm.AddInParameter(dcmd, "@FormId", System.Data.DbType.Int32, sFormid);

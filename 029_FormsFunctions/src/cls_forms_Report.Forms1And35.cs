@@ -761,7 +761,7 @@ namespace FormsFunctions
             mrtf = mrt;
 
             // open connection & create objects
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             // file name
             String filename = "nn";
@@ -788,7 +788,7 @@ namespace FormsFunctions
             mrtf = mrt;
 
             // open connection & create objects
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             // file name
             String filename = "nn";

@@ -27,7 +27,7 @@ namespace FormsFunctions
             sFormid = Formid;
             mrtf = mrt;
             Function fn = new CalriMex.Function.Function();
-            compuForm = fn.GetDatabaseConnection(99, 0);
+            compuForm = fn.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string str2touse;
 
@@ -54,7 +54,7 @@ namespace FormsFunctions
         {
             DataSet objDataSet = new DataSet();
             Function function = new CalriMex.Function.Function();
-            Database objBaseData = function.GetDatabaseConnection(99, 0);
+            Database objBaseData = function.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = objBaseData.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 6 returns two tables that print_dataEQ_1 renames: element values and
             // tabs.
@@ -74,7 +74,7 @@ namespace FormsFunctions
         {
             DataSet objDataSet = new DataSet();
             Function function = new CalriMex.Function.Function();
-            Database objBaseData = function.GetDatabaseConnection(99, 0);
+            Database objBaseData = function.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = objBaseData.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 23 returns challan rows for one payment. Callers read RI, BSRCode,
             // ChallanSlNo and ChallanDate.
@@ -93,7 +93,7 @@ namespace FormsFunctions
         {
             DataSet objDataSet = new DataSet();
             Function function = new CalriMex.Function.Function();
-            Database objBaseData = function.GetDatabaseConnection(99, 0);
+            Database objBaseData = function.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = objBaseData.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 8 returns annex rows filtered by @id. The caller needs the id, RowIndex
             // and ElementData columns.
@@ -680,7 +680,7 @@ namespace FormsFunctions
             CvalIDD = EntryID;
             mrtf = mrt;
             Function fn = new CalriMex.Function.Function();
-            compuForm = fn.GetDatabaseConnection(99, 0);
+            compuForm = fn.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string str2touse;
 

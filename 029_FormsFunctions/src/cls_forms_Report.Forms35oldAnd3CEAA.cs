@@ -677,7 +677,7 @@ namespace FormsFunctions
 
 			mrtf = mrt;
 			CalriMex.Function.Function fn = new Function();
-			compuForm = fn.GetDatabaseConnection(99,0);//for_multi_tenency
+			compuForm = fn.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS,0);//for_multi_tenency
 
 			string newname = "nn";
 			// MapPath needs a live request, because HttpContext.Current is null outside one. The

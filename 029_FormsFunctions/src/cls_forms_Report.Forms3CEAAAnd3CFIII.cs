@@ -17,7 +17,7 @@ namespace FormsFunctions
         private DataSet get_data_3CEAA()
         {
             DataSet dataSet = new DataSet();
-            Database database = new Function().GetDatabaseConnection(99);
+            Database database = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 6 fetches the saved answers of the whole form, one row per element,
             // together with the list of its tabs.
@@ -37,7 +37,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_3CEAA(string id)
         {
             DataSet dataSet = new DataSet();
-            Database database = new Function().GetDatabaseConnection(99);
+            Database database = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             // Query type 8 takes the extra @id parameter, which query type 6 does not use.
             database.AddInParameter(storedProcCommand, "@QryType", DbType.Int32, 8);
@@ -64,7 +64,7 @@ namespace FormsFunctions
             this.mrtf = mrt;
             // The connection used by the fetch helpers is opened again inside each of them; this
             // field keeps the same connection number 99 for other members of the class.
-            this.compuForm = new Function().GetDatabaseConnection(99);
+            this.compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS);
             string str = "nn";
             // MapPath needs a live request, so this method only works while an ASP.NET request is
             // being served. The path is resolved against the current request and ".rtf" is
@@ -83,7 +83,7 @@ namespace FormsFunctions
         private DataSet get_data_3CFIII()
         {
             DataSet dataSet = new DataSet();
-            Database database = new Function().GetDatabaseConnection(99);
+            Database database = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             database.AddInParameter(storedProcCommand, "@QryType", DbType.Int32, 6);
             database.AddInParameter(storedProcCommand, "@FormId", DbType.Int32, this.sFormid);
@@ -101,7 +101,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_3CFIII(string id)
         {
             DataSet dataSet = new DataSet();
-            Database database = new Function().GetDatabaseConnection(99);
+            Database database = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             database.AddInParameter(storedProcCommand, "@QryType", DbType.Int32, 8);
             database.AddInParameter(storedProcCommand, "@FormId", DbType.Int32, this.sFormid);

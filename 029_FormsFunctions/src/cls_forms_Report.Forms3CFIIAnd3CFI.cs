@@ -258,7 +258,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             mrtf = mrt;
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string sss = "nn";
             // MapPath needs HttpContext.Current, so this method only works inside a web request.
@@ -279,7 +279,7 @@ namespace FormsFunctions
 
             // This local variable hides the compuForm field, so each query gets its own Database
             // object.
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbcmd;
             dbcmd = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             // QryType 6 returns the main form data. sFormid and gsEntryid are strings sent as
@@ -301,7 +301,7 @@ namespace FormsFunctions
         {
             DataSet dscfg = new DataSet();
 
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbcmd;
             dbcmd = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             // QryType 8 returns one annexure's data, selected by @id, using the same party, year

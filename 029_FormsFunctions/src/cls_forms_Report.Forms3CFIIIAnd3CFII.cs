@@ -227,7 +227,7 @@ namespace FormsFunctions
             gsEntryid = EntryID; sFormid = Formid;
             mrtf = mrt;
             var objFunction = new CalriMex.Function.Function();
-            compuForm = objFunction.GetDatabaseConnection(99, 0);
+            compuForm = objFunction.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             String templatefilename = "nn";
             // MapPath needs HttpContext.Current, so this method works only while an ASP.NET
             // request is being handled. ".rtf" is appended after mapping.
@@ -241,7 +241,7 @@ namespace FormsFunctions
         {
             var ds = new DataSet();
             var objFunction = new CalriMex.Function.Function();
-            Database compuTax = objFunction.GetDatabaseConnection(99, 0);
+            Database compuTax = objFunction.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand objCmd = compuTax.GetStoredProcCommand("usp_frm_AllFormat");
 
             // QryType 6 selects the main form data from the shared procedure.
@@ -257,7 +257,7 @@ namespace FormsFunctions
         {
             var ds = new DataSet();
             var objFunction = new CalriMex.Function.Function();
-            Database compuForm = objFunction.GetDatabaseConnection(99, 0);
+            Database compuForm = objFunction.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand objCmd = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             // QryType 8 together with @id selects the annexure rows for one element id. Both id
             // and sFormid are strings sent as Int32, so they must hold whole numbers.

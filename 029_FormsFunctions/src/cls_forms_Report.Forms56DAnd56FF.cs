@@ -509,7 +509,7 @@ namespace FormsFunctions
             sFormid = Formid;
            
             mrtf = mrt;
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             // The relative name "nn" is mapped under the current request's application and then
             // given the ".rtf" extension. HttpContext.Current must be non-null, so this method
             // only works while a request is being served.
@@ -558,7 +558,7 @@ namespace FormsFunctions
             
             DataSet dsOut = new DataSet();
 
-            Database db = new Function().GetDatabaseConnection(99, 0);
+            Database db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCmd = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dbCmd, "@QryType", System.Data.DbType.Int32, 6);
             // sFormid and gsEntryid are sent as Int32 parameters, so they are expected to hold
@@ -581,7 +581,7 @@ namespace FormsFunctions
 
             DataSet dsOut = new DataSet();
 
-            Database db = new Function().GetDatabaseConnection(99, 0);
+            Database db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCmd = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dbCmd, "@QryType", System.Data.DbType.Int32, 8);
             db.AddInParameter(dbCmd, "@FormId", System.Data.DbType.Int32, sFormid);

@@ -478,7 +478,7 @@ namespace FormsFunctions
 
             // The meaning of the arguments 99 and 0 is not given here. The same call is made in
             // both data helpers below.
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             //
             string strFilename = "";
@@ -504,7 +504,7 @@ namespace FormsFunctions
         private DataSet get_data_62()
         {
             DataSet ds = new DataSet();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new Function().GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(cmd, "@QryType", DbType.Int32, 6);
             // sFormid and gsEntryid are strings sent as Int32 parameters, so they must hold
@@ -522,7 +522,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_62(string id)
         {
             DataSet ds = new DataSet();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new Function().GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = db.GetStoredProcCommand("usp_frm_AllFormat");
             // Differs from get_data_62 by query type 8 and the extra @id filter. id is sent as
             // Int32 and must be integer text.

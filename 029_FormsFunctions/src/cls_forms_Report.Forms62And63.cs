@@ -480,7 +480,7 @@ namespace FormsFunctions
             CalriMex.Function.Function f = new CalriMex.Function.Function();
             // This sets the class field. get_data_63 and get_data_Annex_63 each declare their own
             // local Database with the same name and do not use this one.
-            compuForm = f.GetDatabaseConnection(99, 0);
+            compuForm = f.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
 
             string FileName = "nn";
@@ -503,7 +503,7 @@ namespace FormsFunctions
             DataSet ds = new DataSet();
 
             CalriMex.Function.Function f = new CalriMex.Function.Function();
-            Database compuForm = f.GetDatabaseConnection(99, 0);
+            Database compuForm = f.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             System.Data.Common.DbCommand dbc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
 
@@ -524,7 +524,7 @@ namespace FormsFunctions
             DataSet ds = new DataSet();
 
             CalriMex.Function.Function f = new CalriMex.Function.Function();
-            Database compuForm = f.GetDatabaseConnection(99, 0);
+            Database compuForm = f.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             System.Data.Common.DbCommand dbc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
 

@@ -107,7 +107,7 @@ namespace FormsFunctions
             sFormid = Formid;
 
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string lsname = "nn";
             // The output path is "nn" resolved under the application root, with ".rtf" appended.
             // This needs a live HttpContext, so the method only works inside a web request.
@@ -125,7 +125,7 @@ namespace FormsFunctions
         {
             DataSet dset = new DataSet();
 
-            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand getCmd = compusmart.GetStoredProcCommand("usp_frm_AllFormat");
 
             compusmart.AddInParameter(getCmd, "@QryType", DbType.Int32, 6);
@@ -145,7 +145,7 @@ namespace FormsFunctions
         {
             DataSet dset = new DataSet();
 
-            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand getCmd = compusmart.GetStoredProcCommand("usp_frm_AllFormat");
 
             compusmart.AddInParameter(getCmd, "@QryType", DbType.Int32, 8);
@@ -845,7 +845,7 @@ namespace FormsFunctions
             sFormid = Formid;
 
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string lsname = "nn";
             string FILE_NAME = System.Web.HttpContext.Current.Server.MapPath(lsname);
             FILE_NAME += ".rtf";
@@ -860,7 +860,7 @@ namespace FormsFunctions
         {
             DataSet dset = new DataSet();            
 
-            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand getCmd = compusmart.GetStoredProcCommand("usp_frm_AllFormat");
 
             compusmart.AddInParameter(getCmd, "@QryType", DbType.Int32, 6);
@@ -899,7 +899,7 @@ namespace FormsFunctions
         {
             DataSet dset = new DataSet();
 
-            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            Database compusmart = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand getCmd = compusmart.GetStoredProcCommand("usp_frm_AllFormat");
 
             compusmart.AddInParameter(getCmd, "@QryType", DbType.Int32, 8);

@@ -738,7 +738,7 @@ namespace FormsFunctions
             sFormid = Formid;
             mrtf = mrt;
             CalriMex.Function.Function cfunc = new CalriMex.Function.Function();
-            renlarelForm = cfunc.GetDatabaseConnection(99, 0);
+            renlarelForm = cfunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string filename = "nn";
             // The RTF target is the server path mapped from "nn" with ".rtf" appended. It depends
@@ -753,7 +753,7 @@ namespace FormsFunctions
         {
             DataSet dt = new DataSet();
             CalriMex.Function.Function cfunc = new CalriMex.Function.Function();
-            Database renlarel99 = cfunc.GetDatabaseConnection(99, 0);
+            Database renlarel99 = cfunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dgSelect = renlarel99.GetStoredProcCommand("usp_frm_AllFormat");
 
             // FormId and EntryID are strings bound as Int32. A value that is not numeric fails

@@ -17,7 +17,7 @@ namespace FormsFunctions
 		{
 			System.Data.DataSet ds = new System.Data.DataSet();
 			CalriMex.Function.Function fun1 = new CalriMex.Function.Function();
-			Database db = fun1.GetDatabaseConnection(99,0);
+			Database db = fun1.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS,0);
 			System.Data.Common.DbCommand cmd = db.GetStoredProcCommand("usp_frm_AllFormat");
 			
 			db.AddInParameter(cmd, "@QryType", System.Data.DbType.Int32, 8);
@@ -500,7 +500,7 @@ namespace FormsFunctions
 		{
 			CvalIDD = EntryID;
 			mrtf = mrt;
-			compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+			compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 			var strFile = "nn";
 			// MapPath needs a live request, because HttpContext.Current is null outside one. The
 			// output goes to the path mapped from "nn" with ".rtf" appended.

@@ -544,7 +544,7 @@ namespace FormsFunctions
 
             mrtf = mrt;
             CalriMex.Function.Function objFunc = new CalriMex.Function.Function();
-            compuForm = objFunc.GetDatabaseConnection(99, 0); ;
+            compuForm = objFunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0); ;
             string fname = "nn";
 
             // This needs HttpContext.Current, so it works only inside a web request. The output
@@ -565,7 +565,7 @@ namespace FormsFunctions
             string sRet_ED = "";
 
             CalriMex.Function.Function objFunc = new CalriMex.Function.Function();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             System.Data.Common.DbCommand DBCMD = DB.GetStoredProcCommand("usp_frm_AllFormat");
             DB.AddInParameter(DBCMD, "@QryType", System.Data.DbType.Int32, 31);
             DB.AddInParameter(DBCMD, "@FormId", System.Data.DbType.String, sFormid);
@@ -592,7 +592,7 @@ namespace FormsFunctions
         {
             System.Data.DataSet dsRet = new System.Data.DataSet();
             CalriMex.Function.Function objFunc = new CalriMex.Function.Function();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             System.Data.Common.DbCommand DBCMD = DB.GetStoredProcCommand("usp_frm_AllFormat");
             DB.AddInParameter(DBCMD, "@QryType", System.Data.DbType.Int32, 6);
             DB.AddInParameter(DBCMD, "@FormId", System.Data.DbType.Int32, sFormid);
@@ -612,7 +612,7 @@ namespace FormsFunctions
         {
             System.Data.DataSet dsRet = new System.Data.DataSet();
             CalriMex.Function.Function objFunc = new CalriMex.Function.Function();
-            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection(99, 0);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database DB = objFunc.GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             System.Data.Common.DbCommand DBCMD = DB.GetStoredProcCommand("usp_frm_AllFormat");
             DB.AddInParameter(DBCMD, "@QryType", System.Data.DbType.Int32, 8);
             DB.AddInParameter(DBCMD, "@FormId", System.Data.DbType.Int32, sFormid);

@@ -17,7 +17,7 @@ namespace FormsFunctions
         {
 
             Database db;
-            db = new Function().GetDatabaseConnection(99,0);
+            db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS,0);
             DbCommand dbCom = db.GetStoredProcCommand("usp_frm_General");
             // This procedure names its selector @QryTyp, not @QryType as usp_frm_AllFormat does.
             // Parameter names must match the procedure's exactly.
@@ -36,7 +36,7 @@ namespace FormsFunctions
         {
 
             Database db;
-            db = new Function().GetDatabaseConnection(99, 0);
+            db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCom = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dbCom, "@QryType", DbType.Int32, 6);
             db.AddInParameter(dbCom, "@FormId", DbType.Int32, sFormid);
@@ -57,7 +57,7 @@ namespace FormsFunctions
         {
 
             Database db;
-            db = new Function().GetDatabaseConnection(99, 0);
+            db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCom = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dbCom, "@QryType", DbType.Int32, 6);
             db.AddInParameter(dbCom, "@FormId", DbType.Int32, sFormid);
@@ -77,7 +77,7 @@ namespace FormsFunctions
         {
 
             Database db;
-            db = new Function().GetDatabaseConnection(99, 0);
+            db = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand dbCom = db.GetStoredProcCommand("usp_frm_AllFormat");
             db.AddInParameter(dbCom, "@QryType", DbType.Int32, 8);
             db.AddInParameter(dbCom, "@FormId", DbType.Int32, sFormid);

@@ -607,7 +607,7 @@ namespace FormsFunctions
 
             this.mrtf = mrt;
 
-            renlarelForm = new Function().GetDatabaseConnection(99, 0);
+            renlarelForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             // The output name "nn" is resolved against the current request's path and then given
             // the .rtf extension, so this needs a live HttpContext.
@@ -629,7 +629,7 @@ namespace FormsFunctions
 
             // This local connection hides the field of the same name set in Form61_report. The
             // query runs on this one.
-            Database renlarelForm = new Function().GetDatabaseConnection(99, 0);
+            Database renlarelForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             DbCommand command = renlarelForm.GetStoredProcCommand("usp_Frm_Form61");
             renlarelForm.AddInParameter(command, "@qryType", DbType.Int32, 0);

@@ -441,7 +441,7 @@ namespace FormsFunctions
             this.gsEntryid = EntryID;
             this.sFormid = Formid;
             this.mrtf = mrt;
-            this.compuForm = new CalriMex.Function.Function().GetDatabaseConnection(0x63, 0);
+            this.compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string s = "nn";
             string filename = HttpContext.Current.Server.MapPath(s) + ".rtf";
             this.mrtf.Add(ref filename);
@@ -456,7 +456,7 @@ namespace FormsFunctions
         private DataSet get_data_10IEA()
         {
             DataSet set = new DataSet();
-            Database database = new CalriMex.Function.Function().GetDatabaseConnection(0x63, 0);
+            Database database = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             database.AddInParameter(storedProcCommand, "@QryType", DbType.Int32, 6);
             database.AddInParameter(storedProcCommand, "@FormId", DbType.Int32, this.sFormid);
@@ -474,7 +474,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_10IEA(string id)
         {
             DataSet set = new DataSet();
-            Database database = new CalriMex.Function.Function().GetDatabaseConnection(0x63, 0);
+            Database database = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand storedProcCommand = database.GetStoredProcCommand("usp_frm_AllFormat");
             database.AddInParameter(storedProcCommand, "@QryType", DbType.Int32, 8);
             database.AddInParameter(storedProcCommand, "@FormId", DbType.Int32, this.sFormid);

@@ -29,7 +29,7 @@ namespace FormsFunctions
         /// <summary>A value saved as the entry's element of that name (Form 8's page saves its fields through it).</summary>
         public void SetElement(int FormId, string AssYear, string PartyCode, int EntryID, string ElementName, string Value)
         {
-            dataConnSQL con = new dataConnSQL(99, 0);
+            dataConnSQL con = new dataConnSQL((int)EnumClass.Library.eFUNCTIONS, 0);
             DataSet layout = con.FillDataset("usp_frm_AllFormat", "@QryType~@FormId~@PartyCode~@AssYear~@EntryID", 6, FormId, PartyCode, AssYear, EntryID);
             if (con.LastError != null) throw new Exception(con.LastError);
             foreach (DataRow el in layout.Tables[0].Select("ElementName = '" + ElementName.Replace("'", "''") + "'"))

@@ -416,7 +416,7 @@ namespace FormsFunctions
             // All later output goes through mrtf, so it has to be assigned before mrtf.Add and
             // print_data_49C.
             mrtf = mrt;
-            compuForm = new CalriMex.Function.Function().GetDatabaseConnection(99, 0);
+            compuForm = new CalriMex.Function.Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             string rtfName = "nn";
             // The name is resolved against the current request's server path, so this needs an
             // active HttpContext. The ".rtf" extension is appended only after MapPath.

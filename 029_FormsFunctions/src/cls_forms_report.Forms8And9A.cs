@@ -178,7 +178,7 @@ namespace FormsFunctions
 
             // Output is written into the caller's RTF object.
             mrtf = mrt;
-           compuForm = new Function().GetDatabaseConnection(99, 0);
+           compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
          
             // MapPath resolves "nn" against the current request's folder, so this needs
             // HttpContext.Current. The result is nn.rtf in that folder.
@@ -196,7 +196,7 @@ namespace FormsFunctions
         private DataSet get_data_9A()
         {
             DataSet ds = new DataSet();
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand proc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             compuForm.AddInParameter(proc, "@QryType", DbType.Int32, 6);
             compuForm.AddInParameter(proc, "@FormId", DbType.Int32, sFormid);
@@ -216,7 +216,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_9A(string id)
         {
             DataSet ds = new DataSet();
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand proc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             compuForm.AddInParameter(proc, "@QryType", DbType.Int32, 8);
             compuForm.AddInParameter(proc, "@FormId", DbType.Int32, sFormid);
@@ -514,7 +514,7 @@ namespace FormsFunctions
             sFormid = Formid;
 
             mrtf = mrt;
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string fileName = "nn";
             string path = HttpContext.Current.Server.MapPath(fileName);
@@ -528,7 +528,7 @@ namespace FormsFunctions
         private DataSet get_data_9()
         {
             DataSet ds = new DataSet();
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand proc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             compuForm.AddInParameter(proc, "@QryType", DbType.Int32, 6);
             compuForm.AddInParameter(proc, "@FormId", DbType.Int32, sFormid);
@@ -546,7 +546,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_9(string id)
         {
             DataSet ds = new DataSet();
-            Database compuForm = new Function().GetDatabaseConnection(99, 0);
+            Database compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand proc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
             compuForm.AddInParameter(proc, "@QryType", DbType.Int32, 8);
             compuForm.AddInParameter(proc, "@FormId", DbType.Int32, sFormid);

@@ -283,7 +283,7 @@ namespace FormsFunctions
             gsEntryid = EntryID;
             sFormid = Formid;
             mrtf = mrt;
-            compuForm = new Function().GetDatabaseConnection(99, 0);
+            compuForm = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
 
             string outRtf = "nn";
             // The output path is worked out from the current request, so this needs a live
@@ -300,7 +300,7 @@ namespace FormsFunctions
         private DataSet  get_data_10G()
         {
             DataSet ds = new DataSet();
-            Database cfo = new Function().GetDatabaseConnection(99, 0);
+            Database cfo = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = cfo.GetStoredProcCommand("usp_frm_AllFormat");
             cfo.AddInParameter(cmd, "@QryType", System.Data.DbType.Int32, 6);
             cfo.AddInParameter(cmd, "@FormId", System.Data.DbType.Int32, sFormid);
@@ -319,7 +319,7 @@ namespace FormsFunctions
         private DataSet get_data_Annex_10G(string id)
         {
             DataSet ds = new DataSet();
-            Database cfo = new Function().GetDatabaseConnection(99, 0);
+            Database cfo = new Function().GetDatabaseConnection((int)EnumClass.Library.eFUNCTIONS, 0);
             DbCommand cmd = cfo.GetStoredProcCommand("usp_frm_AllFormat");
             cfo.AddInParameter(cmd, "@QryType", System.Data.DbType.Int32, 8);
             cfo.AddInParameter(cmd, "@FormId", System.Data.DbType.Int32, sFormid);
