@@ -156,10 +156,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         string strDate = curdate.ToString();
         strDate = Convert.ToDateTime(strDate).ToString("dd-MMM-yyyy");
         if (Convert.ToInt32(_EditFormId) <= 0)
-            UserPermission.AddCodeAccessLog(27, 0, codeNo);
+            UserPermission.AddCodeAccessLog((int)LPage.DPDLEditor, 0, codeNo);
         int.TryParse(_CatId, out CatId);
         if (Convert.ToInt32(_EditFormId) <= 0)
-            UserPermission.AddCodeAccessLog(27, 0, codeNo);
+            UserPermission.AddCodeAccessLog((int)LPage.DPDLEditor, 0, codeNo);
 
         string strWard = "";
         string strRange = "";
