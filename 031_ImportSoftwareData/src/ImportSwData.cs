@@ -1949,7 +1949,7 @@ namespace ImportSoftwareData
                 string sSg = dro["fname"].ToString().Trim();
 
                 string sfsg = "";
-                string stan = dro["pan"].ToString().Trim();
+                string sPan = dro["pan"].ToString().Trim();
                 string stanchutno = "";
                 string sBldName = dro["premises"].ToString().Trim();
                 string sHno = dro["assesseeaddress"].ToString().Trim();
@@ -1981,20 +1981,20 @@ namespace ImportSoftwareData
                 if (uType == "01")
                 {
                     ClientCode = obj.SaveClientDetailsIndivdual(type, CodeNo, 4, "", uType.ToString().Trim(), "", "", "", sSg, "", "", "", "", "", "", "", "", "", "", "", "", "",
-                                       sfsg, "", stan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
+                                       sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                           sregnum, "", "", "", "", "", "");
                 }
                 else if (uType == "03" || uType == "05" || uType == "10" || uType == "09" || uType == "16")
                 {
-                    ClientCode = obj.SaveClientDetailsHUF(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, stan, stanchutno, "", "", "", "", email, fsgname, desig, "");
+                    ClientCode = obj.SaveClientDetailsHUF(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", email, fsgname, desig, "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                        sregnum, "", "", "", "", "", "");
 
                 }
                 else if (uType == "07" || uType == "08" || uType == "11" || uType == "12" || uType == "13" || uType == "14")
                 {
-                    ClientCode = obj.SaveClientDetailsCompany(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", stan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
+                    ClientCode = obj.SaveClientDetailsCompany(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                       sregnum, "", "", "", "", "", "");
 
@@ -2240,7 +2240,7 @@ namespace ImportSoftwareData
                 string sSg = dro["fname"].ToString().Trim();
 
                 string sfsg = "";
-                string stan = dro["pan"].ToString().Trim();
+                string sPan = dro["pan"].ToString().Trim();
                 string stanchutno = "";
                 string sBldName = dro["Block_no"].ToString().Trim();
                 string sHno = dro["assesseeaddress"].ToString().Trim();
@@ -2270,20 +2270,20 @@ namespace ImportSoftwareData
                 if (uType == "01")
                 {
                     ClientCode = obj.SaveClientDetailsIndivdual(type, codeno, 5, "", uType.ToString().Trim(), "", "", "", sSg, "", "", "", "", "", "", "", "", "", "", "", "", "",
-                                       sfsg, "", stan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
+                                       sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                           sregnum, "", "", "", "", "", "");
                 }
                 else if (uType == "03" || uType == "05" || uType == "10" || uType == "09" || uType == "16")
                 {
-                    ClientCode = obj.SaveClientDetailsHUF(type, codeno, 5, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, stan, stanchutno, "", "", "", "", email, fsgname, desig, "");
+                    ClientCode = obj.SaveClientDetailsHUF(type, codeno, 5, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", email, fsgname, desig, "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                        sregnum, "", "", "", "", "", "");
 
                 }
                 else if (uType == "07" || uType == "08" || uType == "11" || uType == "12" || uType == "13" || uType == "14")
                 {
-                    ClientCode = obj.SaveClientDetailsCompany(type, codeno, 5, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", stan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
+                    ClientCode = obj.SaveClientDetailsCompany(type, codeno, 5, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                       sregnum, "", "", "", "", "", "");
 
