@@ -322,7 +322,7 @@ namespace PelriTo
             }
             int oSMajorVersion = WindowInfo.OSMajorVersion;
             int oSMinorVersion = WindowInfo.OSMinorVersion;
-            bool flag = Detect64Bit.Detect64();
+            bool is64Bit = Detect64Bit.Detect64();
             this.lblSizeInfo.Text = string.Empty;
             this.lblProcessInfo.Text = "Operating System Information";
             try
@@ -357,7 +357,7 @@ namespace PelriTo
             {
                 this.lblWinInfo.Text = "Window edition : " + WindowInfo.GetOSName();
             }
-            if (flag)
+            if (is64Bit)
             {
                 this.lblSysInfo.Text = "System type : 64-bit Operating System";
             }
@@ -387,7 +387,7 @@ namespace PelriTo
                     this.lblSizeInfo.Text = "Could not install/update on current operating system.";
                     this.lblSizeInfo.ForeColor = Color.Red;
                 }
-                else if (flag)
+                else if (is64Bit)
                 {
                     this.dwUrl = "http://cyravelonline.com/dl.aspx?fl=win7sp1_64";
                 }
@@ -418,7 +418,7 @@ namespace PelriTo
                 {
                     if (this.IeVer < 8)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/7/5/4/754D6601-662D-4E39-9788-6F90D8E5C097/IE8-WindowsServer2003-x64-ENU.exe";
                         }
@@ -439,7 +439,7 @@ namespace PelriTo
                 {
                     if (this.IeVer < 9)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/7/C/3/7C3BA535-1D8C-4A87-9F1D-163BBA971CA9/IE9-WindowsVista-x64-enu.exe";
                         }
@@ -457,7 +457,7 @@ namespace PelriTo
                 {
                     if (this.IeVer < 11)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/7/1/7/7179A150-F2D2-4502-9D70-4B59EA148EAA/IE11-Windows6.1-x64-en-us.exe";
                         }
@@ -468,7 +468,7 @@ namespace PelriTo
                     }
                     else if (this.IeVer < 9)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/C/1/6/C167B427-722E-4665-9A40-A37BC5222B0A/IE9-Windows7-x64-enu.exe";
                         }
@@ -479,7 +479,7 @@ namespace PelriTo
                     }
                     else if (this.IeVer < 10)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/C/E/0/CE0AB8AE-E6B7-43F7-9290-F8EB0EA54FB5/IE10-Windows6.1-x64-en-us.exe";
                         }
@@ -490,7 +490,7 @@ namespace PelriTo
                     }
                     else if (this.IeVer < 11)
                     {
-                        if (flag)
+                        if (is64Bit)
                         {
                             this.dwUrl = "http://download.microsoft.com/download/7/1/7/7179A150-F2D2-4502-9D70-4B59EA148EAA/IE11-Windows6.1-x64-en-us.exe";
                         }
