@@ -308,7 +308,7 @@ namespace ImportSoftwareData
 
                 StCode = new CalriMex.Function.Function().GetStateCodeByName(dro["state"].ToString().Trim());
                 StCodeR = new CalriMex.Function.Function().GetStateCodeByName(dro["stater"].ToString().Trim());
-                string email = dro["sgname"].ToString();
+                string signatoryName = dro["sgname"].ToString();
                 string fsgname1 = dro["fsgname"].ToString();
                 string desig = dro["desig"].ToString();
 
@@ -321,20 +321,20 @@ namespace ImportSoftwareData
                 // code saves no client or address.
                 if (gn == "01")
                 {
-                    ClientCode = frmClientCreation.SaveClientDetailsIndivdual(sQryType, CodeNo, 2, "", gn.ToString().Trim(), "", "", "", SgName, "", "", "", "", "", "", "", "", "", "", "", "", "", fsgname, "", pan, tan, "", "", "", "", email, fsgname1, desig, "", "", "", "", "", "");
+                    ClientCode = frmClientCreation.SaveClientDetailsIndivdual(sQryType, CodeNo, 2, "", gn.ToString().Trim(), "", "", "", SgName, "", "", "", "", "", "", "", "", "", "", "", "", "", fsgname, "", pan, tan, "", "", "", "", signatoryName, fsgname1, desig, "", "", "", "", "", "");
                     frmClientCreation.SaveClientAddress(sQryType, ClientCode, AId, 2, "", declplace, dfhno, dfstreet, dfarea, "", dfcity, declbranch, "", dfpin, StCode, declname, "", "", "", deftel, "", "", estd, "", "", "", "", "", "");
                 }
                 else if (gn == "03" || gn == "05" || gn == "10" || gn == "09" || gn == "16")
                 {
 
-                    ClientCode = frmClientCreation.SaveClientDetailsHUF(sQryType, CodeNo, 2, gn.ToString().Trim(), "", "", SgName, "", "", "", fsgname, pan, tan, "", "", "", "", email, fsgname1, desig, "");
+                    ClientCode = frmClientCreation.SaveClientDetailsHUF(sQryType, CodeNo, 2, gn.ToString().Trim(), "", "", SgName, "", "", "", fsgname, pan, tan, "", "", "", "", signatoryName, fsgname1, desig, "");
                     frmClientCreation.SaveClientAddress(sQryType, ClientCode, AId, 2, "", declplace, dfhno, dfstreet, dfarea, "", dfcity, declbranch, "", dfpin, StCode, declname, "", "", "", deftel, "", "", estd, "", "", "", "", "", "");
 
 
                 }
                 else if (gn == "07" || gn == "08" || gn == "11" || gn == "12" || gn == "13" || gn == "14")
                 {
-                    ClientCode = frmClientCreation.SaveClientDetailsCompany(sQryType, CodeNo, 2, gn.ToString().Trim(), "", "", SgName.Trim(), "", "", fsgname, "", pan, tan, "", "", "", "", email, fsgname1, desig, "", "", "", "", "", "", 0, "", "", "", "");
+                    ClientCode = frmClientCreation.SaveClientDetailsCompany(sQryType, CodeNo, 2, gn.ToString().Trim(), "", "", SgName.Trim(), "", "", fsgname, "", pan, tan, "", "", "", "", signatoryName, fsgname1, desig, "", "", "", "", "", "", 0, "", "", "", "");
                     frmClientCreation.SaveClientAddress(sQryType, ClientCode, AId, 2, "", declplace, dfhno, dfstreet, dfarea, "", dfcity, declbranch, "", dfpin, StCode, declname, "", "", "", deftel, "", "", estd, "", "", "", "", "", "");
 
                 }
@@ -1968,7 +1968,7 @@ namespace ImportSoftwareData
                 string sMob = dro["mobileno"].ToString();
 
                 StCode = new CalriMex.Function.Function().GetStateCodeByName(dro["state"].ToString().Trim());
-                string email = dro["SignName"].ToString();
+                string signatoryName = dro["SignName"].ToString();
                 string fsgname = dro["fathername"].ToString();
                 string desig = dro["desig"].ToString();
                 
@@ -1981,20 +1981,20 @@ namespace ImportSoftwareData
                 if (uType == "01")
                 {
                     ClientCode = obj.SaveClientDetailsIndivdual(type, CodeNo, 4, "", uType.ToString().Trim(), "", "", "", sSg, "", "", "", "", "", "", "", "", "", "", "", "", "",
-                                       sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
+                                       sfsg, "", sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "", "", "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                           sregnum, "", "", "", "", "", "");
                 }
                 else if (uType == "03" || uType == "05" || uType == "10" || uType == "09" || uType == "16")
                 {
-                    ClientCode = obj.SaveClientDetailsHUF(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", email, fsgname, desig, "");
+                    ClientCode = obj.SaveClientDetailsHUF(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                        sregnum, "", "", "", "", "", "");
 
                 }
                 else if (uType == "07" || uType == "08" || uType == "11" || uType == "12" || uType == "13" || uType == "14")
                 {
-                    ClientCode = obj.SaveClientDetailsCompany(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
+                    ClientCode = obj.SaveClientDetailsCompany(type, CodeNo, 4, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                       sregnum, "", "", "", "", "", "");
 
@@ -2259,7 +2259,7 @@ namespace ImportSoftwareData
                 string sMob = "";
 
                 StCode = new CalriMex.Function.Function().GetStateCodeByName(dro["state"].ToString().Trim());
-                string email = dro["SignName"].ToString();
+                string signatoryName = dro["SignName"].ToString();
                 string fsgname = dro["FatherName"].ToString();
                 string desig = dro["Desig"].ToString();
                 // The service-tax registration number is passed through the ClientCreation object,
@@ -2270,20 +2270,20 @@ namespace ImportSoftwareData
                 if (uType == "01")
                 {
                     ClientCode = obj.SaveClientDetailsIndivdual(type, codeno, 5, "", uType.ToString().Trim(), "", "", "", sSg, "", "", "", "", "", "", "", "", "", "", "", "", "",
-                                       sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "");
+                                       sfsg, "", sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "", "", "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                           sregnum, "", "", "", "", "", "");
                 }
                 else if (uType == "03" || uType == "05" || uType == "10" || uType == "09" || uType == "16")
                 {
-                    ClientCode = obj.SaveClientDetailsHUF(type, codeno, 5, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", email, fsgname, desig, "");
+                    ClientCode = obj.SaveClientDetailsHUF(type, codeno, 5, uType.ToString().Trim(), "", "", sSg, "", "", "", sfsg, sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                        sregnum, "", "", "", "", "", "");
 
                 }
                 else if (uType == "07" || uType == "08" || uType == "11" || uType == "12" || uType == "13" || uType == "14")
                 {
-                    ClientCode = obj.SaveClientDetailsCompany(type, codeno, 5, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", email, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
+                    ClientCode = obj.SaveClientDetailsCompany(type, codeno, 5, uType.ToString().Trim(), "", "", sSg.Trim(), "", "", sfsg, "", sPan, stanchutno, "", "", "", "", signatoryName, fsgname, desig, "", "", "", "", "", "", 0, "", "", "", "");
                     obj.SaveClientAddress(type, ClientCode, AId, 2, "", sBldName, sHno, sRoad, sArea, "", scity, sDisName, "", sPin, StCode, strell, "", sMob, sFax, seml, "", "",
                                       sregnum, "", "", "", "", "", "");
 
