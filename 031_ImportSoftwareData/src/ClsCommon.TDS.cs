@@ -64,12 +64,12 @@ namespace ImportSoftwareData
                                     dr["AddrDetail"] = AddrDetail;
 
 
-                                    string StateName = GetColValuedr(tbladdress, Drr[0], "CityOrTownOrDistrict");
-                                    if (StateName.Length > 35)
+                                    string CityName = GetColValuedr(tbladdress, Drr[0], "CityOrTownOrDistrict");
+                                    if (CityName.Length > 35)
                                     {
-                                        StateName = StateName.Substring(0, 35);
+                                        CityName = CityName.Substring(0, 35);
                                     }
-                                    dr["City"] = StateName;
+                                    dr["City"] = CityName;
                                     dr["State"] = GetColValuedr(tbladdress, Drr[0], "StateCode");
                                     dr["Pin"] = GetColValuedr(tbladdress, Drr[0], "PinCode");
                                 }
