@@ -1932,9 +1932,9 @@ namespace ImportCalriMexData
                             // "14".
                             if (isValidPAN(strPan) && strPan.Length == 10)
                             {
-                                string strTanTmp = strPan.Substring(3, 1);
+                                string strPanType = strPan.Substring(3, 1);
                                 strStatus = getStatus(strPan);
-                                if (strTanTmp == "C")
+                                if (strPanType == "C")
                                 {
                                     if (Dro["name"].ToString().ToUpper().IndexOf("PVT") >= 0 || Dro["name"].ToString().ToUpper().IndexOf("PRIVATE") >= 0)
                                     {
@@ -2809,9 +2809,9 @@ namespace ImportCalriMexData
         /// </summary>
         private string getStatus(string pan)
         {
-            string strTan = pan.Trim().Substring(3, 1);
+            string strPanType = pan.Trim().Substring(3, 1);
             string strStatus = "";
-            switch (strTan)
+            switch (strPanType)
             {
                 case "P":
                     strStatus = "01";
