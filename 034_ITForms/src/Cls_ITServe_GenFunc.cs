@@ -151,13 +151,13 @@ public partial class Cls_ITServe_GenFunc
         }
         // ReturnType 1 gives the affected-row count, 2 gives a DataSet, and any other value
         // returns null after the procedure has been prepared but not run.
-        if (Convert.ToInt32(ReturnType) == 1)
+        if (Convert.ToInt32(ReturnType) == (int)RetType.NonQry)
         {
             result = Db.ExecuteNonQuery(dCmd);
             return result;
 
         }
-        else if (Convert.ToInt32(ReturnType) == 2)
+        else if (Convert.ToInt32(ReturnType) == (int)RetType.DtSet)
         {
             DataSet RetSet = new DataSet();
             RetSet = Db.ExecuteDataSet(dCmd);
