@@ -139,12 +139,12 @@ public partial class ITForm_CST_14 : System.Web.UI.Page
         if (strDate_2.Length == 0) strDate_2 = null; else strDate_2 = Convert.ToDateTime(strDate_2).ToString("dd-MMM-yyyy");
 
 
-        string seductd = txtamountSecurity.Text;
-        if (seductd == "") seductd = null;
+        string strAmount_Security = txtamountSecurity.Text;
+        if (strAmount_Security == "") strAmount_Security = null;
 
 
         
-        dcn.FillDataset("usp_rvt_CST14", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@Addressid~@AppelNo~@AppealOf~@Name_Appealant~@Athority~@Date_Order~@Date_Service~@Amount_Security~@Date_Amount~@Ground~@Veri_Name~@Date1~@Name1", new object[] {sCodeNo,sUserId,SrNo,AssYear,PartyCode,HdnAddId.Value,txtAppealNo.Text,strAppealOf, TxtName.Text, TxtAuthority.Text, strDate_Order, strDate_Service,seductd, strDate_Amount,txtground.Text,Label1.Text,strDate_2,Txt_Name1.Text});
+        dcn.FillDataset("usp_rvt_CST14", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@Addressid~@AppelNo~@AppealOf~@Name_Appealant~@Athority~@Date_Order~@Date_Service~@Amount_Security~@Date_Amount~@Ground~@Veri_Name~@Date1~@Name1", new object[] {sCodeNo,sUserId,SrNo,AssYear,PartyCode,HdnAddId.Value,txtAppealNo.Text,strAppealOf, TxtName.Text, TxtAuthority.Text, strDate_Order, strDate_Service,strAmount_Security, strDate_Amount,txtground.Text,Label1.Text,strDate_2,Txt_Name1.Text});
 
          string asd = dcn.LastError;
          if (!string.IsNullOrEmpty(asd)) throw new Exception(asd);

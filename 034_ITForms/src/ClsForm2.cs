@@ -266,7 +266,7 @@ public class ClsForm2
         string desig = dst.Tables[0].Rows[0]["verifyDesig"].ToString();
         string Address = dst.Tables[0].Rows[0]["verifyAddress"].ToString();
 
-        string planetary = dst.Tables[0].Rows[0]["verifypan"].ToString();
+        string verifyPan = dst.Tables[0].Rows[0]["verifypan"].ToString();
 
         RTFFunc.PrintInTable(ref mrtf, "\\L", "Date ", "\\B", "\\L", AddUpdDate, "\\B", "\\C", desig);
         // The first two cells stay empty so that the captions line up under the signature column.
@@ -275,7 +275,7 @@ public class ClsForm2
         RTFFunc.PrintInTable(ref mrtf, "", "", "\\B", "\\C", Address);
         RTFFunc.PrintInTable(ref mrtf, "", "", "\\C", "Address");
         RTFFunc.PrintInTable(ref mrtf, "", "", "");
-        RTFFunc.PrintInTable(ref mrtf, "", "", "\\B", "\\C", planetary);
+        RTFFunc.PrintInTable(ref mrtf, "", "", "\\B", "\\C", verifyPan);
         RTFFunc.PrintInTable(ref mrtf, "", "", "\\C", "PAN");
 
         mrtf.EndTable();

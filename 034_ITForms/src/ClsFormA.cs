@@ -119,7 +119,7 @@ public class ClsFormA
                                    ref  KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
          // The "printFathername" flag doubles as the switch for the partner name format below:
          // only the text "true" (any case, trimmed) adds the S/O or D/O parent line.
-         string PhotoShowInLetter = dst.Tables[0].Rows[0]["printFathername"].ToString();
+         string printFatherName = dst.Tables[0].Rows[0]["printFathername"].ToString();
          string b,c;
          b = "Registration of firm by the Name;-";
          c =  dst.Tables[0].Rows[0]["FirmName"].ToString();
@@ -190,7 +190,7 @@ public class ClsFormA
              {
                  b = "";
                  c = "";
-                 if (PhotoShowInLetter.Trim().ToLower() == "true")
+                 if (printFatherName.Trim().ToLower() == "true")
                  {
                      b = dst.Tables[1].Rows[i]["FullName"].ToString();
                      // Title "3" suppresses the parent clause entirely; "0" gives S/O and every
