@@ -187,7 +187,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         }
 
 
-                        string PAN = drC["TAN"].ToString();
+                        string TAN = drC["TAN"].ToString();
                         string PIN = drC["PIN"].ToString().Replace(" ", "");
                         string FaxNo = "";
                         string MobileNo = ImpITaxData.GetDataFromCols("Mob", "P_MOBILE", drC);
@@ -235,19 +235,19 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                         if (Status == "01")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, newClient, Gender, Status.ToString().Trim(), MFType, DOB, "", FName, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name, "", Salute, "", PACNo, PAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, newClient, Gender, Status.ToString().Trim(), MFType, DOB, "", FName, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name, "", Salute, "", PACNo, TAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "");
                         }
                         else if (Status == "03" || Status == "05" || Status == "10" || Status == "09" || Status == "16")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsHUF(SearchType, Code, newClient, Status.ToString().Trim(), MFType, DOB, FName, "", "", "", Salute, PACNo, PAN, FaxNo, "", "", "", SignName, Father, "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsHUF(SearchType, Code, newClient, Status.ToString().Trim(), MFType, DOB, FName, "", "", "", Salute, PACNo, TAN, FaxNo, "", "", "", SignName, Father, "", "");
                         }
                         else if (Status == "07" || Status == "08" || Status == "11" || Status == "12" || Status == "13" || Status == "14")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsCompany(SearchType, Code, newClient, Status.ToString().Trim(), MFType, DOB, FName.Trim(), "", Name, Salute, "", PACNo, PAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "", 0, "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsCompany(SearchType, Code, newClient, Status.ToString().Trim(), MFType, DOB, FName.Trim(), "", Name, Salute, "", PACNo, TAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "", 0, "", "", "", "");
                         }
                         else
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, newClient, Gender, "01", MFType, DOB, "", FName, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name, "", Salute, "", PACNo, PAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, newClient, Gender, "01", MFType, DOB, "", FName, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name, "", Salute, "", PACNo, TAN, FaxNo, "", "", "", SignName, Father, "", "", "", "", "", "", "");
                         }
 
                         objClientCreation.SaveClientAddress(SearchType, SearchKey, M_F, 2, Add11, Add22, "", Add33, Add44, Showroom, City1, "", "", PIN, Stateid, PhoneNo1, PhoneNo2, MobileNo, BankIFSCCode, emailId, "", "", StdCode, "", "", "", "", "", "");
@@ -440,7 +440,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         string City1 = drC["City"].ToString().Trim();
 
                         int Stateid = objFun.GetStateCodeByName(drC["State"].ToString());
-                        string PAN1 = drC["TAN"].ToString();
+                        string TAN = drC["TAN"].ToString();
                         string PIN = drC["PIN"].ToString().Replace(" ", "");
                         string PAN = "";
                         string MobileNo = drC["Mobile"].ToString().Trim();
@@ -469,19 +469,19 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                         if (Status == "01")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, 1, Gender, Status.ToString().Trim(), PName, DOB, "", Name, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name1, "", Salute, "", PACNo, PAN1, PAN, "", Nature, "", SignName, Father, "", "", "", "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, 1, Gender, Status.ToString().Trim(), PName, DOB, "", Name, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name1, "", Salute, "", PACNo, TAN, PAN, "", Nature, "", SignName, Father, "", "", "", "", "", "", "");
                         }
                         else if (Status == "03" || Status == "05" || Status == "10" || Status == "09" || Status == "16")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsHUF(SearchType, Code, 1, Status.ToString().Trim(), PName, DOB, Name, "", "", "", Salute, PACNo, PAN1, PAN, "", "", "", SignName, Father, "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsHUF(SearchType, Code, 1, Status.ToString().Trim(), PName, DOB, Name, "", "", "", Salute, PACNo, TAN, PAN, "", "", "", SignName, Father, "", "");
                         }
                         else if (Status == "07" || Status == "08" || Status == "11" || Status == "12" || Status == "13" || Status == "14")
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsCompany(SearchType, Code, 1, Status.ToString().Trim(), PName, DOB, Name.Trim(), "", Name1, Salute, "", PACNo, PAN1, PAN, "", "", "", SignName, Father, "", "", "", "", "", "", "", 0, "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsCompany(SearchType, Code, 1, Status.ToString().Trim(), PName, DOB, Name.Trim(), "", Name1, Salute, "", PACNo, TAN, PAN, "", "", "", SignName, Father, "", "", "", "", "", "", "", 0, "", "", "", "");
                         }
                         else
                         {
-                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, 1, Gender, "01", PName, DOB, "", Name, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name1, "", Salute, "", PACNo, PAN1, PAN, "", "", "", SignName, Father, "", "", "", "", "", "", "");
+                            SearchKey = objClientCreation.SaveClientDetailsIndivdual(SearchType, Code, 1, Gender, "01", PName, DOB, "", Name, MName, LName, Salute, Father, "", "", "", "", "", "", "", Name1, "", Salute, "", PACNo, TAN, PAN, "", "", "", SignName, Father, "", "", "", "", "", "", "");
                         }
                         objClientCreation.SaveClientAddress(SearchType, SearchKey, M_F, 2, Add11, Add22, "", Add33, Add44, Showroom, City1, "", "", PIN, Stateid, PhoneNo1, PhoneNo2, MobileNo, FaxNo, emailId, "", "", StdCode, "", "", "", "", "", "");
                         // Bank Details

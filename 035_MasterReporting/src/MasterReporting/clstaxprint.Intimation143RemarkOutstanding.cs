@@ -172,7 +172,7 @@ namespace MasterReporting
                     //Name Of Assesee
                     string Name = ds.Tables[0].Rows[intmain]["name"].ToString() ?? "";
                     //PAN
-                    string phone = ds.Tables[0].Rows[intmain]["paccno"].ToString() ?? "";
+                    string pan = ds.Tables[0].Rows[intmain]["paccno"].ToString() ?? "";
 
                     string ProcessDt = ds.Tables[0].Rows[intmain]["ProcessDt"].ToString() ?? "";
 
@@ -258,14 +258,14 @@ namespace MasterReporting
                         // Each cell is an alignment code followed by its value. The twelve pairs
                         // must stay in step with the twelve column edges in Colwidth, in the same
                         // left-to-right order.
-                        RTFFunc.PrintInTable11(ref rd, new object[] { "\\L", code, "\\L", Name, "\\L", phone, "\\C", ProcDt, "\\R", cf, "\\R", Interest_new, "\\R", IN, "\\L", check,
+                        RTFFunc.PrintInTable11(ref rd, new object[] { "\\L", code, "\\L", Name, "\\L", pan, "\\C", ProcDt, "\\R", cf, "\\R", Interest_new, "\\R", IN, "\\L", check,
                                 "\\L", itr, "\\C", Action_to_be_taken_on, "\\L", Action_Taken_On, "\\L", Remark });
                         rd.MoveNextRow();
                     }
 
                     if (bPrintexcel == true)
                     {
-                        tbl.Rows.Add(code, Name, phone, ProcDt, cf, Interest_new, IN, check, itr, Action_to_be_taken_on, Action_Taken_On, Remark);
+                        tbl.Rows.Add(code, Name, pan, ProcDt, cf, Interest_new, IN, check, itr, Action_to_be_taken_on, Action_Taken_On, Remark);
                     }
 
 
