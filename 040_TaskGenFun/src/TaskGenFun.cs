@@ -216,34 +216,34 @@ namespace TaskGenFun
 
             DataView view2 = DB.DefaultView;
 
-            DataTable utserid;
+            DataTable userIpPairs;
             // This builds distinct (byip, userid) pairs, so the loop below handles each user once
             // per IP address it used.
-            utserid = view2.ToTable(true, "byip", "userid");
+            userIpPairs = view2.ToTable(true, "byip", "userid");
 
-            DataView view3 = utserid.DefaultView;
+            DataView view3 = userIpPairs.DefaultView;
 
             int j;
             int k;
             int id = 0;
-            string tyip = "";
+            string userId = "";
             string ttyip = "";
-            string cuib = "";
+            string logoutTime = "";
             string ci;
 
             DataRow rr;
 
             for (j = 0; j < view3.Count; j++)
             {
-                tyip = view3[j]["userid"].ToString();
+                userId = view3[j]["userid"].ToString();
                 ttyip = view3[j]["byip"].ToString();
                 // Private-network addresses are labelled "server" and all others "web".
                 ci = (CalriMex.Licence.Licence.IsPrivateIP(ttyip) ? "server" : "web");
 
                 // userid is placed in the filter without quotes, so it must be a value the filter
                 // expression parses as a number.
-                view.RowFilter = "userid=" + tyip;
-                view2.RowFilter = "userid=" + tyip + " and byip = '" + view3[j]["byip"].ToString() + "'";
+                view.RowFilter = "userid=" + userId;
+                view2.RowFilter = "userid=" + userId + " and byip = '" + view3[j]["byip"].ToString() + "'";
 
                 // Events are ordered by edate so each login is followed by the event that ends it.
                 view2.Sort = "edate";
@@ -273,9 +273,9 @@ namespace TaskGenFun
 
                     rr["loginM"] = view2[k]["stime"].ToString();
 
-                    rr["userid"] = tyip;
+                    rr["userid"] = userId;
 
-                    cuib = "";
+                    logoutTime = "";
                     // This pairs each login with the next event. If the next event is another
                     // login, the row says "Not properly logout". Otherwise the next event's stime
                     // becomes the logout and k skips past it. The last unpaired event gets an
@@ -286,16 +286,16 @@ namespace TaskGenFun
                     {
                         if (view2[k + 1]["etype"].ToString() == "login")
                         {
-                            cuib = "Not properly logout";
+                            logoutTime = "Not properly logout";
                         }
                         else
                         {
-                            cuib = view2[k + 1]["stime"].ToString();
+                            logoutTime = view2[k + 1]["stime"].ToString();
                             k = k + 1;
                         }
                     }
 
-                    rr["logoutM"] = cuib;
+                    rr["logoutM"] = logoutTime;
                     rr["vc"] = "View";
 
                     rtn.Rows.Add(rr);
@@ -317,16 +317,16 @@ namespace TaskGenFun
             DataView view3 = DB3.DefaultView;
 
             DataView view2 = DB.DefaultView;
-            DataTable utserid;
-            utserid = view2.ToTable(true, "byip", "userid");
-            DataView view = utserid.DefaultView;
+            DataTable userIpPairs;
+            userIpPairs = view2.ToTable(true, "byip", "userid");
+            DataView view = userIpPairs.DefaultView;
 
             int j;
             int k;
             int id = 0;
-            string tyip = "";
+            string userId = "";
             string ttyip = "";
-            string cuib = "";
+            string logoutTime = "";
             string ci;
 
             // Users in dtMiss come first, sorted by username. Only srno, loginid, userid and vc
@@ -354,12 +354,12 @@ namespace TaskGenFun
             // produced one row per session.
             for (j = 0; j < view.Count; j++)
             {
-                tyip = view[j]["userid"].ToString();
+                userId = view[j]["userid"].ToString();
                 ttyip = view[j]["byip"].ToString();
                 ci = (CalriMex.Licence.Licence.IsPrivateIP(ttyip) ? "server" : "web");
 
-                view3.RowFilter = "userid=" + tyip;
-                view2.RowFilter = "userid=" + tyip + " and byip = '" + view[j]["byip"].ToString() + "'";
+                view3.RowFilter = "userid=" + userId;
+                view2.RowFilter = "userid=" + userId + " and byip = '" + view[j]["byip"].ToString() + "'";
                 view2.Sort = "edate";
 
                 k = 0;
@@ -371,7 +371,7 @@ namespace TaskGenFun
                 // so index 0 always exists.
                 string logintime = view2[k]["stime"].ToString();
 
-                cuib = "";
+                logoutTime = "";
                 // The logout time is the last event's stime, and only when there are at least two
                 // events and the last one is not a login. Example: login, logout, login gives an
                 // empty logout. A single login also gives an empty logout.
@@ -380,11 +380,11 @@ namespace TaskGenFun
                 {
                     if (view2[ic]["etype"].ToString() == "login")
                     {
-                        cuib = "";
+                        logoutTime = "";
                     }
                     else
                     {
-                        cuib = view2[ic]["stime"].ToString();
+                        logoutTime = view2[ic]["stime"].ToString();
                     }
                 }
 
@@ -396,8 +396,8 @@ namespace TaskGenFun
                 rr["rmode"] = ci;
                 rr["staus"] = "active";
                 rr["loginM"] = logintime;
-                rr["userid"] = tyip;
-                rr["logoutM"] = cuib;
+                rr["userid"] = userId;
+                rr["logoutM"] = logoutTime;
 
                 rr["vc"] = "View";
                 rtn.Rows.Add(rr);
