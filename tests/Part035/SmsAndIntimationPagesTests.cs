@@ -103,9 +103,8 @@ namespace Tests.Part035
             string page = Post(url, browser.DownloadString(url), "TxtMobileNos", "9800000001,9800000002", "TxtSMS", "Your return is filed", "BttnSend", "Send");
             Assert.Contains("alert('SMS sent')", page);
             NameValueCollection sent;
-            lock (app.Calls) sent = app.Calls.Find(c => c["action"] == "sendsms");
+            lock (app.Calls) sent = app.Calls.Find(c => c["action"] == "sendsms" && c["msg"] == "Your return is filed");
             Assert.Equal("9800000001,9800000002", sent["mob"]);
-            Assert.Equal("Your return is filed", sent["msg"]);
         }
 
         // SMS management's Send SMS, in Chromium: the Instant SMS page in a window of its own, the SMS sent from there.
