@@ -115,21 +115,22 @@ namespace ImportSoftwareData
                 sCommand = "if not exists (select clientid from TblOS where clientid=@ClientId and MinorId=0) insert into TblOS(clientid,MinorId) values(@ClientId,0)";
                 retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
 
+                List<SqlParameter> osParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "Update dbo.tblOS Set ";
-                sCommand = sCommand + "OSRACEINC=" + GetColValuedr(OStbl, OSRow, "Receipts", "0", -1);
-                sCommand = sCommand + ",OSRACEDED=" + GetColValuedr(OStbl, OSRow, "DeductSec57", "0", -1);
+                sCommand = sCommand + "OSRACEINC=" + AddSqlParam(osParams, GetColValuedr(OStbl, OSRow, "Receipts", "0", -1));
+                sCommand = sCommand + ",OSRACEDED=" + AddSqlParam(osParams, GetColValuedr(OStbl, OSRow, "DeductSec57", "0", -1));
                 sCommand = sCommand + ",OSL8A3B=" + iTTA80.ToString();
                 sCommand = sCommand + ",OSL8A4B=" + iIntTD.ToString();
                 sCommand = sCommand + ",OSAMTITRefund=" + iIncItRef.ToString();
 
                 if (Year >= 2019)
                 {
-                    sCommand = sCommand + ",OSL8A8B=" + GetColValuedr(OStbl, OSRow, "DividendGross", "0", -1);
-                    sCommand = sCommand + ",OSPEN=" + GetColValuedr(OStbl, OSRow, "FamilyPension", "0", -1);
+                    sCommand = sCommand + ",OSL8A8B=" + AddSqlParam(osParams, GetColValuedr(OStbl, OSRow, "DividendGross", "0", -1));
+                    sCommand = sCommand + ",OSPEN=" + AddSqlParam(osParams, GetColValuedr(OStbl, OSRow, "FamilyPension", "0", -1));
                 }
 
                 sCommand += " Where ClientId=@ClientId And MinorId=0";
-                retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
+                retval = ExecNonQry(sCommand, sqlcon, osParams.ToArray());
 
                 #region Gifts
                 if (Year >= 2019)
@@ -141,6 +142,7 @@ namespace ImportSoftwareData
                     "ProfitChargTaxUs59"
                     };
                     sCommand = string.Empty;
+                    List<SqlParameter> giftParams = new List<SqlParameter> { new SqlParameter("@CodeNo", CodeNo) };
                     int i = 0;
                     decimal sum = 0;
                     foreach (var item in arr)
@@ -148,7 +150,7 @@ namespace ImportSoftwareData
                         i++;
                         if (!String.IsNullOrEmpty(item))
                         {
-                            sCommand += "[OSGift" + i.ToString() + "] = " + GetColValuedr(OStbl, OSRow, item, "0", -1) + ",";
+                            sCommand += "[OSGift" + i.ToString() + "] = " + AddSqlParam(giftParams, GetColValuedr(OStbl, OSRow, item, "0", -1)) + ",";
                             decimal d; decimal.TryParse(GetColValuedr(OStbl, OSRow, item, "0", -1), out d);
                             if (item != "AmtNotDeductibleUs58" && item != "ProfitChargTaxUs59")
                             {
@@ -160,7 +162,7 @@ namespace ImportSoftwareData
                     sCommand = "If Not Exists(Select * From dbo.tbl_tax_OSGiftIncome Where [codeno] = @CodeNo) " +
                         "Begin Insert Into dbo.tbl_tax_OSGiftIncome([codeno]) Values(@CodeNo) End" + Environment.NewLine +
                         "Update dbo.tbl_tax_OSGiftIncome Set " + sCommand + "[OSGift6] = " + sum.ToString(System.Globalization.CultureInfo.InvariantCulture) + " Where [codeno] = @CodeNo";
-                    retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@CodeNo", CodeNo));
+                    retval = ExecNonQry(sCommand, sqlcon, giftParams.ToArray());
 
                     if (ds.Tables.Contains("TaxAccmltdBalRecPFDtls"))
                     {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
@@ -333,6 +334,17 @@ namespace ImportSoftwareData
         private int ExecNonQry(string Query, SqlConnection Connection, params SqlParameter[] Parameters)
         {
             return ExecNonQry(Query, Connection, System.Data.CommandType.Text, Parameters);
+        }
+
+        /// <summary>
+        /// Adds the value to the list as the next numbered parameter (@p0, @p1, ...) and returns its name, which the
+        /// SQL then holds in the value's place.
+        /// </summary>
+        private static string AddSqlParam(List<SqlParameter> Parameters, object Value)
+        {
+            string name = "@p" + Parameters.Count.ToString();
+            Parameters.Add(new SqlParameter(name, Value));
+            return name;
         }
 
         /// <summary>

@@ -206,6 +206,21 @@ namespace Tests.Import
             Assert.Equal("300", Scalar("Tax", "SELECT DpBfAdddp FROM TblDepreciation WHERE ClientId = 'C5' AND DpBlock = '45'"));
         }
 
+        // Other sources: the receipts, dividend, family pension and a gift of the file's OS schedule reach the party's rows.
+        [Fact]
+        public void OtherSourcesAmountsAreSaved()
+        {
+            var ds = new DataSet();
+            DataTable os = ds.Tables.Add("OS");
+            foreach (string c in new[] { "Receipts", "DividendGross", "FamilyPension", "Aggrtvaluewithoutcons562x" }) os.Columns.Add(c);
+            os.Rows.Add("7000", "12,500", "30000", "60000");
+            ImportStep("C7", "ImportOS", ds);
+
+            Assert.Equal(7000m, Convert.ToDecimal(Scalar("Tax", "SELECT OSRACEINC FROM tblOS WHERE clientid = 'C7' AND MinorId = 0")));
+            Assert.Equal(12500m, Convert.ToDecimal(Scalar("Tax", "SELECT OSL8A8B FROM tblOS WHERE clientid = 'C7' AND MinorId = 0")));
+            Assert.Equal(30000m, Convert.ToDecimal(Scalar("Tax", "SELECT OSPEN FROM tblOS WHERE clientid = 'C7' AND MinorId = 0")));
+            Assert.Equal(60000m, Convert.ToDecimal(Scalar("Tax", "SELECT OSGift1 FROM tbl_tax_OSGiftIncome WHERE codeno = 'C7'")));
+        }
         // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
         void ImportStep(string client, string step, DataSet ds)
         {
