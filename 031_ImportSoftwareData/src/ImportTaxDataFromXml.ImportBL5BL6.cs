@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Collections.Generic;
 using System.Linq;
 using System.Data.OleDb;
 using NativeExcel;
@@ -17,30 +18,31 @@ namespace ImportSoftwareData
                     sCommand = "if not exists (select clientid from TblRetuBalPL where clientid='" + sclientid + "' and Srno=1) insert into TblRetuBalPL(clientid,Srno,Status) values('" + sclientid + "',1,1)";
                     retval = ExecNonQry(sCommand, sqlcon);
                     System.Data.DataTable d1 = ds.Tables["BalanceSheet"];
-                    sCommand = "update TblRetuBalPL set  BSAmt1a=" + GetColValue(d1, 0, "PartnerOrMemberCap", "0") + ", BSAmt1b1=" + GetColValue(d1, 0, "RevResr", "0") + ", BSAmt1b2=" + GetColValue(d1, 0, "CapResr", "0")
-                               + ", BSAmt1b3=" + GetColValue(d1, 0, "StatResr", "0") + ", BSAmt1b4=" + GetColValue(d1, 0, "OthResr", "0") + ", BSAmt1b5=" + GetColValue(d1, 0, "TotResrNSurp", "0")
-                               + ", BSAmt1c=" + GetColValue(d1, 0, "TotPartnerOrMemberFund", "0") + ", BSAmt2a1=" + GetColValue(d1, 0, "ForeignCurrLoan", "0") + ", BSAmt2a2a=" + GetColValue(d1, 0, "FrmBankSecure", "0")
-                               + ", BSAmt2a2b=" + GetColValue(d1, 0, "FrmOthrsSecure", "0") + ", BSAmt2a2c=" + GetColValue(d1, 0, "TotRupeeLoanSecure", "0") + ", BSAmt2a3=" + GetColValue(d1, 0, "TotSecrLoan", "0")
-                               + ", BSAmt2b1=" + GetColValue(d1, 0, "FrmBankUnSecure", "0") + ", BSAmt2b2=" + GetColValue(d1, 0, "FrmOthrsUnSecure", "0") + ", BSAmt2b3=" + GetColValue(d1, 0, "TotUnSecrLoan", "0")
-                               + ", BSAmt2c=" + GetColValue(d1, 0, "TotLoanFund", "0") + ", BSAmt3=" + GetColValue(d1, 0, "DeferredTax", "0") + ", BSAmt4=" + GetColValue(d1, 0, "TotFundSrc", "0")
-                               + ", BSAmtA1a=" + GetColValue(d1, 0, "GrossBlockFA", "0") + ", BSAmtA1b=" + GetColValue(d1, 0, "Depreciation", "0") + ", BSAmtA1c=" + GetColValue(d1, 0, "NetBlock", "0")
-                               + ", BSAmtA1d=" + GetColValue(d1, 0, "CapWrkProg", "0") + ", BSAmtA1e=" + GetColValue(d1, 0, "TotFixedAsset", "0") + ", BSAmtA2a1=" + GetColValue(d1, 0, "GovtOthSecQuoted", "0")
-                               + ", BSAmtA2a2=" + GetColValue(d1, 0, "GovOthSecUnQoted", "0") + ", BSAmtA2a3=" + GetColValue(d1, 0, "TotLongTermInv", "0") + ", BSAmtA2b1=" + GetColValue(d1, 0, "EquityShares", "0")
-                               + ", BSAmtA2b2=" + GetColValue(d1, 0, "PreferShares", "0") + ", BSAmtA2b3=" + GetColValue(d1, 0, "Debenture", "0") + ", BSAmtA2b4=" + GetColValue(d1, 0, "TotTradeInv", "0")
-                               + ", BSAmtA2c=" + GetColValue(d1, 0, "TotTradeInv", "0") + ", BSAmtA3a1a=" + GetColValue(d1, 0, "StoresConsumables", "0") + ", BSAmtA3a1b=" + GetColValue(d1, 0, "RawMatl", "0")
-                               + ", BSAmtA3a1c=" + GetColValue(d1, 0, "StkInProcess", "0") + ", BSAmtA3a1d=" + GetColValue(d1, 0, "FinOrTradGood", "0") + ", BSAmtA3a1e=" + GetColValue(d1, 0, "TotInventries", "0")
-                               + ", BSAmtA3a2=" + GetColValue(d1, 0, "SndryDebtors", "0") + ", BSAmtA3a3a=" + GetColValue(d1, 0, "CashinHand", "0") + ", BSAmtA3a3b=" + GetColValue(d1, 0, "BankBal", "0")
-                               + ", BSAmtA3a3c=" + GetColValue(d1, 0, "TotCashOrBankBal", "0") + ", BSAmtA3a4=" + GetColValue(d1, 0, "OthCurrAsset", "0") + ", BSAmtA3a5=" + GetColValue(d1, 0, "TotCurrAsset", "0")
-                               + ", BSAmtA3b1=" + GetColValue(d1, 0, "AdvRecoverable", "0") + ", BSAmtA3b2=" + GetColValue(d1, 0, "Deposits", "0") + ", BSAmtA3b3=" + GetColValue(d1, 0, "BalWithRevAuth", "0")
-                               + ", BSAmtA3b4=" + GetColValue(d1, 0, "TotLoanAdv", "0") + ", BSAmtA3c=" + GetColValue(d1, 0, "TotCurrAssetLoanAdv", "0") + ", BSAmtA3d1a=" + GetColValue(d1, 0, "SundryCred", "0")
-                               + ", BSAmtA3d1b=" + GetColValue(d1, 0, "LiabForLeasedAsset", "0") + ", BSAmtA3d1c=" + GetColValue(d1, 0, "AccrIntonLeasedAsset", "0") + ", BSAmtA3d1d=" + GetColValue(d1, 0, "AccrIntNotDue", "0")
-                               + ", BSAmtA3d1e=" + GetColValue(d1, 0, "TotCurrLiabilities", "0") + ", BSAmtA3d2a=" + GetColValue(d1, 0, "ITProvision", "0") + ", BSAmtA3d2c=" + GetColValue(d1, 0, "WTProvision", "0")
-                               + ", BSAmtA3d2d=" + GetColValue(d1, 0, "ELSuperAnnGratProvision", "0") + ", BSAmtA3d2e=" + GetColValue(d1, 0, "OthProvision", "0") + ", BSAmtA3d2f=" + GetColValue(d1, 0, "TotProvisions", "0")
-                               + ", BSAmtA3d3=" + GetColValue(d1, 0, "TotCurrLiabilitiesProvision", "0") + ", BSAmtA3e=" + GetColValue(d1, 0, "NetCurrAsset", "0") + ", BSAmtA4a=" + GetColValue(d1, 0, "MiscExpndr", "0")
-                               + ", BSAmtA4b=" + GetColValue(d1, 0, "DefTaxAsset", "0") + ", BSAmtA4c=" + GetColValue(d1, 0, "AccumaltedLosses", "0") + ", BSAmtA4d=" + GetColValue(d1, 0, "TotMiscAdjust", "0")
-                               + ", BSAmtA5=" + GetColValue(d1, 0, "TotFundApply", "0") + ", BSAmtA6a=" + GetColValue(d1, 0, "TotSundryDbtAmt", "0") + ", BSAmtA6b=" + GetColValue(d1, 0, "TotSundryCrdAmt", "0")
-                               + ", BSAmtA6c=" + GetColValue(d1, 0, "TotStkInTradAmt", "0") + ", BSAmtA6d=" + GetColValue(d1, 0, "CashBalAmt", "0") + " ,status=4 where clientid='" + sclientid + "' and Srno=1";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> bsParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "update TblRetuBalPL set  BSAmt1a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "PartnerOrMemberCap", "0")) + ", BSAmt1b1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "RevResr", "0")) + ", BSAmt1b2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "CapResr", "0"))
+                               + ", BSAmt1b3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "StatResr", "0")) + ", BSAmt1b4=" + AddSqlParam(bsParams, GetColValue(d1, 0, "OthResr", "0")) + ", BSAmt1b5=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotResrNSurp", "0"))
+                               + ", BSAmt1c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotPartnerOrMemberFund", "0")) + ", BSAmt2a1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "ForeignCurrLoan", "0")) + ", BSAmt2a2a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "FrmBankSecure", "0"))
+                               + ", BSAmt2a2b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "FrmOthrsSecure", "0")) + ", BSAmt2a2c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotRupeeLoanSecure", "0")) + ", BSAmt2a3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotSecrLoan", "0"))
+                               + ", BSAmt2b1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "FrmBankUnSecure", "0")) + ", BSAmt2b2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "FrmOthrsUnSecure", "0")) + ", BSAmt2b3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotUnSecrLoan", "0"))
+                               + ", BSAmt2c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotLoanFund", "0")) + ", BSAmt3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "DeferredTax", "0")) + ", BSAmt4=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotFundSrc", "0"))
+                               + ", BSAmtA1a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "GrossBlockFA", "0")) + ", BSAmtA1b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "Depreciation", "0")) + ", BSAmtA1c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "NetBlock", "0"))
+                               + ", BSAmtA1d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "CapWrkProg", "0")) + ", BSAmtA1e=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotFixedAsset", "0")) + ", BSAmtA2a1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "GovtOthSecQuoted", "0"))
+                               + ", BSAmtA2a2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "GovOthSecUnQoted", "0")) + ", BSAmtA2a3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotLongTermInv", "0")) + ", BSAmtA2b1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "EquityShares", "0"))
+                               + ", BSAmtA2b2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "PreferShares", "0")) + ", BSAmtA2b3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "Debenture", "0")) + ", BSAmtA2b4=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotTradeInv", "0"))
+                               + ", BSAmtA2c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotTradeInv", "0")) + ", BSAmtA3a1a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "StoresConsumables", "0")) + ", BSAmtA3a1b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "RawMatl", "0"))
+                               + ", BSAmtA3a1c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "StkInProcess", "0")) + ", BSAmtA3a1d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "FinOrTradGood", "0")) + ", BSAmtA3a1e=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotInventries", "0"))
+                               + ", BSAmtA3a2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "SndryDebtors", "0")) + ", BSAmtA3a3a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "CashinHand", "0")) + ", BSAmtA3a3b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "BankBal", "0"))
+                               + ", BSAmtA3a3c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotCashOrBankBal", "0")) + ", BSAmtA3a4=" + AddSqlParam(bsParams, GetColValue(d1, 0, "OthCurrAsset", "0")) + ", BSAmtA3a5=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotCurrAsset", "0"))
+                               + ", BSAmtA3b1=" + AddSqlParam(bsParams, GetColValue(d1, 0, "AdvRecoverable", "0")) + ", BSAmtA3b2=" + AddSqlParam(bsParams, GetColValue(d1, 0, "Deposits", "0")) + ", BSAmtA3b3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "BalWithRevAuth", "0"))
+                               + ", BSAmtA3b4=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotLoanAdv", "0")) + ", BSAmtA3c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotCurrAssetLoanAdv", "0")) + ", BSAmtA3d1a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "SundryCred", "0"))
+                               + ", BSAmtA3d1b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "LiabForLeasedAsset", "0")) + ", BSAmtA3d1c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "AccrIntonLeasedAsset", "0")) + ", BSAmtA3d1d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "AccrIntNotDue", "0"))
+                               + ", BSAmtA3d1e=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotCurrLiabilities", "0")) + ", BSAmtA3d2a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "ITProvision", "0")) + ", BSAmtA3d2c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "WTProvision", "0"))
+                               + ", BSAmtA3d2d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "ELSuperAnnGratProvision", "0")) + ", BSAmtA3d2e=" + AddSqlParam(bsParams, GetColValue(d1, 0, "OthProvision", "0")) + ", BSAmtA3d2f=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotProvisions", "0"))
+                               + ", BSAmtA3d3=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotCurrLiabilitiesProvision", "0")) + ", BSAmtA3e=" + AddSqlParam(bsParams, GetColValue(d1, 0, "NetCurrAsset", "0")) + ", BSAmtA4a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "MiscExpndr", "0"))
+                               + ", BSAmtA4b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "DefTaxAsset", "0")) + ", BSAmtA4c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "AccumaltedLosses", "0")) + ", BSAmtA4d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotMiscAdjust", "0"))
+                               + ", BSAmtA5=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotFundApply", "0")) + ", BSAmtA6a=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotSundryDbtAmt", "0")) + ", BSAmtA6b=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotSundryCrdAmt", "0"))
+                               + ", BSAmtA6c=" + AddSqlParam(bsParams, GetColValue(d1, 0, "TotStkInTradAmt", "0")) + ", BSAmtA6d=" + AddSqlParam(bsParams, GetColValue(d1, 0, "CashBalAmt", "0")) + " ,status=4 where clientid=@ClientId and Srno=1";
+                    retval = ExecNonQry(sCommand, sqlcon, bsParams.ToArray());
                 }
             }
         }

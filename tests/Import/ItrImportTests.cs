@@ -221,6 +221,20 @@ namespace Tests.Import
             Assert.Equal(30000m, Convert.ToDecimal(Scalar("Tax", "SELECT OSPEN FROM tblOS WHERE clientid = 'C7' AND MinorId = 0")));
             Assert.Equal(60000m, Convert.ToDecimal(Scalar("Tax", "SELECT OSGift1 FROM tbl_tax_OSGiftIncome WHERE codeno = 'C7'")));
         }
+        // A firm's balance sheet (ITR-5): its amounts reach the party's balance sheet row.
+        [Fact]
+        public void FirmsBalanceSheetIsSaved()
+        {
+            var ds = new DataSet();
+            DataTable bs = ds.Tables.Add("BalanceSheet");
+            bs.Columns.Add("PartnerOrMemberCap");
+            bs.Columns.Add("CashinHand");
+            bs.Rows.Add("500000", "1,250");
+            ImportStep("C8", "ImportBL5", ds);
+
+            Assert.Equal(500000m, Convert.ToDecimal(Scalar("Tax", "SELECT BSAmt1a FROM TblRetuBalPL WHERE clientid = 'C8' AND Srno = 1")));
+            Assert.Equal(1250m, Convert.ToDecimal(Scalar("Tax", "SELECT BSAmtA3a3a FROM TblRetuBalPL WHERE clientid = 'C8' AND Srno = 1")));
+        }
         // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
         void ImportStep(string client, string step, DataSet ds)
         {
