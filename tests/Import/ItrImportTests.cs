@@ -235,6 +235,24 @@ namespace Tests.Import
             Assert.Equal(500000m, Convert.ToDecimal(Scalar("Tax", "SELECT BSAmt1a FROM TblRetuBalPL WHERE clientid = 'C8' AND Srno = 1")));
             Assert.Equal(1250m, Convert.ToDecimal(Scalar("Tax", "SELECT BSAmtA3a3a FROM TblRetuBalPL WHERE clientid = 'C8' AND Srno = 1")));
         }
+        // A company's profit and loss account (ITR-6) with an other-income annexure: its amounts reach the party's rows.
+        [Fact]
+        public void CompanysProfitAndLossIsSaved()
+        {
+            var ds = new DataSet();
+            DataTable pl = ds.Tables.Add("PandL");
+            pl.Columns.Add("SaleOfGoods");
+            pl.Columns.Add("NetProfit");
+            pl.Rows.Add("900000", "150000");
+            DataTable ann = ds.Tables.Add("PLAnn");
+            foreach (string c in new[] { "AnnType", "Partic", "Amount" }) ann.Columns.Add(c);
+            ann.Rows.Add("PL2", "Scrap sales", "4000");
+            ImportStep("C9", "ImportPL6_2013", ds);
+
+            Assert.Equal(900000m, Convert.ToDecimal(Scalar("Tax", "SELECT PL1Ai FROM TblRetuBalPL_6 WHERE clientid = 'C9' AND Srno = 1")));
+            Assert.Equal(150000m, Convert.ToDecimal(Scalar("Tax", "SELECT PL53d FROM TblRetuBalPL_6 WHERE clientid = 'C9' AND Srno = 1")));
+            Assert.Equal(4000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amount FROM TblRetuAnn WHERE ClientId = 'C9' AND HeadId = 'PL2x'")));
+        }
         // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
         void ImportStep(string client, string step, DataSet ds)
         {
