@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlClient;
+using System.Collections.Generic;
 using XmlToDataSet;
 using System.Xml.Schema;
 using Newtonsoft.Json;
@@ -22,8 +23,9 @@ namespace ImportSoftwareData
                 sCommand = "if not exists (select ClientId from tbl_tax_AssetLiability where ClientId='" + sclientid + "') insert into tbl_tax_AssetLiability(ClientId,isNA) values('" + sclientid + "',0)";
                 retval = ExecNonQry(sCommand, sqlcon);
                 DataTable dtAL = ds.Tables["SchAL"];
-                sCommand = "update tbl_tax_AssetLiability set AmtLand=" + GetColValue(dtAL, 0, "ImmovableAssetLand", "0") + ", AmtBuilding=" + GetColValue(dtAL, 0, "ImmovableAssetBuilding", "0") + ", AmtBank=" + GetColValue(dtAL, 0, "DepositsInBank", "0") + ", AmtShares=" + GetColValue(dtAL, 0, "SharesAndSecurities", "0") + ", AmtPolicy=" + GetColValue(dtAL, 0, "InsurancePolicies", "0") + ", AmtLoan=" + GetColValue(dtAL, 0, "LoansAndAdvancesGiven", "0") + ", AmtCash=" + GetColValue(dtAL, 0, "CashInHand", "0") + ", AmtJwels=" + GetColValue(dtAL, 0, "JewelleryBullionEtc", "0") + ", AmtArt=" + GetColValue(dtAL, 0, "ArchCollDrawPaintSulpArt", "0") + ", AmtVehicles=" + GetColValue(dtAL, 0, "VehiclYachtsBoatsAircrafts", "0") + ", AmtLiability=" + GetColValue(dtAL, 0, "LiabilityInRelatAssets", "0") + " where clientid='" + sclientid + "'";
-                retval = ExecNonQry(sCommand, sqlcon);
+                List<SqlParameter> alParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                sCommand = "update tbl_tax_AssetLiability set AmtLand=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "ImmovableAssetLand", "0")) + ", AmtBuilding=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "ImmovableAssetBuilding", "0")) + ", AmtBank=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "DepositsInBank", "0")) + ", AmtShares=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "SharesAndSecurities", "0")) + ", AmtPolicy=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "InsurancePolicies", "0")) + ", AmtLoan=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "LoansAndAdvancesGiven", "0")) + ", AmtCash=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "CashInHand", "0")) + ", AmtJwels=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "JewelleryBullionEtc", "0")) + ", AmtArt=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "ArchCollDrawPaintSulpArt", "0")) + ", AmtVehicles=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "VehiclYachtsBoatsAircrafts", "0")) + ", AmtLiability=" + AddSqlParam(alParams, GetColValue(dtAL, 0, "LiabilityInRelatAssets", "0")) + " where clientid=@ClientId";
+                retval = ExecNonQry(sCommand, sqlcon, alParams.ToArray());
             }
             sCommand = "If Exists(Select name From sys.tables Where name='tbl_tax_ImmAssets') Begin Delete From tbl_tax_ImmAssets where ClientId='" + sclientid + "' End";
             retval = ExecNonQry(sCommand, sqlcon);
@@ -33,8 +35,9 @@ namespace ImportSoftwareData
                 DataTable dtALDetail = ds.Tables["SchALDetail"];
                 for (int i = 0; i < dtALDetail.Rows.Count; i++)
                 {
-                    sCommand = "insert into tbl_tax_ImmAssets (Clientid,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,DescImmAsset,Amt) VALUES ('" + sclientid + "','" + GetColValue(dtALDetail, i, "ResidenceNo") + "','" + GetColValue(dtALDetail, i, "ResidenceName") + "','" + GetColValue(dtALDetail, i, "RoadOrStreet") + "','" + GetColValue(dtALDetail, i, "LocalityOrArea") + "','" + GetColValue(dtALDetail, i, "CityOrTownOrDistrict") + "','" + GetColValue(dtALDetail, i, "StateCode") + "','" + GetColValue(dtALDetail, i, "CountryCode") + "','" + GetColValue(dtALDetail, i, "PinCode") + "','" + GetColValue(dtALDetail, i, "Description") + "'," + GetColValue(dtALDetail, i, "Amount", "0") + " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> imParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into tbl_tax_ImmAssets (Clientid,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,DescImmAsset,Amt) VALUES (@ClientId," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "ResidenceNo")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "ResidenceName")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "RoadOrStreet")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "LocalityOrArea")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "CityOrTownOrDistrict")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "StateCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "CountryCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "PinCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "Description")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "Amount", "0")) + " )";
+                    retval = ExecNonQry(sCommand, sqlcon, imParams.ToArray());
                 }
             }
             sCommand = "DELETE from tbl_tax_IntAL where ClientId='" + sclientid + "'";
@@ -45,8 +48,9 @@ namespace ImportSoftwareData
                 DataTable dtALDetail = ds.Tables["SchALAopDetail"];
                 for (int i = 0; i < dtALDetail.Rows.Count; i++)
                 {
-                    sCommand = "insert into tbl_tax_IntAL (Clientid,DescAsset,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,PAN,Amt) VALUES ('" + sclientid + "','" + GetColValue(dtALDetail, i, "NameOfFirm") + "','" + GetColValue(dtALDetail, i, "ResidenceNo") + "','" + GetColValue(dtALDetail, i, "ResidenceName") + "','" + GetColValue(dtALDetail, i, "RoadOrStreet") + "','" + GetColValue(dtALDetail, i, "LocalityOrArea") + "','" + GetColValue(dtALDetail, i, "CityOrTownOrDistrict") + "','" + GetColValue(dtALDetail, i, "StateCode") + "','" + GetColValue(dtALDetail, i, "CountryCode") + "','" + GetColValue(dtALDetail, i, "PinCode") + "','" + GetColValue(dtALDetail, i, "PanOfFirm") + "'," + GetColValue(dtALDetail, i, "AssesseInvestment", "0") + " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> imParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into tbl_tax_IntAL (Clientid,DescAsset,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,PAN,Amt) VALUES (@ClientId," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "NameOfFirm")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "ResidenceNo")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "ResidenceName")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "RoadOrStreet")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "LocalityOrArea")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "CityOrTownOrDistrict")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "StateCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "CountryCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "PinCode")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "PanOfFirm")) + "," + AddSqlParam(imParams, GetColValue(dtALDetail, i, "AssesseInvestment", "0")) + " )";
+                    retval = ExecNonQry(sCommand, sqlcon, imParams.ToArray());
                 }
             }
 

@@ -253,6 +253,22 @@ namespace Tests.Import
             Assert.Equal(150000m, Convert.ToDecimal(Scalar("Tax", "SELECT PL53d FROM TblRetuBalPL_6 WHERE clientid = 'C9' AND Srno = 1")));
             Assert.Equal(4000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amount FROM TblRetuAnn WHERE ClientId = 'C9' AND HeadId = 'PL2x'")));
         }
+        // Schedule AL: the cash in hand, and a flat on a road with an apostrophe in its name, reach the party's rows.
+        [Fact]
+        public void AssetsAndLiabilitiesAreSaved()
+        {
+            var ds = new DataSet();
+            ds.Tables.Add("SchAL").Columns.Add("CashInHand");
+            ds.Tables["SchAL"].Rows.Add("25000");
+            DataTable im = ds.Tables.Add("SchALDetail");
+            foreach (string c in new[] { "RoadOrStreet", "CityOrTownOrDistrict", "Description", "Amount" }) im.Columns.Add(c);
+            im.Rows.Add("O'Brien Road", "PUNE", "Flat", "2500000");
+            ImportStep("C10", "ImportSchAL17", ds);
+
+            Assert.Equal(25000m, Convert.ToDecimal(Scalar("Tax", "SELECT AmtCash FROM tbl_tax_AssetLiability WHERE ClientId = 'C10'")));
+            Assert.Equal(2500000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amt FROM tbl_tax_ImmAssets WHERE Clientid = 'C10' AND City = 'PUNE'")));
+        }
+
         // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
         void ImportStep(string client, string step, DataSet ds)
         {
