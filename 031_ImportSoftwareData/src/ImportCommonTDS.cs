@@ -403,9 +403,10 @@ namespace ImportSoftwareData
             return dsData.Tables[0];
         }
 
-        protected DataSet GetPartyDataMDB(string QuertyStr, OleDbConnection ConMdb)
+        protected DataSet GetPartyDataMDB(string QuertyStr, OleDbConnection ConMdb, params OleDbParameter[] Parameters)
         {
             OleDbDataAdapter ODBCDataAdapter = new OleDbDataAdapter(QuertyStr, ConMdb);
+            ODBCDataAdapter.SelectCommand.Parameters.AddRange(Parameters);
             DataSet dsData = new DataSet();
             ODBCDataAdapter.Fill(dsData, "Table1");
             DataTable dtCust = dsData.Tables[0].Copy();
