@@ -1819,6 +1819,11 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
             }
             else if (Action == 37)
             {
+                if (Session["UserId"] == null || Session["SwRights"] == null || !new Billing.clsComman().checkSwRights())
+                {
+                    writeToEnd("2");
+                    return;
+                }
                 string wloc = nvc["wloc"].ToString();
                 string url ="";
                 url = Request.Url.LocalPath.Replace("AjaxBill.aspx", "FrmBill.aspx");

@@ -613,6 +613,20 @@ namespace Tests.Part017
             Assert.StartsWith("{\\rtf1\\ansi Own format: bill KT/1 of ", rtf);
             Assert.Contains("2024 to Vyas Traders, total 2360.00", rtf);
         }
+
+        // The bill page tells the endpoint the address it is reached by (Action 37 with its own location), which the signed
+        // bills' download and upload take from ~/Bill/wloc.txt: kept from a browser signed in to billing, not from one whose
+        // session is gone.
+        [Fact]
+        public void TheBillPagesAddressIsKeptOnlyFromABrowserSignedInToBilling()
+        {
+            string wloc = System.IO.Path.Combine(app.Host.Root, "Bill", "wloc.txt");
+            string send = app.Host.Url("/Bill/AjaxBill.aspx?Action=37&wloc=" + Uri.EscapeDataString(app.Host.Url("/Bill/FrmBill.aspx?Cid=1").ToString())).ToString();
+            Get(new Browser(), send);
+            Assert.False(System.IO.File.Exists(wloc));
+            Get(BillSteps.IntoBilling(app), send);
+            Assert.Equal(app.Host.Url("/").ToString(), System.IO.File.ReadAllText(wloc));
+        }
     }
 }
 
