@@ -50,10 +50,8 @@ public partial class Bill_Password : System.Web.UI.Page
                 {
                     if (ShowCompany.Belvanex != "")
                     {
-                        HdnBelvanex1.Value = ShowCompany.Belvanex;
                         LblBelvanexHint.Text = ShowCompany.BelvanexHint;
                         TxtBelvanexHint.Style.Add(HtmlTextWriterStyle.Display, "none");
-                        BtnOK.Attributes.Add("onclick", "return MatchBELVANEX('" + TxtBelvanex.ClientID + "','" + HdnBelvanex1.ClientID + "');");
                     }
                     else
                     {
@@ -83,7 +81,8 @@ public partial class Bill_Password : System.Web.UI.Page
         }
         else if (Request.QueryString["T"].ToString() == "G")
         {
-            if (HdnBelvanex1.Value == TxtBelvanex.Text)
+            BillCompany ThisCompany = new BillCompany(Convert.ToInt32(Request.QueryString["I"]), "GETDETAILS");
+            if (ThisCompany.Belvanex == TxtBelvanex.Text)
                 System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "SPWD", "PWDresults('Yes');", true);
             else
                 System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "SPWD", "PWDresults('Alr');", true);

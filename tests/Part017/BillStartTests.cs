@@ -62,6 +62,26 @@ namespace Tests.Part017
             Assert.Matches("checked=\"checked\" value=\"Yearly\"|value=\"Yearly\" checked=\"checked\"", page);
         }
 
+        // A company's password is asked for on its page (~/Bill/Password.aspx, T=G), which shows its hint: OK lets in the
+        // password typed right and no other, and the page holds none of the password.
+        [Fact]
+        public void ACompanysPasswordIsCheckedOnOKAndNotSentToItsPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Rao & Partners", "RP/", "2024-2025");
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("UPDATE tbl_bill_CompanyMaster SET Belvanex = 'Rao2024', BelvanexHint = 'firm and year' WHERE company_id = " + company, con).ExecuteNonQuery();
+            }
+            var ask = app.Host.Url("/Bill/Password.aspx?I=" + company + "&T=G");
+            string page = Get(browser, ask.PathAndQuery);
+            Assert.Contains("firm and year", page);
+            Assert.DoesNotContain("Rao2024", page);
+            Assert.Contains("PWDresults('Alr')", BillSteps.Post(browser, ask, page, "TxtBelvanex", "Rao2023", "BtnOK", "OK"));
+            Assert.Contains("PWDresults('Yes')", BillSteps.Post(browser, ask, page, "TxtBelvanex", "Rao2024", "BtnOK", "OK"));
+        }
+
         // The captions offered for the company's first input field: the company page's button opens their list
         // (~/Bill/InputFieldCaptionlist.aspx), whose save returns to the company and keeps them for the bill page.
         [Fact]

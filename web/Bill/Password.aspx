@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_Password" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
 <asp:Button ID="BtnOK" runat="server" Text="OK" OnClick="BtnOK_Click" />
 <asp:Button ID="BtnShwBELVANEX" runat="server" Text="Show password" />
