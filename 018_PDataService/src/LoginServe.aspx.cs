@@ -21,6 +21,7 @@ public partial class RenlarelDMS_LoginServe : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["UserId"] == null) Response.Redirect("SessionExpire.aspx");
 
         if (Request.QueryString["SaveBelvanex"] != null)
         {            

@@ -159,6 +159,16 @@ namespace Tests.Part018
             Assert.Contains("value=\"STLOGIN54\"", page);
         }
 
+        // The party's portal login (RenlarelDMS/LoginServe.aspx) is saved only in a signed-in session: one that has run out
+        // is sent to the session's end page.
+        [Fact]
+        public void ThePortalLoginIsNotSavedOnceTheSessionHasRunOut()
+        {
+            var b = new Browser { FollowRedirects = false };
+            Get(b, "/RenlarelDMS/LoginServe.aspx?SaveBelvanex=1&Codeno=C0054&userId=STLOGIN54&belvanex=pw2");
+            Assert.EndsWith("SessionExpire.aspx", b.LastResponse.Headers["Location"]);
+        }
+
         [Fact]
         public void TheTdsPageListsTheStatementsFilesByQuarterOfTheFormChosen()
         {
