@@ -97,6 +97,13 @@ public partial class Service_DataHandler : System.Web.UI.Page
 
         Boolean lbErr = false;
 
+        String lcUserName, lcUserType;
+        if (PDataService.CredentialManager.ValidateUserByToken(sUserId, lc_Token, out lcUserName, out lcUserType) != PDataService.LoginResponse.Success)
+        {
+            Response.Write("error:Invalid token");
+            return;
+        }
+
         String lcFolderPath = Server.MapPath(string.Format("~/PData/UserFiles/{0}/{1}", lcPartyCode, DateTime.Now.Ticks.ToString("x")));
         String lcBaseFolder = Path.GetFullPath(Server.MapPath("~/PData/UserFiles")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 

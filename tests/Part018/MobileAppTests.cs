@@ -80,5 +80,23 @@ namespace Tests.Part018
             string answer = Post("/Service/DataHandler.aspx", "Token", "forged", "cmsUserId", "cms01", "action", "doc_list", "codeNo", "MOB01");
             Assert.StartsWith("error:", answer);
         }
+
+        // A file the app uploads for a party is stored under the token its sign-in gave, and not under a token made up.
+        [Fact]
+        public void AFileIsUploadedForAPartyOnlyWithTheTokenOfASignIn()
+        {
+            string token = (string)JObject.Parse(Login("DEV-1"))["token"];
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "receipt");
+            Func<string, string> upload = t => Encoding.UTF8.GetString(new Browser().UploadFile(host.Url("/Service/DataHandler.aspx?fileupload=1&params="
+                + Uri.EscapeDataString("Token=" + Uri.EscapeDataString(t) + "&cmsUserId=cms01&action=file_upload&party_code=MOB02&remark=March")), file));
+            string folder = System.IO.Path.Combine(host.Root, "PData", "UserFiles", "MOB02");
+
+            Assert.NotEqual("done", upload("made-up"));
+            Assert.False(System.IO.Directory.Exists(folder));
+            Assert.Equal("done", upload(token));
+            Assert.Single(System.IO.Directory.GetDirectories(folder));
+            System.IO.File.Delete(file);
+        }
     }
 }
