@@ -280,7 +280,15 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
     /// <param name="ContactId">int</param>
     private void LoadContactInfo(int ContactId)
     {
-        SqlQry = "SELECT * FROM tbl_DMS_ContactMaster WHERE ContactId=" + ContactId;
+        string Owner = string.Empty;
+        string SType = Session["STYPE"].ToString().ToLower().Trim();
+        if (SType.Equals("dms"))
+            Owner = " AND UserId=" + Convert.ToInt32(Session["UserId"]);
+        else if (SType.Equals("tmpl"))
+            Owner = " AND UserId=" + Convert.ToInt32(Session["ParentId"]) +
+                " AND AssId=" + Convert.ToInt32(Session["AssId"]);
+
+        SqlQry = "SELECT * FROM tbl_DMS_ContactMaster WHERE ContactId=" + ContactId + Owner;
         SqlQry = SqlQry + "SELECT * FROM tbl_DMS_GroupContacts WHERE ContactId=" + ContactId;
         if (Session["SoftLevel"].ToString() == "Express")
             Ds = _objDMSUtil.GetDataSetExpress(SqlQry);
