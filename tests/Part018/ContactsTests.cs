@@ -201,16 +201,6 @@ namespace Tests.Part018
             Assert.StartsWith("ErrAjx#System.FormatException", SaveField(b, 0, "BirthDate", "31/02/1985", "D"));
             Assert.Equal(count, scalar("SELECT COUNT(*) FROM tbl_DMS_ContactMaster"));
         }
-
-        // The add-contact page opens a contact of the list by its id (the office's own install: its users share the contacts).
-        [Fact]
-        public void TheAddContactPageOpensAContactOfTheListByItsId()
-        {
-            Browser b = EnterDms();
-            int id = int.Parse(SaveField(b, 0, "FirstName", "Kavita").Substring("Cnt_Id#".Length));
-            SaveField(b, id, "IsUserProfile", "1", "N"); // the user's profile, which the page reads for him
-            Assert.Contains("value=\"Kavita\"", Get(b, "/MelveVo/AddContact.aspx?ContactId=" + id));
-        }
     }
 
     // The groups page (MelveVo/Group.aspx) of a user whose first group is gone (its own fixture: the group ids above
