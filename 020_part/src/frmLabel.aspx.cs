@@ -37,7 +37,7 @@ public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
                 int iLabelId = 0;
                 Int32.TryParse(q["LabelId"], out iLabelId);
 
-                dcn.ExecNonQry("usp_mail_UserLabels", "@QType~@LabelId", 301, iLabelId);
+                dcn.ExecNonQry("usp_mail_UserLabels", "@QType~@LabelId~@UserId", 301, iLabelId, iUserId);
 
                 Response.Clear();
                 if (dcn.LastError != null && dcn.LastError != "")
@@ -72,14 +72,15 @@ public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
         }
 
         dcn.ExecNonQry("usp_mail_UserLabels", 
-                        "@QType~@LabelId~@UserId~@LabelText~@LabelColor~@LabelTag~@BackColor", 
+                        "@QType~@LabelId~@UserId~@LabelText~@LabelColor~@LabelTag~@BackColor~@LogedUserId", 
                         201, 
                         iLabelId, 
                         iUserId, 
                         q["LabelText"], 
                         "1", 
                         q["LabelTag"], 
-                        q["BackColor"]);
+                        q["BackColor"],
+                        Convert.ToInt32(Session["UserId"]));
 
         Response.Clear();
 

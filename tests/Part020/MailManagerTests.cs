@@ -181,6 +181,17 @@ namespace Tests.Part020
             Assert.DoesNotContain(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
         }
 
+        // Another user's label, its id sent in a save or a delete, stays as it is.
+        [Fact]
+        public void AnotherUsersLabelStaysWhenItsIdIsSent()
+        {
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_UserLabels (UserId, LabelText) VALUES (@u, 'Hers'); SELECT SCOPE_IDENTITY()", "@u", MailUser("lkim")).Rows[0][0]);
+            web.Get("/MailManager/Setup/frmLabel.aspx?RqType=SAVE&LabelId=" + id + "&ltype=1&LabelText=Mine&LabelTag=t&BackColor=red");
+            Assert.Equal("Hers", web.Query("SELECT LabelText FROM tbl_mail_UserLabels WHERE LabelId = @i", "@i", id).Rows[0][0]);
+            web.Get("/MailManager/Setup/frmLabel.aspx?RqType=DELETE&LabelId=" + id);
+            Assert.Equal(1, web.Query("SELECT LabelText FROM tbl_mail_UserLabels WHERE LabelId = @i", "@i", id).Rows.Count);
+        }
+
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
         // mailbox's lists and the templates answered.
         [Fact]

@@ -3419,7 +3419,7 @@ BEGIN
 END
 GO
 CREATE PROCEDURE usp_mail_UserLabels @QType int, @LabelId int = 0, @UserId int = 0, @LabelText varchar(200) = NULL,
-    @LabelColor varchar(20) = NULL, @LabelTag varchar(50) = NULL, @BackColor varchar(20) = NULL AS
+    @LabelColor varchar(20) = NULL, @LabelTag varchar(50) = NULL, @BackColor varchar(20) = NULL, @LogedUserId int = 0 AS
 SET NOCOUNT ON
 IF @QType = 102
     -- the user's labels and those for everyone
@@ -3432,12 +3432,13 @@ BEGIN
     ELSE
         UPDATE tbl_mail_UserLabels SET UserId = @UserId, LabelText = @LabelText, LabelColor = @LabelColor, LabelTag = @LabelTag,
             BackColor = @BackColor
-        WHERE LabelId = @LabelId
+        WHERE LabelId = @LabelId AND UserId IN (0, @LogedUserId)
 END
 ELSE IF @QType = 301
 BEGIN
-    DELETE FROM tbl_mail_EmailLabels WHERE LabelId = @LabelId
-    DELETE FROM tbl_mail_UserLabels WHERE LabelId = @LabelId
+    -- only a label of the user's own or one for everyone
+    DELETE FROM tbl_mail_EmailLabels WHERE LabelId IN (SELECT LabelId FROM tbl_mail_UserLabels WHERE LabelId = @LabelId AND UserId IN (0, @UserId))
+    DELETE FROM tbl_mail_UserLabels WHERE LabelId = @LabelId AND UserId IN (0, @UserId)
 END
 GO
 -- Flags and labels of the listed messages (@emailUniqueIds comma separated): 1 star, 2 read mark, 4 label on, 5 label off.
