@@ -116,7 +116,7 @@ public partial class MailManager_DownloadFiles : System.Web.UI.Page
          else if (q["pgId"] != null)
          {
              DataRow d1 = MM.Att.getAttachmentRow(System.Convert.ToInt32(q["unicol"]));
-             if (d1 != null)
+             if (d1 != null && d1["pgid"].ToString() == q["pgId"]) // only an attachment of this page
              {
                  string guid1 = Server.MapPath("../" + d1["filePath"] + "//" + d1["attguid"].ToString() + ".fl");
                  

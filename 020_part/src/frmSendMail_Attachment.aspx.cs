@@ -25,13 +25,14 @@ public partial class MailManager_frmSendMail_Attachment : System.Web.UI.Page
             if (q["ActType"] == "REMATT")
             {
                 dr = MM.Att.getAttachmentRow(Convert.ToInt32(q["unicol"]));
+                if (dr != null && dr["pgid"].ToString() != q["pgId"]) dr = null; // only an attachment of this page
                 if (dr != null && dr["attType"].ToString()=="2")
                 {
                     String sFilePath = Server.MapPath("../" + dr["filePath"] + "//" + dr["attguid"].ToString() + ".fl");
                     if (File.Exists(sFilePath))
                         File.Delete(sFilePath);
                 }
-                MM.Att.RemoveAttachment(Convert.ToInt32(q["unicol"]));
+                if (dr != null) MM.Att.RemoveAttachment(Convert.ToInt32(q["unicol"]));
             }
             if (q["ActType"] == "GETATTLIST" || q["ActType"] == "REMATT")
             {

@@ -218,6 +218,19 @@ namespace Tests.Part020
             Assert.Contains("\"filename\":\"notes.pdf\"", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
         }
 
+        // A file attached to one mail being written is neither removed nor downloaded by its number from another mail's page.
+        [Fact]
+        public void AttachmentStaysWithItsOwnMail()
+        {
+            string pgId = "mail" + Guid.NewGuid().ToString("N"), other = "mail" + Guid.NewGuid().ToString("N"), path = "/MailManager/frmSendMail_Attachment.aspx?pgId=" + pgId;
+            web.PostBack(path, web.Get(path), new NameValueCollection { { "hdnPageId", pgId }, { "btnUploadFile", "Upload" } }, "flUpload", "kept.pdf", Pdf);
+            web.Browser.Headers.Remove(HttpRequestHeader.ContentType);
+            string unicol = Regex.Match(web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId), "\"unicol\":\"?(\\d+)").Groups[1].Value;
+            Assert.DoesNotContain("%PDF", web.Get("/MailManager/DownloadFiles.aspx?pgId=" + other + "&unicol=" + unicol));
+            web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=REMATT&unicol=" + unicol + "&pgId=" + other);
+            Assert.Contains("\"filename\":\"kept.pdf\"", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
+        }
+
         // Pages opened for a mail, a contact, a user or a signature that is no longer there answer without a server error.
         [Fact]
         public void PagesOpenedForWhatIsGoneAnswer()
