@@ -23,6 +23,8 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
     private bool bReq;
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["UserId"] == null) Response.Redirect("~/default.aspx");
+        UserId = Convert.ToInt32(Session["UserId"].ToString());
         if (Request.QueryString.Count > 0)
         {
             if (Request.QueryString["RqType"] == "GetData")
@@ -75,8 +77,6 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
             }
         }
 
-        if (Session["UserId"] == null) Response.Redirect("~/default.aspx");
-        UserId = Convert.ToInt32(Session["UserId"].ToString());
         if (File.Exists(Server.MapPath("~/challanregister/challanchrome.txt")))
         {
             Server.Transfer("DispatchEntry.htm");

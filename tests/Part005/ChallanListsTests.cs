@@ -47,6 +47,14 @@ namespace Tests.Part005
             string dispatchAll = Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?RqType=GetData&RbtnSoftware=220&RblType=0&txtDispDate="));
             Assert.Contains("Sethi Income Tax", dispatchAll);
             Assert.Contains("Sodhi Deductions", dispatchAll);
+            // a row's tick sent after the session has ended is not saved: the login page follows
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                string chid = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE Total = 5000", con).ExecuteScalar());
+                Assert.NotEqual("OK", Get(new Browser(), app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + chid + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+                Assert.False(Convert.ToBoolean(new SqlCommand("SELECT isDispatch FROM tbl_cr_ChallanRegister WHERE Chid = " + chid, con).ExecuteScalar()));
+            }
 
             // The clearing list holds the dispatched challans only.
             string clearTax = Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?RqType=GetData&RbtnSoftware=1&RblType=0&txtClearDate="));
