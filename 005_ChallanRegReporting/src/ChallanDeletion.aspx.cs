@@ -52,7 +52,7 @@ public partial class ChallanRegister_ChallanDeletion : System.Web.UI.Page
         {
             string ChIds = Request.QueryString["chid"];
             foreach (string ChId in ChIds.Split(','))
-                if(ChId != "")
+                if(ChId != "" && dc.FillChallanRegister(UserId, Convert.ToInt32(ChId)) != null)
                 dc.ExecNonQry("uspUpdateChallanRegister", "@QryType~@Chid~@isDeleted", new object[] { 4, ChId, true });
             Response.Clear();
             Response.Write("OK");

@@ -70,6 +70,7 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
                     if (frmNVC["DispatchDate"] != "")
                         ddate = Convert.ToDateTime(frmNVC["DispatchDate"]);
                 }
+                if (dc.FillChallanRegister(UserId, ChId) != null)
                 dc.ExecNonQry("uspUpdateChallanRegister", "@QryType~@ChId~@isDispatch~@DisPatchDate", new object[] { 1,ChId ,isDispatch,ddate });
                 Response.Clear();
                 Response.Write("OK");

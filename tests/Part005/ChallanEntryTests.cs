@@ -402,5 +402,34 @@ namespace Tests.Part005
                 Assert.Contains("Search Challan of :Gupta Stores", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/PendingChallan.aspx?CodeNo=P606")));
             }
         }
+
+        // A user given one party (as the party picker lists it) deletes and dispatches that party's challans from the
+        // register, and not those of a party given to another user.
+        [Fact]
+        public void AUserDeletesAndDispatchesTheChallansOfTheirOwnPartiesOnly()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P701', 'Given Party'); INSERT INTO pmnam (codeno, name) VALUES ('P702', 'Other Party'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate) VALUES (1, '280', 'P701', 2025, 5000, '2024-06-15'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate) VALUES (1, '280', 'P702', 2025, 6000, '2024-06-15'); " +
+                    "INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, IsActive, ExpiryDateTime) VALUES ('clerk7', @p, 'Clerk', 2, 1, 1, @e); " +
+                    "INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) SELECT userid, 0, 'P701', 1 FROM tblUsers WHERE username = 'clerk7'", con);
+                cmd.Parameters.AddWithValue("@p", CalriMex.OfficeUserLocal.Encrypt("pw"));
+                cmd.Parameters.AddWithValue("@e", DateTime.Now.AddDays(30));
+                cmd.ExecuteNonQuery();
+                string given = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P701'", con).ExecuteScalar());
+                string other = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P702'", con).ExecuteScalar());
+
+                var browser = new Browser();
+                browser.DownloadString(app.Host.Url("/Default.aspx"));
+                Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk7&PassWd=pw&_=1")));
+                Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDeletion.aspx?RqType=deletechallan&chid=" + given + "," + other)));
+                Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + other + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+                Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE Chid = " + given, con).ExecuteScalar()));
+                Assert.Equal("0 0", Convert.ToString(new SqlCommand("SELECT CAST(isDeleted AS varchar(1)) + ' ' + CAST(isDispatch AS varchar(1)) FROM tbl_cr_ChallanRegister WHERE Chid = " + other, con).ExecuteScalar()));
+            }
+        }
     }
 }

@@ -1883,7 +1883,8 @@ ELSE IF @QryType = 6
 GO
 -- The register as the pages read it: SrNo first (the row's number in the register's order; the entry pages renumber it), the party's name, the bank and the type of
 -- payment joined, and SwName ('Compu' and the software's name, as the register's software choice reads it). @userid -1
--- asks only for the columns.
+-- asks only for the columns; a user's register holds the challans of the parties the party picker lists for the user
+-- (Uspselectparty: every party for an administrator or a user shown all parties, or @userid 0).
 -- @QryType 5: the GST challans of a party paid between two dates, a head's amount with its interest, fee, penalty
 -- and others (the challan report).
 CREATE PROCEDURE uspGetChallanRegister @userid int, @IsOnline int = 0, @cmsassid int = 0, @SoftNo int = NULL,
@@ -1929,6 +1930,10 @@ FROM tbl_cr_ChallanRegister c
     LEFT JOIN tbl_cr_Services s ON s.ServiceNo = c.ServiceNo
 WHERE @userid >= 0 AND (@SoftNo IS NULL OR c.SoftNo = @SoftNo) AND (@FormNo IS NULL OR c.FormNo = @FormNo)
     AND (@DrCode IS NULL OR c.DeductorCode = @DrCode) AND (@Chid IS NULL OR c.Chid = @Chid)
+    AND (ISNULL(@userid, 0) = 0 OR EXISTS (SELECT * FROM tblUsers u WHERE u.userid = @userid AND (u.UserLevel <= 1 OR u.ShowAllParties = 1))
+        OR EXISTS (SELECT * FROM tblUserPartyPermission pp WHERE ((pp.UserType = 0 AND pp.UserGroupId = @userid)
+            OR (pp.UserType = 1 AND pp.UserGroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = @userid)))
+            AND ((pp.CodeType = 1 AND pp.CodeGroup = c.DeductorCode) OR (pp.CodeType = 2 AND pp.CodeGroup = p.GRPNO))))
 ORDER BY c.ChallanDate, c.Chid
 GO
 -- The rates a gross amount is split by (Challan.getBifurcatedAmount): surcharge, education cess and higher education
