@@ -80,7 +80,7 @@ public partial class ChallanRegister_ConsoOnlineActivities : System.Web.UI.Page
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "SPWD", "SetBELVANEX('" + txtBELVANEX.ClientID + "','" + txtBELVANEX1.ClientID + "','" + HdnBELVANEX.ClientID + "');", true);
             if (Request.QueryString["pdfPath"] != null)
             {
-                if (File.Exists(Request.QueryString["pdfPath"].ToString()))
+                if (File.Exists(Request.QueryString["pdfPath"].ToString()) && Path.GetFullPath(Request.QueryString["pdfPath"].ToString()).StartsWith(Path.GetFullPath(Server.MapPath("~/tds/SELVOTECForm16B")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                 {
                     FileInfo pdfSize = new FileInfo(Request.QueryString["pdfPath"].ToString());
                     if (pdfSize.Length > 0)

@@ -198,7 +198,7 @@ public partial class ChallanRegister_Form26QB_webdriver : System.Web.UI.Page
         byte[] Pdfbyte = null;
         if (Request.QueryString["pdfPath"] != null)
         {
-            if (System.IO.File.Exists(Request.QueryString["pdfPath"].ToString()))
+            if (System.IO.File.Exists(Request.QueryString["pdfPath"].ToString()) && Path.GetFullPath(Request.QueryString["pdfPath"].ToString()).StartsWith(Path.GetFullPath(Server.MapPath("~/tds/SELVOTECForm16B")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
             {
                 System.IO.FileInfo F = new FileInfo(Request.QueryString["pdfPath"].ToString());
                 if (F.Length > 0)

@@ -90,6 +90,18 @@ namespace Tests.Part005
             Assert.Contains("disabled", row);   // no new request while one is submitted
             Assert.DoesNotContain("disabled", Regex.Match(grid, "<tr>((?!</tr>).)*AK1001((?!</tr>).)*</tr>", RegexOptions.Singleline).Value);
             Assert.Contains("AK1003", html.Substring(html.IndexOf("GrdOnline1\"")));
+            // a Form 16B the portal helper unzipped in its folder opens on the page; a PDF kept in another folder does not
+            string folder = Path.Combine(app.Host.Root, "TDS", "SELVOTECForm16B");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "BUYxxxxx1K_2026-27_AK1001.pdf"), "%PDF 16B");
+            File.WriteAllText(Path.Combine(app.Host.Root, "TDS", "Challan.pdf"), "%PDF challan");
+            Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF 16B")),
+                browser.DownloadString(page + "?pdfPath=" + Uri.EscapeDataString(Path.Combine(folder, "BUYxxxxx1K_2026-27_AK1001.pdf"))));
+            Assert.DoesNotContain(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF challan")),
+                browser.DownloadString(page + "?pdfPath=" + Uri.EscapeDataString(Path.Combine(app.Host.Root, "TDS", "Challan.pdf"))));
+            Assert.Equal(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF 16B")),
+                Get(browser, "ActionType=Open26QBPdf&pdfPath=" + Uri.EscapeDataString(Path.Combine(folder, "BUYxxxxx1K_2026-27_AK1001.pdf"))));
+            Assert.StartsWith("E01", Get(browser, "ActionType=Open26QBPdf&pdfPath=" + Uri.EscapeDataString(Path.Combine(app.Host.Root, "TDS", "Challan.pdf"))));
             // the login kept on the page is the one the portal helper reads with an acknowledgement's requests (SaveReqid)
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
             Assert.Contains("\"userid\": \"BUYPQ6021K\",\"tdspwd\": \"pw1\"", browser.UploadString(app.Host.Url(

@@ -4,6 +4,7 @@
 <body>
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnEditBELVANEX" runat="server" Text="Edit password" OnClick="BtnEditBELVANEX_Click" />
 <asp:Button ID="BtnEditProfile" runat="server" Text="Edit profile" OnClick="BtnEditProfile_Click" />
 <asp:Button ID="BtnEditUID" runat="server" Text="Edit user ID" OnClick="BtnEditUID_Click" />
