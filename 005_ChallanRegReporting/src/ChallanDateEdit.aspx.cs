@@ -116,7 +116,7 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
             DateTime Chdt = new DateTime();
             DateTime disDt = new DateTime();
             DateTime dt = new DateTime();
-            if (Request.QueryString["Chid"].ToString() != null)
+            if (Request.QueryString["Chid"].ToString() != null && dc.FillChallanRegister(UserId, Convert.ToInt32(Request.QueryString["Chid"])) != null)
             {
                 Chid = Request.QueryString["Chid"].ToString();
                 if (Request.QueryString["Chdt"] != null)

@@ -100,7 +100,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
             }
             Response.Clear();
             int r = 0;
-            if (chId.Trim() != "")
+            if (chId.Trim() != "" && dc.FillChallanRegister(UserId, Convert.ToInt32(chId)) != null)
             {
                 if (chDate == Convert.ToDateTime("01/01/0001"))
                 {

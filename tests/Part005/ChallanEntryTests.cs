@@ -403,10 +403,10 @@ namespace Tests.Part005
             }
         }
 
-        // A user given one party (as the party picker lists it) deletes and dispatches that party's challans from the
-        // register, and not those of a party given to another user.
+        // A user given one party (as the party picker lists it) deletes, dispatches, clears and dates that party's challans
+        // from the register, and not those of a party given to another user.
         [Fact]
-        public void AUserDeletesAndDispatchesTheChallansOfTheirOwnPartiesOnly()
+        public void AUserChangesTheChallansOfTheirOwnPartiesOnly()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
@@ -425,10 +425,14 @@ namespace Tests.Part005
                 var browser = new Browser();
                 browser.DownloadString(app.Host.Url("/Default.aspx"));
                 Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk7&PassWd=pw&_=1")));
+                ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/Default.aspx?FromMaster=1&swid=1"));
                 Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDeletion.aspx?RqType=deletechallan&chid=" + given + "," + other)));
                 Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + other + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+                ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + other + "&bsrNo=0510308&chNo=00077&chDate=24-Jun-2024&trnType=Clearing"));
+                ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDateEdit.aspx?Chid=" + other + "&Chdt=24-Jun-2024&trn=Clearing&trnOn=Dispatch"));
                 Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE Chid = " + given, con).ExecuteScalar()));
-                Assert.Equal("0 0", Convert.ToString(new SqlCommand("SELECT CAST(isDeleted AS varchar(1)) + ' ' + CAST(isDispatch AS varchar(1)) FROM tbl_cr_ChallanRegister WHERE Chid = " + other, con).ExecuteScalar()));
+                Assert.Equal("0 0 0 -", Convert.ToString(new SqlCommand("SELECT CAST(isDeleted AS varchar(1)) + ' ' + CAST(isDispatch AS varchar(1)) + ' ' + CAST(isClear AS varchar(1)) + ' ' + " +
+                    "ISNULL(CONVERT(varchar(11), ClearingDate, 106), '-') FROM tbl_cr_ChallanRegister WHERE Chid = " + other, con).ExecuteScalar()));
             }
         }
     }
