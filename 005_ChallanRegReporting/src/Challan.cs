@@ -541,7 +541,7 @@ public class DataConn
     }
 
     /// <summary>
-    /// Returns null when no row matches the challan id.
+    /// Returns null when no row of the user's register (the challans of the parties given to the user) matches the challan id.
     /// </summary>
     public DataRow FillChallanRegister(int userId, int ChallanId)
     {
