@@ -18,9 +18,13 @@ public partial class CalriMex_UserManagement_AddUserNDetail : System.Web.UI.Page
     
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["UserId"] == null)
+        {
+            Response.Redirect("~/Default.aspx");
+        }
         NameValueCollection qs = Request.QueryString;
         coUser = new CalriMex.CoUserSettings();
-        usSet = coUser.getUserSetting(Convert.ToInt32(qs["Loguserid"]));
+        usSet = coUser.getUserSetting(Convert.ToInt32(Session["UserId"]));
         if (Request.QueryString.Count > 0 && Request.QueryString["sUserCreate"] != null && Request.QueryString["sUserCreate"] == "EmployeeByPay")
         {
             txtUserName = qs["sUserId"];

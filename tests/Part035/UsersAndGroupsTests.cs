@@ -216,6 +216,15 @@ namespace Tests.Part035
                 WebUtility.HtmlDecode(admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/InfoUser.aspx?Loguserid=1"))));
         }
 
+        // The payroll's employee login is made only for a signed-in user: the same address opened with no sign-in makes none.
+        [Fact]
+        public void PayrollEmployeesLoginIsNotMadeWithoutASignIn()
+        {
+            var nobody = new Browser();
+            nobody.DownloadString(app.Host.Url("/CalriMex/UserManagement/AddUserNDetail.aspx?Loguserid=1&sUserCreate=EmployeeByPay&sUserId=emp8&sUserName=Emp%20Eight&sEmail=emp8%40p.example&sBelvanex=pw8"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblUsers WHERE username = 'emp8'")));
+        }
+
         // The licence's user counts: this office installation (not the templated one) shows none on InfoUser; the limits page
         // shows the users made against the one user allowed with no licence installed.
         [Fact]
