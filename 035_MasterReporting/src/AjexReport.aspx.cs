@@ -422,7 +422,7 @@ public partial class Master_Reports_AjexReport : System.Web.UI.Page
         string ClientId = Session["TCodeNo"].ToString();
         if (!string.IsNullOrEmpty(Request.QueryString["codeno"]))
         {
-            ClientId = Request.QueryString["codeno"];
+            ClientId = AllowedParty(Request.QueryString["codeno"]);
         }
 
         DataSet ds = (DataSet)new GF(0).ExecuteSP(GF.RetType.ds, "UspPartner",

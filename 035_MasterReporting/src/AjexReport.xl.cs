@@ -57,7 +57,7 @@ public partial class Master_Reports_AjexReport
     private void print_DirectorDetailExcel()
     {
         DataTable dt = ((DataSet)new CalriMex.Function.GF(0).ExecuteSP(CalriMex.Function.GF.RetType.ds, "UspPartner", "@ClientId~@Status~@QryType~@AssYear",
-            DbType.String, Request.QueryString["codeno"] ?? Session["TCodeNo"].ToString(), 0, DbType.Int32, Convert.ToInt32(Session["TStatus"]), 0,
+            DbType.String, AllowedParty(Request.QueryString["codeno"]) ?? Session["TCodeNo"].ToString(), 0, DbType.Int32, Convert.ToInt32(Session["TStatus"]), 0,
             DbType.String, "Select", 0, DbType.Int32, Convert.ToInt32(Session["AssYear"]), 0)).Tables[0];
         foreach (DataRow r in dt.Rows)
             if (getDesignation(r["Designation"].ToString()) != "") r["Designation"] = getDesignation(r["Designation"].ToString());
@@ -65,6 +65,25 @@ public partial class Master_Reports_AjexReport
     }
 
     private void print_TrusteeExcel() { SendSheet(GetTrusteeData(), "Trustee"); }
+
+    // The party code asked in the request (codeno) when it is one of the signed-in user's parties (the user's party list,
+    // Uspselectparty, as AjaxV2's party opening checks a code); for any other the rights message ends the request. Shared
+    // with the trustees' page (frmTrustee).
+    internal static string AllowedParty(string code)
+    {
+        System.Web.HttpContext cx = System.Web.HttpContext.Current;
+        if (string.IsNullOrEmpty(code)) return code;
+        if (cx.Session["UserId"] != null)
+        {
+            DataSet ds = new CalriMex.CommFunctions.dataConnSQL().FillDataset("Uspselectparty", "@SoftwareName~@GroupCode~@IsOnline~@UserId~@tmplapp",
+                "MasterDatabase", "All", CalriMex.CoSettings.IsOnline, cx.Session["UserId"].ToString(), CalriMex.CoSettings.IsTMPLApplicable);
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Select("CodeNo='" + code.Replace("'", "''") + "'").Length > 0) return code;
+        }
+        cx.Response.Clear();
+        cx.Response.Write("You do not have enough right, Contact Administrator.");
+        cx.Response.End();
+        return null;
+    }
 
     // One sheet of the table's columns under their names, sent to the browser as a workbook.
     private void SendSheet(DataTable dt, string name)

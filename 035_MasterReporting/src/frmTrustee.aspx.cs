@@ -45,7 +45,7 @@ public partial class Master_MemberInfo_frmTrustee : System.Web.UI.Page
         string ClientID = Session["CodeNo"].ToString();
         if (!string.IsNullOrEmpty(Request.QueryString["codeno"]))
         {
-            ClientID = Request.QueryString["codeno"];
+            ClientID = Master_Reports_AjexReport.AllowedParty(Request.QueryString["codeno"]);
         }
 
         GF GF1 = new GF(0);

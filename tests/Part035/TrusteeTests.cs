@@ -58,5 +58,32 @@ namespace Tests.Part035
             Assert.Contains("value=\"ABCPL1234K\"", page);
             Assert.Contains("value=\"Sita &amp; Co\"", page);
         }
+
+        // A user given one trust (its party permission) picks it and gets its trustees; those of a trust not given to the user
+        // are refused, on the trustees' page and in the report page's directors' workbook.
+        [Fact]
+        public void TrusteesOfAPartyNotGivenToTheUserAreRefused()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('TR02', 'Other Trust', '08', 1); INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('TR03', 'Own Trust', '08', 1);"
+                + "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName) VALUES ('TR02', 8, 2025, 1, 'Hidden Trustee');"
+                + "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName) VALUES ('TR03', 8, 2025, 1, 'Own Trustee')");
+            var admin = app.SignedIn();
+            var path = app.Host.Url("/CalriMex/UserManagement/UserCreation.aspx");
+            admin.UploadValues(path, Form(admin.DownloadString(path), "txtUserName", "staff3", "txtUserDisplayName", "Staff", "txtPassword", "pw3",
+                "txtConfirm", "pw3", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save"));
+            Scalar("INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) SELECT userid, 0, 'TR03', 1 FROM tblUsers WHERE username = 'staff3'");
+            var user = new Browser();
+            user.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", user.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=staff3&PassWd=pw3&_=1")));
+            user.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=TR03&FinYear=2024-2025"));
+            var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+            user.FollowRedirects = false;
+            user.UploadValues(picker, Form(user.DownloadString(picker), "ULC$HSV", "TR03", "RbtnSwList", "1", "BtnOk", "OK"));
+            user.UploadValues(picker, Form(user.DownloadString(picker), "ULC$HSV", "TR03", "BtnModifyName", "Modify"));
+
+            Assert.Contains("Own Trustee", user.DownloadString(app.Host.Url("/Master/MemberInfo/frmTrustee.aspx?rqtype=getdata&codeno=TR03")));
+            Assert.DoesNotContain("Hidden Trustee", user.DownloadString(app.Host.Url("/Master/MemberInfo/frmTrustee.aspx?rqtype=getdata&codeno=TR02")));
+            Assert.Contains("enough right", user.DownloadString(app.Host.Url("/Master/Reports/AjexReport.aspx?Action=20&codeno=TR02")));
+        }
     }
 }
