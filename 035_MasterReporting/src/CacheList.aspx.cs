@@ -21,6 +21,11 @@ public partial class Master_Forms_CacheList : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["userid"] == null || Session["UserLavel"] == null || Session["UserLavel"].ToString() != "1")
+        {
+            Response.Redirect("~/Default.aspx");
+            return;
+        }
     }
 
 

@@ -249,6 +249,11 @@ namespace Tests.Part035
             page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "GridView1", "__EVENTARGUMENT", "Delete$" + row.Groups[1].Value)));
             Assert.DoesNotMatch("<td>CalriMex-CQ1</td>\\s*<td>1</td>", page);
             Assert.DoesNotContain("Alr", open());
+
+            // the page is the administrator's: with no sign-in the password shows nothing
+            var nobody = new Browser();
+            page = browser.DownloadString(url);
+            Assert.DoesNotContain("Session ID", Encoding(nobody.UploadValues(url, Form(page, "TextBox1", "YOUR_LIST_PASSWORD", "Button2", "Button2"))));
         }
 
         // The payroll's upload parameters sealed for its upload helper (TextEncr, posted as JSON): each field is asked for
