@@ -102,7 +102,7 @@ public partial class A_save : System.Web.UI.Page
                 }
             case "DELETE":
                 {
-                    Param = Convert.ToString(dcn.ExecNonQry("usp_upvat_Form7_Annexure_A", "@QryType~@RowId~@RowIndex", 4, strRowId, strRowIndex));
+                    Param = Convert.ToString(dcn.ExecNonQry("usp_upvat_Form7_Annexure_A", "@QryType~@CodeNo~@RowId~@RowIndex", 4, Session["ItPartyCode"].ToString(), strRowId, strRowIndex));
                     break;
                 }
         }

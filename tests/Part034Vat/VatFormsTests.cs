@@ -231,6 +231,12 @@ namespace Tests.Part034Vat
             string annexure = Get("/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
             Assert.Contains("SITA DEVI", annexure);
             Assert.Contains("41", annexure);
+            // Another party's person is neither changed nor deleted by its row id.
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'X034'; INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, Pname) VALUES ('X034', 2012, 1, 'HARI RAM')");
+            object other = Scalar("CyleTec_UPVAT", "SELECT RowID FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'X034'");
+            Get("/ITForms/UPVAT/A_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Pname&CellText=SITA%20DEVI&fname=&PresentAdd=&PermanantAdd=&Age=&Nature=&FatherHusband=&RowId=" + other);
+            Get("/ITForms/UPVAT/A_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("HARI RAM", Scalar("CyleTec_UPVAT", "SELECT Pname FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'X034'"));
             // With no person picked, a person's row is cleared by the statement the Ajax page hands its procedure.
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVII_Annexure_A WHERE CodeNo = 'V034'; INSERT INTO tbl_upvat_FormVII_Annexure_A (CodeNo, AssYear, SrNo, Name, Age) VALUES ('V034', 2012, 3, 'HARI RAM', '52')");
             Get("/ITForms/UPVAT/Form7_annexARowAjex.aspx?ToDo=3&patId=&RowId=3");

@@ -669,7 +669,7 @@ ELSE IF @QryType = 2
         CASE WHEN @ColName = 'Age' THEN @Value END, CASE WHEN @ColName = 'Nature' THEN @Value END)
 ELSE IF @QryType = 3 AND @ColName IS NULL
     UPDATE tbl_upvat_Form7_Annexure_A SET RowIndex = @RowIndex, Pname = @Pname, fname = @fname, PresentAdd = @PresentAdd,
-        PermanantAdd = @PermanantAdd, Age = @Age, Nature = @Nature, FatherHusband = @FatherHusband WHERE RowID = @RowID
+        PermanantAdd = @PermanantAdd, Age = @Age, Nature = @Nature, FatherHusband = @FatherHusband WHERE RowID = @RowID AND CodeNo = @CodeNo
 ELSE IF @QryType = 3
     UPDATE tbl_upvat_Form7_Annexure_A SET
         Pname = CASE WHEN @ColName = 'Pname' THEN @Value ELSE Pname END,
@@ -679,9 +679,9 @@ ELSE IF @QryType = 3
         PermanantAdd = CASE WHEN @ColName = 'PermanantAdd' THEN @Value ELSE PermanantAdd END,
         Age = CASE WHEN @ColName = 'Age' THEN @Value ELSE Age END,
         Nature = CASE WHEN @ColName = 'Nature' THEN @Value ELSE Nature END
-    WHERE RowID = @RowID
+    WHERE RowID = @RowID AND CodeNo = @CodeNo
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_Form7_Annexure_A WHERE RowID = @RowID
+    DELETE FROM tbl_upvat_Form7_Annexure_A WHERE RowID = @RowID AND CodeNo = @CodeNo
 ELSE IF @QryType = 8
     UPDATE tbl_upvat_Form7_Annexure_A SET Dealer_Photo = ISNULL(@Dealer_Photo, Dealer_Photo), Dealer_Thumb = ISNULL(@Dealer_Thumb, Dealer_Thumb)
     WHERE RowID = @RowID
