@@ -138,6 +138,7 @@ public partial class ITForms_UPVAT_SaveGrid : System.Web.UI.Page
             {
                 dataConnSql.entDb.AddInParameter(dbCmd, "@qryType", DbType.Int32, 4);
                 dataConnSql.entDb.AddInParameter(dbCmd, "@id", DbType.Int32, Convert.ToInt32(ServerValue["RowId"].ToString()));
+                dataConnSql.entDb.AddInParameter(dbCmd, "@PartyCode", DbType.String, thePartyCode);
 
                 getExtra_Fields(theExtraFields, theExtraFieldType, theExtraValues, dbCmd);
 

@@ -73,6 +73,13 @@ namespace Tests.Part034Vat
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/UPVAT/SaveGrid.aspx?ProcName=usp_upvat_FormCST_BankAndCommodity&Fields=Commodity_Code~Commodity_Name~Remarks" +
                 "&DbType=STR~STR~STR&ExtraFields=Ac_No&ExtraFieldType=INT&ExtraFieldValue=2&ActionType=UPDATE&RowId=&RowIndex=0&ColId=Commodity_Name&cellText=CEMENT&Commodity_Code=2523&Remarks=Use%20in%20Re-sale"));
             Assert.Contains("CEMENT", Get("/ITForms/UPVAT/CSTCommodityAnnex.aspx"));
+            // A row deleted through the grid is one of the party's: another party's row id deletes nothing.
+            const string delete = "/ITForms/UPVAT/SaveGrid.aspx?ProcName=usp_upvat_FormCST_BankAndCommodity&ExtraFields=Ac_No&ExtraFieldType=INT&ExtraFieldValue=2&ActionType=DELETE&RowIndex=0&RowId=";
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_BankDetail WHERE CodeNo = 'X034'; INSERT INTO tbl_upvat_BankDetail (CodeNo, AssYear, SrNo, Ac_No, BranchAdd) VALUES ('X034', 2012, 1, 2, 'STEEL')");
+            Get(delete + Scalar("CyleTec_UPVAT", "SELECT RowId FROM tbl_upvat_BankDetail WHERE CodeNo = 'X034'"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_BankDetail WHERE CodeNo = 'X034'")));
+            Get(delete + Scalar("CyleTec_UPVAT", "SELECT RowId FROM tbl_upvat_BankDetail WHERE CodeNo = 'V034'"));
+            Assert.DoesNotContain("CEMENT", Get("/ITForms/UPVAT/CSTCommodityAnnex.aspx"));
         }
     }
 }

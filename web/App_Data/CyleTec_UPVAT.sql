@@ -764,11 +764,11 @@ ELSE IF @QryType = 3
 BEGIN
     UPDATE tbl_upvat_FormVII_Annexure_C SET Code = @Code,
         Name = COALESCE(@GoodsName, @MaterialName, @Products, @capitalGoods, @PackingMaterial, @Lubricants, @Stores, @Manufactured),
-        Trade = @Trade, ISIMark = @ISIMark, Certificate = @Certificate WHERE RowId = @Id
+        Trade = @Trade, ISIMark = @ISIMark, Certificate = @Certificate WHERE RowId = @Id AND CodeNo = @PartyCode
     SELECT @Id
 END
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE RowId = @Id
+    DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE RowId = @Id AND CodeNo = @PartyCode
 GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C1 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
 SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 1 ORDER BY RowIndex
@@ -1034,7 +1034,7 @@ BEGIN
     SELECT @Id
 END
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_BankDetail WHERE RowId = @Id AND Ac_No = @Ac_No
+    DELETE FROM tbl_upvat_BankDetail WHERE RowId = @Id AND Ac_No = @Ac_No AND CodeNo = @PartyCode
 GO
 -- Form XIV (New_Form_UPVAT_Form14 at ~/ITForms/UPVAT/UPVAT_Form14.aspx, opened from the dashboard; its Preview prints
 -- Cls_UPVat_14): one row per party, year and form number.
