@@ -27,6 +27,12 @@ public partial class ITForms_UPVAT_SaveGrid : System.Web.UI.Page
             Int32 theUserId = Convert.ToInt32(Session["ITUserId"].ToString());
             string thePartyCode = Convert.ToString(Session["ItPartyCode"]);
             string theSPName = Request.QueryString["ProcName"].ToString();
+            // only the procedures the grids that save here name (Form VII's annexure C parts, C.S.T.-A's commodities)
+            if (theSPName != "usp_upvat_FormVII_Annexure_C1ToC8" && theSPName != "usp_upvat_FormCST_BankAndCommodity")
+            {
+                Response.Write("~false~~");
+                return;
+            }
 
             theAssYear = Convert.ToInt32(Session["ITAssYear"]);
             if (Session["EditSrNo"].ToString().Length > 0)
