@@ -394,11 +394,14 @@ namespace ImportSoftwareData
         {
         }
 
-        protected DataTable getDataListMDB(string QryStr, OleDbConnection ConMdb)
+        protected DataTable getDataListMDB(string QryStr, OleDbConnection ConMdb, params OleDbParameter[] Parameters)
         {
             OleDbDataAdapter ODBCDataAdapter = new OleDbDataAdapter(QryStr, ConMdb);
+            ODBCDataAdapter.SelectCommand.Parameters.AddRange(Parameters);
             DataSet dsData = new DataSet();
             ODBCDataAdapter.Fill(dsData, "Tables1");
+            // The parameters are let go, so that the caller can run the query again with them (over another file).
+            ODBCDataAdapter.SelectCommand.Parameters.Clear();
             ConMdb.Close();
             return dsData.Tables[0];
         }

@@ -24,14 +24,18 @@ namespace ImportSoftwareData
         {
             DataTable dt=new DataTable();
             string Assyear = "SELECT COM_CLIENTDET.ASSTRANID, COM_CLIENTDET.CLIENTNAME, COM_CLIENTDET.CLIENTFNAME, COM_CLIENTDET.CLIENTMNAME, COM_CLIENTDET.CLIENTLNAME ,MAS_CLIENTINFO.PANNUM ,CRM_FINADDRESS.ADDRESSL1,CRM_FINADDRESS.ADDRESSL2,CRM_FINADDRESS.ADDRESSL3,CRM_FINADDRESS.PLACE,CRM_FINADDRESS.CITY,CRM_FINADDRESS.PINCODE,TANNUM as TAN FROM (MAS_CLIENTINFO INNER JOIN COM_CLIENTDET ON MAS_CLIENTINFO.CLIENTID = COM_CLIENTDET.CLIENTID) LEFT JOIN CRM_FINADDRESS ON (COM_CLIENTDET.ASSYEAR = CRM_FINADDRESS.FINYEAR + 1) AND (COM_CLIENTDET.CLIENTID = CRM_FINADDRESS.CLIENTID) ";
+            OleDbParameter[] yearParams = new OleDbParameter[0];
             if (AssYear.Trim() != "")
-                Assyear += " where AssYear=" + AssYear;
+            {
+                Assyear += " where AssYear=?";
+                yearParams = new[] { new OleDbParameter("@AssYear", OleDbType.Double) { Value = AssYear } };
+            }
 
             Assyear += " order by COM_CLIENTDET.CLIENTNAME ";
             if (File.Exists(sFolderPath))
             {
                 MakeConnection();
-                dt = getDataListMDB(Assyear,ConMdb);
+                dt = getDataListMDB(Assyear,ConMdb, yearParams);
             }
             else
             {
@@ -42,7 +46,7 @@ namespace ImportSoftwareData
                     {
                         sFolderPath = sFiles[i];
                         MakeConnection();
-                        DataTable dtTemp = getDataListMDB(Assyear, ConMdb);
+                        DataTable dtTemp = getDataListMDB(Assyear, ConMdb, yearParams);
                         dt.Merge(dtTemp);
                     }
                 }
