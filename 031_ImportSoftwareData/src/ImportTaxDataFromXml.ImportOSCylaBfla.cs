@@ -354,6 +354,7 @@ namespace ImportSoftwareData
                 sCommand = "delete from tbl_cyla where ClientID=@ClientId";
                 retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
 
+                List<SqlParameter> cylaParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "insert into tbl_cyla " +
                     "(ClientID,CURINCSL, CURINCHP, CURINCBP, CURINCBS, CURINCSH, CURINCLH, CURINCOS," +
                     "TTLLSHP,TTLLSBP, TTLLSOS, LSSETHPSL, LSSETHPBP, LSSETHPBS, LSSETHPSH, LSSETHPLH," +
@@ -363,46 +364,46 @@ namespace ImportSoftwareData
                     "INCAFTEROS, TTLLOSSETOFFHP, TTLLOSSETOFFBP, TTLLOSSETOFFOS, LSREMHP," +
                     "LSREMBP, LSREMOS) " +
                     "values (@ClientId," +
-                    GetColValuedr(csTbl, csRow, "SlInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HpInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BpInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SpInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "STInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "LTInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OSInc", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HpLossCurr", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BpLossCurr", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OsLossCurr", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SlHpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BpHpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SpHPLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "STHploss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "LTHpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OSHpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HpBpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "STBpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "LTBpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OSBpLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SlOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HpOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BpOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SpOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "STOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "LTOsLoss", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SlIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HpIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BpIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "SpIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "STIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "LTIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OsIncAfter", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HPLSA", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BPLSA", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OSLSA", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "HPLSREM", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "BPLSREM", "0", -1) + "," +
-                    GetColValuedr(csTbl, csRow, "OSLSREM", "0", -1) + ")";
-                retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SlInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HpInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BpInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SpInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "STInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "LTInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OSInc", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HpLossCurr", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BpLossCurr", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OsLossCurr", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SlHpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BpHpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SpHPLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "STHploss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "LTHpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OSHpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HpBpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "STBpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "LTBpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OSBpLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SlOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HpOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BpOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SpOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "STOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "LTOsLoss", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SlIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HpIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BpIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "SpIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "STIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "LTIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OsIncAfter", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HPLSA", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BPLSA", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OSLSA", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "HPLSREM", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "BPLSREM", "0", -1)) + "," +
+                    AddSqlParam(cylaParams, GetColValuedr(csTbl, csRow, "OSLSREM", "0", -1)) + ")";
+                retval = ExecNonQry(sCommand, sqlcon, cylaParams.ToArray());
             }
         }
 
@@ -415,41 +416,42 @@ namespace ImportSoftwareData
                 sCommand = "delete from tbl_bfla where ClientID=@ClientId";
                 retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
 
+                List<SqlParameter> bflaParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "insert into tbl_bfla " +
                     "(ClientId,HP1,HP2,HP3,HP4,HP5,BP1,BP2,BP3,BP4,BP5,ST1,ST2,ST3,ST4,ST5,LT1," +
                     "LT2,LT3,LT4,LT5,OS1,OS2,OS3,OS4,OS5,BS1,BS2,BS3,BS4,BS5) values (@ClientId," +
-                    GetColValuedr(dTbl, dRow, "HP1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "HP2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "HP3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "HP4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "HP5", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BP1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BP2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BP3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BP4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BP5", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "ST1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "ST2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "ST3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "ST4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "ST5", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "LT1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "LT2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "LT3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "LT4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "LT5", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "OS1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "OS2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "OS3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "OS4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "OS5", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BS1", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BS2", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BS3", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BS4", "0", -1) + "," +
-                    GetColValuedr(dTbl, dRow, "BS5", "0", -1) + ")";
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "HP1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "HP2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "HP3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "HP4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "HP5", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BP1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BP2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BP3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BP4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BP5", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "ST1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "ST2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "ST3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "ST4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "ST5", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "LT1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "LT2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "LT3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "LT4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "LT5", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "OS1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "OS2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "OS3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "OS4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "OS5", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BS1", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BS2", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BS3", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BS4", "0", -1)) + "," +
+                    AddSqlParam(bflaParams, GetColValuedr(dTbl, dRow, "BS5", "0", -1)) + ")";
 
-                retval = ExecNonQry(sCommand, sqlcon, new SqlParameter("@ClientId", CodeNo));
+                retval = ExecNonQry(sCommand, sqlcon, bflaParams.ToArray());
             }
         }
     }
