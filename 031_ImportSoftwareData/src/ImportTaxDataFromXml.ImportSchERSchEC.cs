@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Collections.Generic;
 using Ionic.Zip;
 using Newtonsoft.Json;
 using System.Web;
@@ -24,6 +25,7 @@ namespace ImportSoftwareData
             {
                 DataTable dt = ds.Tables["ScheduleOA"];
                 int i = 0;
+                List<SqlParameter> oaParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "insert into tbl_tax_AopBpGeneral (ClientId" +
                     ",IsBusinessIncome" +
                     ",BranchNos" +
@@ -35,18 +37,18 @@ namespace ImportSoftwareData
                     ",IsChangeInStockVal" +
                     ",PLEffect" +
                     " ) VALUES (" +
-                    "'" + sclientid + "'" +
+                    "@ClientId" +
                     "," + (GetColValue(dt, i, "IncUnHeadBPFlag") == "Y" ? "1" : "0") +
-                    "," + GetColValue(dt, i, "BranchNos", "0") +
+                    "," + AddSqlParam(oaParams, GetColValue(dt, i, "BranchNos", "0")) +
                     "," + (GetColValue(dt, i, "MethodOfAcct") == "MERC" ? "1" : "2") +
                     "," + (GetColValue(dt, i, "ChangeInAcctMethFlg") == "Y" ? "1" : "0") +
-                    "," + GetColValue(dt, i, "ProfDeviatDueAcctMeth", "0") +
-                    "," + GetColValue(dt, i, "ValRawMaterial", "0") +
-                    "," + GetColValue(dt, i, "ValFinishedGoods", "0") +
+                    "," + AddSqlParam(oaParams, GetColValue(dt, i, "ProfDeviatDueAcctMeth", "0")) +
+                    "," + AddSqlParam(oaParams, GetColValue(dt, i, "ValRawMaterial", "0")) +
+                    "," + AddSqlParam(oaParams, GetColValue(dt, i, "ValFinishedGoods", "0")) +
                     "," + (GetColValue(dt, i, "ChngStockValMetFlg") == "Y" ? "1" : "0") +
-                    "," + GetColValue(dt, i, "EffectOnPL", "0") +
+                    "," + AddSqlParam(oaParams, GetColValue(dt, i, "EffectOnPL", "0")) +
                     " )";
-                retval = ExecNonQry(sCommand, sqlcon);
+                retval = ExecNonQry(sCommand, sqlcon, oaParams.ToArray());
             }
         }
 
@@ -62,26 +64,27 @@ namespace ImportSoftwareData
             {
                 DataTable dt = ds.Tables["ScheduleVC"];
                 DataRow dr = ds.Tables["ScheduleVC"].Rows[0];
+                List<SqlParameter> vcParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 if (iayear < 2017)
                 {
-                    sCommand = "update TblOS set OSAMT7B=" + GetColValuedr(dt, dr, "OtherLocal", "0", -1) +
-                        ",OSAMTCOR=" + GetColValuedr(dt, dr, "CorpusFundLocal", "0", -1) +
-                        " ,OSAMT7BFORN=" + GetColValuedr(dt, dr, "OtherForeign", "0", -1) +
-                        ",OSAMTCORFORN=" + GetColValuedr(dt, dr, "CorpusFundForeign", "0", -1) +
-                        " where ClientId='" + sclientid + "' and MinorId=0";
+                    sCommand = "update TblOS set OSAMT7B=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "OtherLocal", "0", -1)) +
+                        ",OSAMTCOR=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "CorpusFundLocal", "0", -1)) +
+                        " ,OSAMT7BFORN=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "OtherForeign", "0", -1)) +
+                        ",OSAMTCORFORN=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "CorpusFundForeign", "0", -1)) +
+                        " where ClientId=@ClientId and MinorId=0";
                 }
                 else
                 {
-                    sCommand = "update TblOS set OSAMT7B=" + GetColValuedr(dt, dr, "OtherDonation", "0", -1) +
-                        ",OSAMTOthCorGovt=" + GetColValuedr(dt, dr, "GrantsReceivedFormGovt", "0", -1) +
-                        ",OSAMTOthCorComp=" + GetColValuedr(dt, dr, "GrantsReceivedFromCompanie", "0", -1) +
-                        ",OSAMTOthCorOth=" + GetColValuedr(dt, dr, "OtherSpecificGrants", "0", -1) +
-                        ",OSAMTCOR=" + GetColValuedr(dt, dr, "CorpusFundLocal", "0", -1) +
-                        " ,OSAMT7BFORN=" + GetColValuedr(dt, dr, "OtherForeign", "0", -1) +
-                        ",OSAMTCORFORN=" + GetColValuedr(dt, dr, "CorpusFundForeign", "0", -1) +
-                        " where ClientId='" + sclientid + "' and MinorId=0";
+                    sCommand = "update TblOS set OSAMT7B=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "OtherDonation", "0", -1)) +
+                        ",OSAMTOthCorGovt=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "GrantsReceivedFormGovt", "0", -1)) +
+                        ",OSAMTOthCorComp=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "GrantsReceivedFromCompanie", "0", -1)) +
+                        ",OSAMTOthCorOth=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "OtherSpecificGrants", "0", -1)) +
+                        ",OSAMTCOR=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "CorpusFundLocal", "0", -1)) +
+                        " ,OSAMT7BFORN=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "OtherForeign", "0", -1)) +
+                        ",OSAMTCORFORN=" + AddSqlParam(vcParams, GetColValuedr(dt, dr, "CorpusFundForeign", "0", -1)) +
+                        " where ClientId=@ClientId and MinorId=0";
                 }
-                retval = ExecNonQry(sCommand, sqlcon);
+                retval = ExecNonQry(sCommand, sqlcon, vcParams.ToArray());
 
                 sCommand = "delete from TblOSSp where clientId='" + sclientid + "' and OSSpID=18";
                 retval = ExecNonQry(sCommand, sqlcon);
@@ -161,15 +164,16 @@ namespace ImportSoftwareData
             {
                 DataTable dt = ds.Tables["VolunteryCont"];
                 int i = 0;
-                sCommand = "update tbl_tax_GInfo_ET set op_Amount=" + GetColValue(dt, i, "OpeningBalance", "0") +
-                    " ,vc_Receive=" + GetColValue(dt, i, "VoluntaryContributionDuringYr", "0") +
-                    " ,total_OpVc=" + GetColValue(dt, i, "TotalAfterVoluntaryContribution", "0") +
-                    " ,pp_Amount=" + GetColValue(dt, i, "AmtDistToPoliticalParties", "0") +
-                    " ,ts_Amount=" + GetColValue(dt, i, "AmtSpentOnManagingAffairs", "0") +
-                    " ,total_PpTs=" + GetColValue(dt, i, "Total", "0") +
-                    " ,cl_Amount=" + GetColValue(dt, i, "ClosingBalance", "0") +
-                    " where client_id='" + sclientid + "'";
-                retval = ExecNonQry(sCommand, sqlcon);
+                List<SqlParameter> etParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                sCommand = "update tbl_tax_GInfo_ET set op_Amount=" + AddSqlParam(etParams, GetColValue(dt, i, "OpeningBalance", "0")) +
+                    " ,vc_Receive=" + AddSqlParam(etParams, GetColValue(dt, i, "VoluntaryContributionDuringYr", "0")) +
+                    " ,total_OpVc=" + AddSqlParam(etParams, GetColValue(dt, i, "TotalAfterVoluntaryContribution", "0")) +
+                    " ,pp_Amount=" + AddSqlParam(etParams, GetColValue(dt, i, "AmtDistToPoliticalParties", "0")) +
+                    " ,ts_Amount=" + AddSqlParam(etParams, GetColValue(dt, i, "AmtSpentOnManagingAffairs", "0")) +
+                    " ,total_PpTs=" + AddSqlParam(etParams, GetColValue(dt, i, "Total", "0")) +
+                    " ,cl_Amount=" + AddSqlParam(etParams, GetColValue(dt, i, "ClosingBalance", "0")) +
+                    " where client_id=@ClientId";
+                retval = ExecNonQry(sCommand, sqlcon, etParams.ToArray());
             }
         }
 
@@ -189,30 +193,31 @@ namespace ImportSoftwareData
                 sCommand = "IF NOT EXISTS (SELECT clientid FROM TblAP WHERE clientid='" + sclientid + "' ) INSERT INTO TblAP(clientid) VALUES('" + sclientid + "')";
                 retval = ExecNonQry(sCommand, sqlcon);
 
+                List<SqlParameter> ctParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "UPDATE tblap SET " +
-                        "APAmtUS11_1a2=" + GetColValue(dt, 0, "AmtAppliedtForRelegiousPurpose", "0") +
-                        " ,APAmtUS11_1a3=" + GetColValue(dt, 0, "AmtAppForCharitablePurposeRepayment", "0") +
-                        ", APAMTUS11_1=" + GetColValue(dt, 0, "AmtDeemedForCharitable", "0") +
+                        "APAmtUS11_1a2=" + AddSqlParam(ctParams, GetColValue(dt, 0, "AmtAppliedtForRelegiousPurpose", "0")) +
+                        " ,APAmtUS11_1a3=" + AddSqlParam(ctParams, GetColValue(dt, 0, "AmtAppForCharitablePurposeRepayment", "0")) +
+                        ", APAMTUS11_1=" + AddSqlParam(ctParams, GetColValue(dt, 0, "AmtDeemedForCharitable", "0")) +
                         " ,Chkc1=" + (GetColValue(dt, i, "ExercisedBfDueDateFlag") == "Y" ? "1" : "0") +
-                        ", BPTEL=" + GetColValue(dt, 0, "AmtAccumulatedForCharitable", "0") +
-                        " ,APAMTUS11_1c=" + GetColValue(dt, 0, "ExemptionUs11_1C", "0") +
+                        ", BPTEL=" + AddSqlParam(ctParams, GetColValue(dt, 0, "AmtAccumulatedForCharitable", "0")) +
+                        " ,APAMTUS11_1c=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs11_1C", "0")) +
                         ", Approval_Number='" + SqlString(GetColValue(dt, 0, "ApprovalNo")) + "'" +
                         " ,Approval_Date=" + cDate(GetColValue(dt, 0, "DateOfApproval"))?.ToString() +
-                        ", APAMTUS11_1d=" + GetColValue(dt, 0, "ExemptionUs11_1D", "0") +
-                        " ,APAmtSP=" + GetColValue(dt, 0, "AmtFulfilledUs11_2", "0") +
-                        ", APAMTUS11_1e=" + GetColValue(dt, 0, "ExemptionUs10", "0") +
-                        " ,APAMTUS11_1ei=" + GetColValue(dt, 0, "ExemptionUs10_21", "0") +
-                        ", APAMTUS11_1eii=" + GetColValue(dt, 0, "ExemptionUs10_23C", "0") +
-                        " ,APAMTUS11_1eiii=" + GetColValue(dt, 0, "ExemptionOtherthenUs10", "0") +
-                        ", APAmt11_3i=" + GetColValue(dt, 0, "IncomeChargeable11_3", "0") +
-                        " ,APAMTUS13A=" + GetColValue(dt, 0, "ExemptionUs13A", "0") +
-                        ", APAmt11_1b=" + GetColValue(dt, 0, "IncChargeableUs11_1B", "0") +
-                        " ,APAmt11_3=" + GetColValue(dt, 0, "IncChargeableUs11_3", "0") +
-                        ", APAmt11_0=" + GetColValue(dt, 0, "ExemptionUs11_13", "0") +
-                        " ,APAmt11_4=" + GetColValue(dt, 0, "IncChargeableUs11_4", "0") +
+                        ", APAMTUS11_1d=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs11_1D", "0")) +
+                        " ,APAmtSP=" + AddSqlParam(ctParams, GetColValue(dt, 0, "AmtFulfilledUs11_2", "0")) +
+                        ", APAMTUS11_1e=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs10", "0")) +
+                        " ,APAMTUS11_1ei=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs10_21", "0")) +
+                        ", APAMTUS11_1eii=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs10_23C", "0")) +
+                        " ,APAMTUS11_1eiii=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionOtherthenUs10", "0")) +
+                        ", APAmt11_3i=" + AddSqlParam(ctParams, GetColValue(dt, 0, "IncomeChargeable11_3", "0")) +
+                        " ,APAMTUS13A=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs13A", "0")) +
+                        ", APAmt11_1b=" + AddSqlParam(ctParams, GetColValue(dt, 0, "IncChargeableUs11_1B", "0")) +
+                        " ,APAmt11_3=" + AddSqlParam(ctParams, GetColValue(dt, 0, "IncChargeableUs11_3", "0")) +
+                        ", APAmt11_0=" + AddSqlParam(ctParams, GetColValue(dt, 0, "ExemptionUs11_13", "0")) +
+                        " ,APAmt11_4=" + AddSqlParam(ctParams, GetColValue(dt, 0, "IncChargeableUs11_4", "0")) +
                         ", [APAmtUS11_1Dt]=" + cDate(GetColValue(dt, 0, "DateOfFurnishing"))?.ToString() +
-                        " WHERE ClientId='" + sclientid + "'";
-                retval = ExecNonQry(sCommand, sqlcon);
+                        " WHERE ClientId=@ClientId";
+                retval = ExecNonQry(sCommand, sqlcon, ctParams.ToArray());
             }
         }
         #endregion
@@ -228,20 +233,21 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleAI"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> aiParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schAI (codeno,point1,point2,point3,point4,point5,point6,point7,point8,point9,point8new) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "RecptMainObj", "0") +
-                        "," + GetColValue(dt, i, "RecptsIncidentalObj", "0") +
-                        "," + GetColValue(dt, i, "Rent", "0") +
-                        "," + GetColValue(dt, i, "Commission", "0") +
-                        "," + GetColValue(dt, i, "DividendIncome", "0") +
-                        "," + GetColValue(dt, i, "InterestIncome", "0") +
-                        "," + GetColValue(dt, i, "AgricultureIncome", "0") +
-                        "," + GetColValue(dt, i, "TotalofOtherIncomes", "0") +
-                        "," + GetColValue(dt, i, "TotalofAggregateIncomes", "0") +
-                        "," + GetColValue(dt, i, "NetConsdrnTrnsfrCapAsst", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "RecptMainObj", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "RecptsIncidentalObj", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "Rent", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "Commission", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "DividendIncome", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "InterestIncome", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "AgricultureIncome", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "TotalofOtherIncomes", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "TotalofAggregateIncomes", "0")) +
+                        "," + AddSqlParam(aiParams, GetColValue(dt, i, "NetConsdrnTrnsfrCapAsst", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, aiParams.ToArray());
                 }
             }
         }
@@ -258,36 +264,37 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleER"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> erParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schER (codeno,point1,point2,point3,point4,point5,point6,point7,point8,point9,point10," +
                         "point11,point12,point13,point14,point15i,point15ii,point16,point17,point18,point19,point20,point21,point22,point23" +
                         " ) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "Rent", "0") +
-                        "," + GetColValue(dt, i, "Repair", "0") +
-                        "," + GetColValue(dt, i, "Compensation", "0") +
-                        "," + GetColValue(dt, i, "Insurance", "0") +
-                        "," + GetColValue(dt, i, "WorkStafWelfareExp", "0") +
-                        "," + GetColValue(dt, i, "EntertainHospit", "0") +
-                        "," + GetColValue(dt, i, "Advertisement", "0") +
-                        "," + GetColValue(dt, i, "Commission", "0") +
-                        "," + GetColValue(dt, i, "Royalty", "0") +
-                        "," + GetColValue(dt, i, "PrfnlCsulncyFee", "0") +
-                        "," + GetColValue(dt, i, "CovncTrvlExp", "0") +
-                        "," + GetColValue(dt, i, "ForegTrvExp", "0") +
-                        "," + GetColValue(dt, i, "Shlrship", "0") +
-                        "," + GetColValue(dt, i, "Gift", "0") +
-                        "," + GetColValue(dt, i, "Corpus", "0") +
-                        "," + GetColValue(dt, i, "OthThanCorpus", "0") +
-                        "," + GetColValue(dt, i, "RatesTaxPaidPayGovt", "0") +
-                        "," + GetColValue(dt, i, "AuditFee", "0") +
-                        "," + GetColValue(dt, i, "TotothRevExp", "0") +
-                        "," + GetColValue(dt, i, "BadDebts", "0") +
-                        "," + GetColValue(dt, i, "Provision", "0") +
-                        "," + GetColValue(dt, i, "Interest", "0") +
-                        "," + GetColValue(dt, i, "DepAmoztion", "0") +
-                        "," + GetColValue(dt, i, "TotRevExp", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Rent", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Repair", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Compensation", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Insurance", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "WorkStafWelfareExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "EntertainHospit", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Advertisement", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Commission", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Royalty", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PrfnlCsulncyFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "CovncTrvlExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "ForegTrvExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Shlrship", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Gift", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Corpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "OthThanCorpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "RatesTaxPaidPayGovt", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AuditFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotothRevExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "BadDebts", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Provision", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Interest", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "DepAmoztion", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotRevExp", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, erParams.ToArray());
                 }
                 if (ds.Tables.Contains("SchEROthersIncDtls"))
                 {
@@ -315,60 +322,61 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleER"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> erParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schER (codeno,point1,point2,point3,point4,point5,point6,point7,point8,point9,point10," +
                         "point11,point12,point13,point14,point15i,point15ii,point16,point17,point18,point19,point20,point21,point22,point23," +
                         "point1b,point2b,point3b,point4b,point5b,point6b,point7b,point8b,point9b,point10b," +
                         "point11b,point12b,point13b,point14b,point16b,point17b,point18b,point19b,point20b,point21b,point22b,point23b" +
                         " ) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "Rent", "0") +
-                        "," + GetColValue(dt, i, "Repair", "0") +
-                        "," + GetColValue(dt, i, "Compensation", "0") +
-                        "," + GetColValue(dt, i, "Insurance", "0") +
-                        "," + GetColValue(dt, i, "WorkStafWelfareExp", "0") +
-                        "," + GetColValue(dt, i, "EntertainHospit", "0") +
-                        "," + GetColValue(dt, i, "Advertisement", "0") +
-                        "," + GetColValue(dt, i, "Commission", "0") +
-                        "," + GetColValue(dt, i, "Royalty", "0") +
-                        "," + GetColValue(dt, i, "PrfnlCsulncyFee", "0") +
-                        "," + GetColValue(dt, i, "CovncTrvlExp", "0") +
-                        "," + GetColValue(dt, i, "ForegTrvExp", "0") +
-                        "," + GetColValue(dt, i, "Shlrship", "0") +
-                        "," + GetColValue(dt, i, "Gift", "0") +
-                        "," + GetColValue(dt, i, "Corpus", "0") +
-                        "," + GetColValue(dt, i, "OthThanCorpus", "0") +
-                        "," + GetColValue(dt, i, "RatesTaxPaidPayGovt", "0") +
-                        "," + GetColValue(dt, i, "AuditFee", "0") +
-                        "," + GetColValue(dt, i, "TotothRevExp", "0") +
-                        "," + GetColValue(dt, i, "BadDebts", "0") +
-                        "," + GetColValue(dt, i, "Provision", "0") +
-                        "," + GetColValue(dt, i, "Interest", "0") +
-                        "," + GetColValue(dt, i, "DepAmoztion", "0") +
-                        "," + GetColValue(dt, i, "TotRevExp", "0") +
-                        "," + GetColValue(dt, i, "Rentb", "0") +
-                        "," + GetColValue(dt, i, "Repairb", "0") +
-                        "," + GetColValue(dt, i, "Compensationb", "0") +
-                        "," + GetColValue(dt, i, "Insuranceb", "0") +
-                        "," + GetColValue(dt, i, "WorkStafWelfareExpb", "0") +
-                        "," + GetColValue(dt, i, "EntertainHospitb", "0") +
-                        "," + GetColValue(dt, i, "Advertisementb", "0") +
-                        "," + GetColValue(dt, i, "Commissionb", "0") +
-                        "," + GetColValue(dt, i, "Royaltyb", "0") +
-                        "," + GetColValue(dt, i, "PrfnlCsulncyFeeb", "0") +
-                        "," + GetColValue(dt, i, "CovncTrvlExpb", "0") +
-                        "," + GetColValue(dt, i, "ForegTrvExpb", "0") +
-                        "," + GetColValue(dt, i, "Shlrshipb", "0") +
-                        "," + GetColValue(dt, i, "Giftb", "0") +
-                        "," + GetColValue(dt, i, "RatesTaxPaidPayGovtb", "0") +
-                        "," + GetColValue(dt, i, "AuditFeeb", "0") +
-                        "," + GetColValue(dt, i, "TotothRevExpb", "0") +
-                        "," + GetColValue(dt, i, "BadDebtsb", "0") +
-                        "," + GetColValue(dt, i, "Provisionb", "0") +
-                        "," + GetColValue(dt, i, "Interestb", "0") +
-                        "," + GetColValue(dt, i, "DepAmoztionb", "0") +
-                        "," + GetColValue(dt, i, "TotRevExpb", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Rent", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Repair", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Compensation", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Insurance", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "WorkStafWelfareExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "EntertainHospit", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Advertisement", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Commission", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Royalty", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PrfnlCsulncyFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "CovncTrvlExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "ForegTrvExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Shlrship", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Gift", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Corpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "OthThanCorpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "RatesTaxPaidPayGovt", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AuditFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotothRevExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "BadDebts", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Provision", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Interest", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "DepAmoztion", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotRevExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Rentb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Repairb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Compensationb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Insuranceb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "WorkStafWelfareExpb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "EntertainHospitb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Advertisementb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Commissionb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Royaltyb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PrfnlCsulncyFeeb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "CovncTrvlExpb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "ForegTrvExpb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Shlrshipb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Giftb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "RatesTaxPaidPayGovtb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AuditFeeb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotothRevExpb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "BadDebtsb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Provisionb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Interestb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "DepAmoztionb", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotRevExpb", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, erParams.ToArray());
                 }
 
                 sCommand = "update c set c.APAmtUS11_1a = d.point23 from tbl_tax_schER d" +
@@ -413,6 +421,7 @@ namespace ImportSoftwareData
                             point1eothers += tval;
                         }
                     }
+                    List<SqlParameter> erParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "INSERT INTO dbo.tbl_tax_schER(" +
                         "[codeno]" +
                         ", [point1]" +
@@ -454,47 +463,47 @@ namespace ImportSoftwareData
                         ", [pointe1a]" +
                         ", [pointg]" +
                         ") VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "Rent", "0") +
-                        "," + GetColValue(dt, i, "Repair", "0") +
-                        "," + GetColValue(dt, i, "Compensation", "0") +
-                        "," + GetColValue(dt, i, "Insurance", "0") +
-                        "," + GetColValue(dt, i, "WorkStafWelfareExp", "0") +
-                        "," + GetColValue(dt, i, "EntertainHospit", "0") +
-                        "," + GetColValue(dt, i, "Advertisement", "0") +
-                        "," + GetColValue(dt, i, "PrfnlCsulncyFee", "0") +
-                        "," + GetColValue(dt, i, "CovncTrvlExp", "0") +
-                        "," + GetColValue(dt, i, "RemunerationToTrustee", "0") +
-                        "," + GetColValue(dt, i, "RatesTaxPaidPayGovt", "0") +
-                        "," + GetColValue(dt, i, "Interest", "0") +
-                        "," + GetColValue(dt, i, "AuditFee", "0") +
-                        "," + GetColValue(dt, i, "DepAmoztion", "0") +
-                        "," + GetColValue(dt, i, "TotothRevExp", "0") +
-                        "," + GetColValue(dt, i, "Corpus", "0") +
-                        "," + GetColValue(dt, i, "OtherThanCorpus", "0") +
-                        "," + GetColValue(dt, i, "Religious", "0") +
-                        "," + GetColValue(dt, i, "ReliefOfPoor", "0") +
-                        "," + GetColValue(dt, i, "Educational", "0") +
-                        "," + GetColValue(dt, i, "Yoga", "0") +
-                        "," + GetColValue(dt, i, "MedicalRelief", "0") +
-                        "," + GetColValue(dt, i, "PreservationOfEnvrmnt", "0") +
-                        "," + GetColValue(dt, i, "PreservationOfMonumentsEtc", "0") +
-                        "," + GetColValue(dt, i, "GeneralPublicUtility", "0") +
-                        "," + GetColValue(dt, i, "BadDebts", "0") +
-                        "," + GetColValue(dt, i, "Provisions", "0") +
-                        "," + GetColValue(dt, i, "AnyOthrDisallowableExpenditure", "0") +
-                        "," + GetColValue(dt, i, "IncDerFrmPrprty", "0") +
-                        "," + GetColValue(dt, i, "IncDeemdPrcdngYr", "0") +
-                        "," + GetColValue(dt, i, "EarlierYrIncUpto15Per", "0") +
-                        "," + GetColValue(dt, i, "BorrowedFund", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Rent", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Repair", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Compensation", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Insurance", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "WorkStafWelfareExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "EntertainHospit", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Advertisement", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PrfnlCsulncyFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "CovncTrvlExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "RemunerationToTrustee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "RatesTaxPaidPayGovt", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Interest", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AuditFee", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "DepAmoztion", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotothRevExp", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Corpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "OtherThanCorpus", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Religious", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "ReliefOfPoor", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Educational", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Yoga", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "MedicalRelief", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PreservationOfEnvrmnt", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "PreservationOfMonumentsEtc", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "GeneralPublicUtility", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "BadDebts", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "Provisions", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AnyOthrDisallowableExpenditure", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "IncDerFrmPrprty", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "IncDeemdPrcdngYr", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "EarlierYrIncUpto15Per", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "BorrowedFund", "0")) +
                         "," + point1eothers.ToString() +
-                        "," + GetColValue(dt, i, "TotRevExp", "0") +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "TotRevExp", "0")) +
                         ",'Any other (Please specify)'" +
-                        "," + GetColValue(dt, i, "DonFormingPartCorpusFund", "0") +
-                        "," + GetColValue(dt, i, "IncAccumulatedEarlierYr", "0") +
-                        "," + GetColValue(dt, i, "AmountNotPaidPY", "0") +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "DonFormingPartCorpusFund", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "IncAccumulatedEarlierYr", "0")) +
+                        "," + AddSqlParam(erParams, GetColValue(dt, i, "AmountNotPaidPY", "0")) +
                         ")";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, erParams.ToArray());
                 }
 
                 if (dt.Columns.Contains("TotAmountAllowedApplication"))
@@ -535,19 +544,20 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleEC"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> ecParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schEC (codeno,point1,point2,point3,point4,point5,point6,point7,point8" +
                         " ) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "AddCapWork", "0") +
-                        "," + GetColValue(dt, i, "AcqtFixAsst", "0") +
-                        "," + GetColValue(dt, i, "TotofAddCapAcq", "0") +
-                        "," + GetColValue(dt, i, "NetTrasferCapAsst", "0") +
-                        "," + GetColValue(dt, i, "Exetnus111A", "0") +
-                        "," + GetColValue(dt, i, "NetTranfCapAssExeus111A", "0") +
-                        "," + GetColValue(dt, i, "TotofOthCapExp", "0") +
-                        "," + GetColValue(dt, i, "TotofCapExp", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AddCapWork", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AcqtFixAsst", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofAddCapAcq", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTrasferCapAsst", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "Exetnus111A", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTranfCapAssExeus111A", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofOthCapExp", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofCapExp", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, ecParams.ToArray());
                 }
             }
         }
@@ -561,28 +571,29 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleEC"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> ecParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schEC (codeno,point1,point2,point3,point4,point5,point6,point7,point8," +
                         "point1b,point2b,point3b,point4b,point5b,point6b,point7b,point8b" +
                         " ) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "AddCapWork", "0") +
-                        "," + GetColValue(dt, i, "AcqtFixAsst", "0") +
-                        "," + GetColValue(dt, i, "TotofAddCapAcq", "0") +
-                        "," + GetColValue(dt, i, "NetTrasferCapAsst", "0") +
-                        "," + GetColValue(dt, i, "Exetnus111A", "0") +
-                        "," + GetColValue(dt, i, "NetTranfCapAssExeus111A", "0") +
-                        "," + GetColValue(dt, i, "TotofOthCapExp", "0") +
-                        "," + GetColValue(dt, i, "TotofCapExp", "0") +
-                        " ," + GetColValue(dt, i, "AddCapWorkb", "0") +
-                        "," + GetColValue(dt, i, "AcqtFixAsstb", "0") +
-                        "," + GetColValue(dt, i, "TotofAddCapAcqb", "0") +
-                        "," + GetColValue(dt, i, "NetTrasferCapAsstb", "0") +
-                        "," + GetColValue(dt, i, "Exetnus111Ab", "0") +
-                        "," + GetColValue(dt, i, "NetTranfCapAssExeus111Ab", "0") +
-                        "," + GetColValue(dt, i, "TotofOthCapExpb", "0") +
-                        "," + GetColValue(dt, i, "TotofCapExpb", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AddCapWork", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AcqtFixAsst", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofAddCapAcq", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTrasferCapAsst", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "Exetnus111A", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTranfCapAssExeus111A", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofOthCapExp", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofCapExp", "0")) +
+                        " ," + AddSqlParam(ecParams, GetColValue(dt, i, "AddCapWorkb", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AcqtFixAsstb", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofAddCapAcqb", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTrasferCapAsstb", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "Exetnus111Ab", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "NetTranfCapAssExeus111Ab", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofOthCapExpb", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofCapExpb", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, ecParams.ToArray());
                 }
             }
         }
@@ -596,21 +607,22 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ScheduleEC"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
+                    List<SqlParameter> ecParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                     sCommand = "insert into tbl_tax_schEC (codeno,point1,point2,point3n,point7,point8,pointa1,pointa2,pointa3,pointa4,pointa5" +
                         " ) VALUES (" +
-                        "'" + sclientid + "'" +
-                        "," + GetColValue(dt, i, "AddCapWork", "0") +
-                        "," + GetColValue(dt, i, "AcqtFixAsst", "0") +
-                        "," + GetColValue(dt, i, "Exetnus111A", "0") +
-                        "," + GetColValue(dt, i, "TotofOthCapExp", "0") +
-                        "," + GetColValue(dt, i, "TotofCapExp", "0") +
-                        "," + GetColValue(dt, i, "IncDerFrmPrprty", "0") +
-                        "," + GetColValue(dt, i, "IncDeemdPrcdngYr", "0") +
-                        "," + GetColValue(dt, i, "EarlierYrIncUpto15Per", "0") +
-                        " ," + GetColValue(dt, i, "BorrowedFund", "0") +
-                        "," + GetColValue(dt, i, "TotOthInc", "0") +
+                        "@ClientId" +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AddCapWork", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "AcqtFixAsst", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "Exetnus111A", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofOthCapExp", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotofCapExp", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "IncDerFrmPrprty", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "IncDeemdPrcdngYr", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "EarlierYrIncUpto15Per", "0")) +
+                        " ," + AddSqlParam(ecParams, GetColValue(dt, i, "BorrowedFund", "0")) +
+                        "," + AddSqlParam(ecParams, GetColValue(dt, i, "TotOthInc", "0")) +
                         " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    retval = ExecNonQry(sCommand, sqlcon, ecParams.ToArray());
                 }
 
                 if (ds.Tables.Contains("TblRetuAnnOLEC"))

@@ -268,6 +268,19 @@ namespace Tests.Import
             Assert.Equal(25000m, Convert.ToDecimal(Scalar("Tax", "SELECT AmtCash FROM tbl_tax_AssetLiability WHERE ClientId = 'C10'")));
             Assert.Equal(2500000m, Convert.ToDecimal(Scalar("Tax", "SELECT Amt FROM tbl_tax_ImmAssets WHERE Clientid = 'C10' AND City = 'PUNE'")));
         }
+        // Schedule OA: the branches and the stock valuation methods, written out in words, reach the party's row.
+        [Fact]
+        public void GeneralBusinessInformationIsSaved()
+        {
+            var ds = new DataSet();
+            DataTable oa = ds.Tables.Add("ScheduleOA");
+            foreach (string c in new[] { "BranchNos", "ValRawMaterial", "ValFinishedGoods" }) oa.Columns.Add(c);
+            oa.Rows.Add("3", "Cost", "Market rate");
+            ImportStep("C11", "ImportSchOA", ds);
+
+            Assert.Equal(3m, Convert.ToDecimal(Scalar("Tax", "SELECT BranchNos FROM tbl_tax_AopBpGeneral WHERE ClientId = 'C11'")));
+            Assert.Equal("Market rate", Scalar("Tax", "SELECT FinishMethod FROM tbl_tax_AopBpGeneral WHERE ClientId = 'C11'"));
+        }
 
         // One step of the import (a private method of ImportTaxDataFromXml) over the tables given, for a party of AY 2022.
         void ImportStep(string client, string step, DataSet ds)
