@@ -61,6 +61,12 @@ public partial class Master_OfficeAssistance_SaveGrid : System.Web.UI.Page
   
             /*get ProcName from querystring*/
             String procName = Request.QueryString["ProcName"].ToString();
+            /*only the procedure the grids that save here name (the cash transactions' grids of OnlineTrans)*/
+            if (procName != "usp_tax_OnlineCash_details")
+            {
+                Response.Write("~" + "false" + "~" + "" + "~");
+                return;
+            }
 
             /*get AssYear from session*/
             int AssYear = Convert.ToInt32(Session["AssYear"]);
