@@ -123,10 +123,10 @@ public partial class Master_ImportMasters : System.Web.UI.Page
 
     private void WriteInCookie()
     {
-        Response.Cookies["SesCk"].Values.Add("FinancialYear", Session["FinancialYear"].ToString());
-        Response.Cookies["SesCk"].Values.Add("UserId", Session["UserId"].ToString());
-        Response.Cookies["SesCk"].Values.Add("SoftType", Session["SoftType"].ToString());
-        Response.Cookies["SesCk"].Values.Add("SwPath", Session["SwPath"].ToString());
+        Response.Cookies["SesCk"].Values.Add("FinancialYear", QueryStringEncryption.EncryptQueryString(Session["FinancialYear"].ToString(), true));
+        Response.Cookies["SesCk"].Values.Add("UserId", QueryStringEncryption.EncryptQueryString(Session["UserId"].ToString(), true));
+        Response.Cookies["SesCk"].Values.Add("SoftType", QueryStringEncryption.EncryptQueryString(Session["SoftType"].ToString(), true));
+        Response.Cookies["SesCk"].Values.Add("SwPath", QueryStringEncryption.EncryptQueryString(Session["SwPath"].ToString(), true));
     }
 
     private void WriteFile(string ERR)

@@ -55,10 +55,10 @@ public partial class Master_ImportMasters_PartySelection : System.Web.UI.Page
             {
                 if(Request.Cookies["SesCk"].Values.Count>0)
                 {
-                    Session["FinancialYear"] = Request.Cookies["SesCk"]["FinancialYear"];
-                    Session["UserId"] = Request.Cookies["SesCk"]["UserId"];
-                    Session["SoftType"] = Request.Cookies["SesCk"]["SoftType"];
-                    Session["SwPath"] = Request.Cookies["SesCk"]["SwPath"];
+                    Session["FinancialYear"] = QueryStringEncryption.DecryptQueryString(Request.Cookies["SesCk"]["FinancialYear"]);
+                    Session["UserId"] = QueryStringEncryption.DecryptQueryString(Request.Cookies["SesCk"]["UserId"]);
+                    Session["SoftType"] = QueryStringEncryption.DecryptQueryString(Request.Cookies["SesCk"]["SoftType"]);
+                    Session["SwPath"] = QueryStringEncryption.DecryptQueryString(Request.Cookies["SesCk"]["SwPath"]);
                 }
             }
 
