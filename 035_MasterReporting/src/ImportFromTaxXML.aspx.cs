@@ -447,9 +447,9 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
                         {
                             UserName = Request.QueryString["UserName"].ToString();
                         }
-                        if (Request.QueryString["Password"] != null)
+                        if (Session["MySqlPassword"] != null)
                         {
-                            Password = Request.QueryString["Password"].ToString();
+                            Password = Session["MySqlPassword"].ToString();
                         }
                         if (!IsPostBack)
                         {
@@ -810,9 +810,9 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
                 {
                     Val += "&UserName=" + Request.QueryString["UserName"].ToString();
                 }
-                if (Request.QueryString["Password"] != null)
+                if (Session["MySqlPassword"] != null)
                 {
-                    Val += "&Password=" + Request.QueryString["Password"].ToString();
+                    Val += "&Password=" + Session["MySqlPassword"].ToString();
                 }
                 if (isNewImport)
                 {

@@ -34,7 +34,8 @@ public partial class Master_ImportMasters_SoftwareImport : System.Web.UI.Page
             MySqlConnection con = new MySqlConnection(conString);
             con.Open();
             con.Close();
-            Response.Redirect("~/Master/ImportMasters/ImportOthers/ImportFromTaxXML.aspx?importType=8596&UserName=" + Server.UrlEncode(txtUserName.Text) + "&Password=" + Server.UrlEncode(txtPassword.Text));
+            Session["MySqlPassword"] = txtPassword.Text;
+            Response.Redirect("~/Master/ImportMasters/ImportOthers/ImportFromTaxXML.aspx?importType=8596&UserName=" + Server.UrlEncode(txtUserName.Text));
         }
         catch (Exception exe)
         {
