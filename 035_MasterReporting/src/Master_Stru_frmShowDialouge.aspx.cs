@@ -10,6 +10,7 @@ public partial class Master_Stru_frmShowDialouge : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        IFrm.Attributes.Add("src", Request.QueryString["pagepath"].ToString());
+        if (Uri.IsWellFormedUriString(Request.QueryString["pagepath"], UriKind.Relative) && !Request.QueryString["pagepath"].StartsWith("//"))
+            IFrm.Attributes.Add("src", Request.QueryString["pagepath"].ToString());
     }
 }
