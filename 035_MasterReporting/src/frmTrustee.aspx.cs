@@ -19,7 +19,7 @@ public partial class Master_MemberInfo_frmTrustee : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         AssYear = Convert.ToInt32(Session["AssYear"]);
-        if (Request.QueryString["ExitForm"] != null)
+        if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"].Trim(), UriKind.Relative) && !Request.QueryString["ExitForm"].Trim().StartsWith("//"))
         {
             ExitForm = Request.QueryString["ExitForm"].ToString().Trim();
         }
