@@ -75,7 +75,7 @@ public partial class ITForms_mpvat_CSTA_BusinessPlace_save : System.Web.UI.Page
                 }
                 break;
             case "DELETE":
-                BusinessType = Convert.ToString(dcn.ExecNonQry("usp_mpvat_MastCSTADetail", "@QryType~@RowIndex~@RowId", new object[] { 4, RowIndex, RowId }));
+                BusinessType = Convert.ToString(dcn.ExecNonQry("usp_mpvat_MastCSTADetail", "@QryType~@ClientId~@RowIndex~@RowId", new object[] { 4, Session["ClientId"].ToString(), RowIndex, RowId }));
                 break;  
         }
     }

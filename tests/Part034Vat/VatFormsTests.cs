@@ -829,6 +829,12 @@ namespace Tests.Part034Vat
             string id = Get(grid + "&RowId=&CellText=MP%2F1001").Split('~')[0];
             Assert.Equal(id + "~true~~", Get(grid + "&RowId=" + id + "&CellText=MP%2F1002"));
             Assert.Equal("MP/1002", Scalar("CyleTec_MPVAT", "SELECT RegistrationNo FROM tbl_mpvat_MastCSTADetail WHERE RowId = " + id));
+            // Another party's place is neither changed nor deleted by its row id.
+            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'X034'; INSERT INTO tbl_mpvat_MastCSTADetail (ClientId, SrNo, RowIndex, RegistrationNo) VALUES ('X034', 1, 0, 'MP/2001')");
+            object other = Scalar("CyleTec_MPVAT", "SELECT RowId FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'X034'");
+            Get(grid + "&RowId=" + other + "&CellText=MP%2F1003");
+            Get("/ITForms/MPVAT/FormVATCSTA_BusinessPlace_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("MP/2001", Scalar("CyleTec_MPVAT", "SELECT RegistrationNo FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'X034'"));
         }
 
         // Form VAT-34 opened by a number not saved yet: its entries' button saves it and opens its entries.

@@ -196,9 +196,9 @@ BEGIN
     SELECT SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 3
-    UPDATE tbl_mpvat_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
+    UPDATE tbl_mpvat_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 4
-    DELETE FROM tbl_mpvat_MastCSTADetail WHERE RowId = @RowId
+    DELETE FROM tbl_mpvat_MastCSTADetail WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 11
     SELECT * FROM tbl_mpvat_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
