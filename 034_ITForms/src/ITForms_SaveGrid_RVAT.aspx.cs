@@ -210,6 +210,7 @@ public partial class ITForms_SaveGrid_RVAT : System.Web.UI.Page
             {
                 dataConnSql.entDb.AddInParameter(dc, "@qryType", DbType.Int32, 4);
                 dataConnSql.entDb.AddInParameter(dc, "@id", DbType.Int32, Convert.ToInt32(collection["RowId"].ToString()));
+                dataConnSql.entDb.AddInParameter(dc, "@PartyCode", DbType.String, sPartyCode);
 
                 dataConnSql.entDb.ExecuteNonQuery(dc);
 

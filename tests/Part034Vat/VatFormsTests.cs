@@ -398,6 +398,12 @@ namespace Tests.Part034Vat
 
             Assert.Equal("", Get(grid + "&ActionType=DELETE&RowId=" + id));
             Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'")));
+            // Another party's row is neither changed nor deleted by its id.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Encloser WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_01_Encloser (ClientId, SrNo, GridName, MasterId, Encloser) VALUES ('X034', 2, 'grdCSTWholly', 0, 'TRADER')");
+            object other = Scalar("CyleTec_RVAT", "SELECT Id FROM tbl_rvt_01_Encloser WHERE ClientId = 'X034'");
+            Get(grid + "&ActionType=UPDATE&ColId=Encloser&cellText=MANUFACTURER&CommCode=&Description1=&RowIndex=0&ColIndex=1&RowId=" + other);
+            Get(grid + "&ActionType=DELETE&RowId=" + other);
+            Assert.Equal("TRADER", Scalar("CyleTec_RVAT", "SELECT Encloser FROM tbl_rvt_01_Encloser WHERE ClientId = 'X034'"));
         }
 
         [Fact]

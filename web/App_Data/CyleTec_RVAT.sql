@@ -136,11 +136,11 @@ ELSE IF @QryType = 3
 BEGIN
     UPDATE tbl_rvt_01_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex, CommCode = ISNULL(@CommCode, CommCode),
         Description1 = ISNULL(@Description1, Description1), addressid = ISNULL(@addressid, addressid),
-        addresstyp = ISNULL(@addresstyp, addresstyp), oldadrid = ISNULL(@oldadrid, oldadrid) WHERE Id = @Id
+        addresstyp = ISNULL(@addresstyp, addresstyp), oldadrid = ISNULL(@oldadrid, oldadrid) WHERE Id = @Id AND ClientId = @PartyCode
     SELECT @Id
 END
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_01_Encloser WHERE Id = @Id
+    DELETE FROM tbl_rvt_01_Encloser WHERE Id = @Id AND ClientId = @PartyCode
 GO
 -- A party's permanent info by form type (005's VAT challan: 'Transfer'/'A' with the opening advances and demands; the
 -- forms: 'P', 'R' with its bank): QryType 1 reads it.
@@ -3254,11 +3254,11 @@ END
 ELSE IF @QryType = 3
 BEGIN
     UPDATE tbl_rvt_05_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex, CommCode = ISNULL(@CommCode, CommCode),
-        Description1 = ISNULL(@Description1, Description1), date1 = ISNULL(@date1, date1) WHERE Id = @Id
+        Description1 = ISNULL(@Description1, Description1), date1 = ISNULL(@date1, date1) WHERE Id = @Id AND ClientId = @PartyCode
     SELECT @Id
 END
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_05_Encloser WHERE Id = @Id
+    DELETE FROM tbl_rvt_05_Encloser WHERE Id = @Id AND ClientId = @PartyCode
 GO
 -- Form VAT-04, the application for a duplicate certificate of registration (CyleTec_RVAT_RegistrationForms_FormVAT04):
 -- one row per party and form number; reason_duplicate 0 misplaced, 1 lost, 2 destroyed.
