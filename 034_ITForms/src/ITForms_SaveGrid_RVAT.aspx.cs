@@ -33,6 +33,12 @@ public partial class ITForms_SaveGrid_RVAT : System.Web.UI.Page
             string sPartyCode = Convert.ToString(Session["ItPartyCode"]);
 
             string sProcName = Request.QueryString["ProcName"].ToString();
+            // only the procedures the grids that save here name (Form VAT-01's and CST-01's lists, VAT-05's CST lists)
+            if (sProcName != "usp_Rvat_01_Encloser" && sProcName != "usp_Rvat_05_Encloser")
+            {
+                Response.Write("~false~~");
+                return;
+            }
             iAssYear = Convert.ToInt32(Session["ITAssYear"]);
 
             if (Session["EditSrNo"].ToString().Length > 0)
