@@ -298,7 +298,7 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
                 ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ke", "window.close();", true);
             else
             {
-                if (Request.QueryString["ToPage"] == null)
+                if (Request.QueryString["ToPage"] == null || !Uri.IsWellFormedUriString(Request.QueryString["ToPage"], UriKind.Relative) || Request.QueryString["ToPage"].StartsWith("//"))
                     Response.Redirect("~/Master/Forms/FrmSelectParty.aspx?FromPage=~/TDS/home.aspx");
                 else
                     Response.Redirect(Request.QueryString["ToPage"].ToString());
@@ -985,7 +985,7 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
 
     protected void btnSearch_Click(object sender, EventArgs e)
     {
-        if (Request.QueryString["FromPage"] == null)
+        if (Request.QueryString["FromPage"] == null || !Uri.IsWellFormedUriString(Request.QueryString["FromPage"], UriKind.Relative) || Request.QueryString["FromPage"].StartsWith("//"))
         {
             Response.Redirect("~/Master/Forms/FrmSelectParty.aspx?FromPage=~/TDS/home.aspx");
         }

@@ -61,6 +61,18 @@ namespace Tests.Part035
             Assert.Contains("value=\"302001\"", page);
         }
 
+        // A deductor saved from a link whose ToPage names another site goes on to the party selection, not to that site.
+        [Fact]
+        public void DeductorSavedFromALinkToAnotherSiteGoesToThePartySelection()
+        {
+            var url = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=&Status=12&ToPage=http://www.example.org/");
+            string page = browser.DownloadString(url);
+            browser.FollowRedirects = false;
+            Post(url, page, "txtCode", "TD02", "txtName", "Other Traders Ltd", "txtTan", "JPRD12346E", "txtPAN", "AAACD1235K",
+                "txtDedType", "Company", "btnExit", "Save");
+            Assert.Contains("/Master/Forms/FrmSelectParty.aspx", browser.LastResponse.Headers["Location"]);
+        }
+
         // A firm made on the party page (?Status=5) and opened by the TDS software (its status the one saved with it): the
         // name typed on the deductor master is saved as the firm's row.
         [Fact]
