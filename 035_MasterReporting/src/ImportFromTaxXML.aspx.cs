@@ -1125,7 +1125,7 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
-        if (Request.QueryString["ExitFrom"] != null)
+        if (Request.QueryString["ExitFrom"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitFrom"], UriKind.Relative) && !Request.QueryString["ExitFrom"].StartsWith("//"))
         {
             Response.Redirect(Request.QueryString["ExitFrom"].ToString());
         }

@@ -439,7 +439,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
     {
         if (q["ExitFrom"] != null)
         {
-            Response.Redirect(q["ExitFrom"].ToString());
+            Response.Redirect(GetExitUrl(q["ExitFrom"].ToString()));
         }
         else
         {

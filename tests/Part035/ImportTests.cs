@@ -439,6 +439,17 @@ namespace Tests.Part035
             Assert.Equal("/data/kitret", q["folderpath"]);
         }
 
+        // Exit on the import page of a link whose ExitFrom names another site goes back to the import menu, not to that site.
+        [Fact]
+        public void ExitToAnotherSiteGoesBackToTheImportMenu()
+        {
+            var url = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8500&ExitFrom=http://www.example.org/");
+            string page = Body(() => browser.DownloadString(url));
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "Button1", "Exit"));
+            Assert.Contains("/Master/ImportMasters/SoftwareImport.aspx", browser.LastResponse.Headers["Location"]);
+        }
+
         // The ITR XML of a party already in the master whose one address is its residence, imported in Chromium from the import
         // page (its row, offered once "Update existing parties" is ticked, ticked): the office address made from the return
         // keeps the stored parts the return has none of (its district).
