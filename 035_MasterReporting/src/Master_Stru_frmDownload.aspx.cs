@@ -18,6 +18,14 @@ public partial class Master_Stru_frmDownload : System.Web.UI.Page
         String address = nv["address"];
         String filePath = nv["filePath"];
         filePath = filePath.Replace("/", "\\");
+        // The file is kept inside ~/Master/Stru and to the kinds the update pages read there (WhatsNew: .New and .htm)
+        string struFolder = Path.GetFullPath(Server.MapPath("~/Master/Stru/")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+        string fullPath = Path.GetFullPath(Server.MapPath(filePath).Replace('\\', Path.DirectorySeparatorChar));
+        if (!fullPath.StartsWith(struFolder, StringComparison.OrdinalIgnoreCase) || !(fullPath.EndsWith(".New", StringComparison.OrdinalIgnoreCase) || fullPath.EndsWith(".htm", StringComparison.OrdinalIgnoreCase)))
+        {
+            Response.Write("fail");
+            return;
+        }
         WebClient Client = new WebClient();
         if (!Directory.Exists(Server.MapPath(Path.GetDirectoryName(filePath))))
         {

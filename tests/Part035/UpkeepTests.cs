@@ -47,6 +47,22 @@ namespace Tests.Part035
             Assert.Matches("<select name=\"" + Regex.Escape(ddl) + "\"[^>]*>(?:(?!</select>).)*<option selected=\"selected\" value=\"2016\">", again.Replace("\n", " "));
         }
 
+        // The update pages' download (~/Master/Stru/frmDownload.aspx) saves into their folder, ~/Master/Stru; a path outside
+        // it (the application's root) is refused and nothing is written there.
+        [Fact]
+        public void DownloadIsSavedOnlyInTheUpdatePagesFolder()
+        {
+            string news = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "news-" + Guid.NewGuid().ToString("N") + ".htm");
+            System.IO.File.WriteAllText(news, "What is new");
+            string page = "/Master/Stru/frmDownload.aspx?address=" + Uri.EscapeDataString(new Uri(news).AbsoluteUri) + "&filePath=";
+            var browser = new Browser();
+            Assert.StartsWith("success", browser.DownloadString(app.Host.Url(page + "Notes.New")));
+            Assert.Equal("What is new", System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "Master", "Stru", "Notes.New")));
+            Assert.StartsWith("fail", browser.DownloadString(app.Host.Url(page + "~/Notes.New")));
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(app.Host.Root, "Notes.New")));
+            System.IO.File.Delete(news);
+        }
+
         // A database update whose update file is not there fails: the update page's Ajax call answers the database's
         // error, the error is kept, and the update page lists the database once, then starts clean.
         [Fact]
