@@ -16,7 +16,7 @@ public partial class MelveVo_Ajax_Photo_Gallery : System.Web.UI.Page
         {
             long rowId;
             long.TryParse(Request.QueryString["RowId"], out rowId);
-            string qry = "SELECT tpdp.RowId, tpdp.Album_id, tpdp.Name_id, PhNo, PhTitle, PhType, Category, tpda.Title, tpmn.Names, tpdp.[Event], tpdp.Venue, tpdp.Place, Add_by, Taken_On, Add_On, Other_Loc, tpdp.Userid, tpdp.CodeNo FROM tbl_DMS_User_Photo_Detail_Photo tpdp LEFT JOIN tbl_DMS_User_Photo_Detail_Album tpda ON tpda.Album_id = tpdp.Album_id AND tpda.Userid = tpdp.Userid AND tpda.CodeNo = tpdp.CodeNo LEFT JOIN tbl_DMS_User_Photo_Members_Name tpmn ON tpmn.Name_id = tpdp.Name_id AND tpmn.Userid = tpdp.Userid AND tpmn.CodeNo = tpdp.CodeNo WHERE tpdp.RowId = " + rowId;
+            string qry = "SELECT tpdp.RowId, tpdp.Album_id, tpdp.Name_id, PhNo, PhTitle, PhType, Category, tpda.Title, tpmn.Names, tpdp.[Event], tpdp.Venue, tpdp.Place, Add_by, Taken_On, Add_On, Other_Loc, tpdp.Userid, tpdp.CodeNo FROM tbl_DMS_User_Photo_Detail_Photo tpdp LEFT JOIN tbl_DMS_User_Photo_Detail_Album tpda ON tpda.Album_id = tpdp.Album_id AND tpda.Userid = tpdp.Userid AND tpda.CodeNo = tpdp.CodeNo LEFT JOIN tbl_DMS_User_Photo_Members_Name tpmn ON tpmn.Name_id = tpdp.Name_id AND tpmn.Userid = tpdp.Userid AND tpmn.CodeNo = tpdp.CodeNo WHERE tpdp.RowId = " + rowId + " AND tpdp.Userid = " + Convert.ToInt32(Session["UserId"]);
             DMSCommFunction objdmsc = new DMSCommFunction();
             DataSet ds = objdmsc.ExecuteDataSet(qry);
             string strData = "";
