@@ -55,7 +55,8 @@ public class RenlarelDMS_FamilyDetail : System.Web.UI.Page
     }
     private void RemoveContact(int MainContactId,int RemoveContactId)
     {
-        SqlQry = "DELETE FROM tbl_DMS_ContactFamilyDetail WHERE ContactId=" + MainContactId + " AND FamilyMemberId=" + RemoveContactId;
+        SqlQry = "DELETE FROM tbl_DMS_ContactFamilyDetail WHERE ContactId=" + MainContactId + " AND FamilyMemberId=" + RemoveContactId +
+            " AND ContactId IN(SELECT ContactId FROM tbl_DMS_ContactMaster WHERE ContactId=" + MainContactId + Owner() + ")";
         _objDMSUtil = new dmsutil();
         if (Session["SoftLevel"].ToString() == "Express")
             _objDMSUtil.UpdateDataExpress(SqlQry);
@@ -66,6 +67,17 @@ public class RenlarelDMS_FamilyDetail : System.Web.UI.Page
         Response.Clear();
         Response.Write("100");
         Response.End();
+    }
+    // Keeps to the user's own contacts, as the contact list shows them: the user's under DMS, the parent's of the year under
+    // a template user; the office's own install shares them.
+    private string Owner()
+    {
+        string SType = Session["STYPE"].ToString().ToLower().Trim();
+        if (SType.Equals("dms"))
+            return " AND UserId=" + Convert.ToInt32(Session["UserId"]);
+        if (SType.Equals("tmpl"))
+            return " AND UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt32(Session["AssId"]);
+        return string.Empty;
     }
     private void AddCtrlAttrib()
     {
@@ -97,7 +109,7 @@ public class RenlarelDMS_FamilyDetail : System.Web.UI.Page
     
     private void LoadFamilyList(int ContactId)
     {
-        SqlQry = "SELECT Row_Number() Over(Order By FullName) AS Sr,c.* FROM tbl_DMS_ContactMaster c WHERE ContactId IN(SELECT f.FamilyMemberId FROM tbl_DMS_ContactFamilyDetail f WHERE f.ContactId=" + ContactId + ")";
+        SqlQry = "SELECT Row_Number() Over(Order By FullName) AS Sr,c.* FROM tbl_DMS_ContactMaster c WHERE ContactId IN(SELECT f.FamilyMemberId FROM tbl_DMS_ContactFamilyDetail f WHERE f.ContactId=" + ContactId + ")" + Owner();
         SqlQry = SqlQry + "SELECT SendToFamilyHead FROM tbl_DMS_ContactMaster WHERE ContactId=" + ContactId;
         _objDMSUtil = new dmsutil();
         if (Session["SoftLevel"].ToString() == "Express")
