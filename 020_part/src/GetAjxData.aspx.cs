@@ -193,7 +193,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void DeleteContact()
     {
-        dcn.ExecNonQry("usp_mail_Address", "@QryTyp~@AddressID", 13, q["AddressID"].ToString());
+        dcn.ExecNonQry("usp_mail_Address", "@QryTyp~@AddressID~@UserID", 13, q["AddressID"].ToString(), iUserId);
         Response.Clear();
         if (!string.IsNullOrEmpty(dcn.LastError)) { Response.Write(dcn.LastError.ToString()); }
         else { Response.Write("OK"); }

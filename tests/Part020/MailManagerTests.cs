@@ -192,6 +192,15 @@ namespace Tests.Part020
             Assert.Equal(1, web.Query("SELECT LabelText FROM tbl_mail_UserLabels WHERE LabelId = @i", "@i", id).Rows.Count);
         }
 
+        // Another user's contact, not shared, stays in the address book when its id is sent in a delete.
+        [Fact]
+        public void AnotherUsersContactStaysWhenItsIdIsSentToDelete()
+        {
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_Address (Name, ParentUsrID) VALUES ('Hers', @u); SELECT SCOPE_IDENTITY()", "@u", MailUser("pmehta")).Rows[0][0]);
+            Ajax("ReqType=DELCONT&AddressID=" + id);
+            Assert.Equal(1, web.Query("SELECT Name FROM tbl_mail_Address WHERE AddressID = @i", "@i", id).Rows.Count);
+        }
+
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
         // mailbox's lists and the templates answered.
         [Fact]

@@ -3260,6 +3260,10 @@ ELSE IF @QryTyp = 12
     ORDER BY e.EmailID
 ELSE IF @QryTyp = 13
 BEGIN
+    -- only a contact the user may see, as the address book lists them
+    IF NOT EXISTS (SELECT * FROM tbl_mail_Address a WHERE a.AddressID = @AddressID
+        AND (a.ShareType = 2 OR a.ParentUsrID = @UserID OR ',' + ISNULL(a.UserIDs, '') + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%'))
+        RETURN
     DELETE FROM tbl_mail_GroupMember WHERE AddressID = @AddressID
     DELETE FROM tbl_mail_AddressEmail WHERE AddressID = @AddressID
     DELETE FROM tbl_mail_AddressDetail WHERE AddressID = @AddressID
