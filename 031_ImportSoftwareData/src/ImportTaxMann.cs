@@ -39,10 +39,11 @@ namespace ImportSoftwareData
         public DataTable getDataList()
         {
             MakeConnection();
-            // The year filter is joined into the SQL with val() and no quoting. Rows with a blank
-            // name are left out, and the left join can return the same client more than once when
-            // PartA has several matching rows.
-            DataTable dt = getDataListMDB("SELECT  vmaster.SPFileName as IdName, vmaster.AssesseeName as Name,vmaster.PAN,RoadOrStreet,LocalityOrArea,CityOrTownOrDistrict FROM vmaster left join PartA on vmaster.SPFileName=PartA.Path where ltrim(rtrim(AssesseeName))<>''" + (sAssYear.Trim() != "" ? " and val(AssessmentYear)=" + sAssYear : "") + " order by AssesseeName", ConMdb);
+            // The year filter compares val() of the year with the year asked, passed as a parameter.
+            // Rows with a blank name are left out, and the left join can return the same client more
+            // than once when PartA has several matching rows.
+            DataTable dt = getDataListMDB("SELECT  vmaster.SPFileName as IdName, vmaster.AssesseeName as Name,vmaster.PAN,RoadOrStreet,LocalityOrArea,CityOrTownOrDistrict FROM vmaster left join PartA on vmaster.SPFileName=PartA.Path where ltrim(rtrim(AssesseeName))<>''" + (sAssYear.Trim() != "" ? " and val(AssessmentYear)=?" : "") + " order by AssesseeName", ConMdb,
+                sAssYear.Trim() != "" ? new[] { new OleDbParameter("@AssYear", OleDbType.Double) { Value = sAssYear } } : new OleDbParameter[0]);
             dt.Columns.Add("Address");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
