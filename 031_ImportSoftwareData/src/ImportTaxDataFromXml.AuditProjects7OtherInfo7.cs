@@ -97,8 +97,9 @@ namespace ImportSoftwareData
                     }
                     else
                     {
-                        sCommand = "insert into tbl_tax_OtherAuditDetail (ClientId, AuditSection, AuditDate) VALUES ('" + sclientid + "','" + GetColValue(dtAuditDetails, i, "AuditedSection") + "'," + cDate(GetColValue(dtAuditDetails, i, "DateOfAudit")) + " )";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> adParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_OtherAuditDetail (ClientId, AuditSection, AuditDate) VALUES (@ClientId," + AddSqlParam(adParams, GetColValue(dtAuditDetails, i, "AuditedSection")) + "," + cDate(GetColValue(dtAuditDetails, i, "DateOfAudit")) + " )";
+                        retval = ExecNonQry(sCommand, sqlcon, adParams.ToArray());
                     }
                 }
             }
@@ -119,8 +120,9 @@ namespace ImportSoftwareData
                     DataTable dtPrj = ds.Tables["ProjectOrInstDtls"];
                     for (int i = 0; i < dtPrj.Rows.Count; i++)
                     {
-                        sCommand = "INSERT INTO dbo.tbl_tax_Projects(client_Id, ass_Year, prj_Name, prj_Nature, prj_Code) VALUES ('" + sclientid + "'," + iayear.ToString() + ",'" + GetColValue(dtPrj, i, "NameOfProjectOrInst") + "','" + GetColValue(dtPrj, i, "ActivityNature") + "','" + GetColValue(dtPrj, i, "ClassificationCode") + "');";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> prParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects(client_Id, ass_Year, prj_Name, prj_Nature, prj_Code) VALUES (@ClientId," + iayear.ToString() + "," + AddSqlParam(prParams, GetColValue(dtPrj, i, "NameOfProjectOrInst")) + "," + AddSqlParam(prParams, GetColValue(dtPrj, i, "ActivityNature")) + "," + AddSqlParam(prParams, GetColValue(dtPrj, i, "ClassificationCode")) + ");";
+                        retval = ExecNonQry(sCommand, sqlcon, prParams.ToArray());
                     }
                     retval = ExecNonQry("UPDATE dbo.tblginfotrust SET IsProject=1 Where ClientId='" + sclientid + "'", sqlcon);
                 }
@@ -177,8 +179,9 @@ namespace ImportSoftwareData
 
                         }
                         if (AppRegProv == "Y") AppRegProv = "Yes"; else AppRegProv = "No";
-                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Approval(codeno, RegSection, RegDate, RegNo, RegAuthority, RegProvisions, RegAppliedSection, RegProvisionsDate, RegProvisionsSection) VALUES ('" + sclientid + "','" + GetColValue(dtApproval, i, "SectionRegistered") + "'," + cDate(GetColValue(dtApproval, i, "RegApprovalDate")) + ",'" + GetColValue(dtApproval, i, "ApprovalRegistrationNo") + "','" + GetColValue(dtApproval, i, "ApprovingAuthority") + "','" + AppRegProv + "','" + RegAppSec + "'," + cDate(GetColValue(dtApproval, i, "DateOfAppnRegnOrApprPrv")) + ",'" + OptSecExempt + "');";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> apParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Approval(codeno, RegSection, RegDate, RegNo, RegAuthority, RegProvisions, RegAppliedSection, RegProvisionsDate, RegProvisionsSection) VALUES (@ClientId," + AddSqlParam(apParams, GetColValue(dtApproval, i, "SectionRegistered")) + "," + cDate(GetColValue(dtApproval, i, "RegApprovalDate")) + "," + AddSqlParam(apParams, GetColValue(dtApproval, i, "ApprovalRegistrationNo")) + "," + AddSqlParam(apParams, GetColValue(dtApproval, i, "ApprovingAuthority")) + ",'" + AppRegProv + "'," + AddSqlParam(apParams, RegAppSec) + "," + cDate(GetColValue(dtApproval, i, "DateOfAppnRegnOrApprPrv")) + "," + AddSqlParam(apParams, OptSecExempt) + ");";
+                        retval = ExecNonQry(sCommand, sqlcon, apParams.ToArray());
                     }
                 }
                 if (ds.Tables.Contains("RegApprUnderOthITADtls") && ds.Tables["RegApprUnderOthITADtls"].Rows.Count > 0)
@@ -186,8 +189,9 @@ namespace ImportSoftwareData
                     DataTable dtApproval = ds.Tables["RegApprUnderOthITADtls"];
                     for (int i = 0; i < dtApproval.Rows.Count; i++)
                     {
-                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Low(codeno, RegLaw, RegDate, RegNo, RegAuthority) VALUES ('" + sclientid + "','" + GetColValue(dtApproval, i, "LawRegistered") + "'," + cDate(GetColValue(dtApproval, i, "RegApprDate")) + ",'" + GetColValue(dtApproval, i, "ApprovalRegistrationNo") + "','" + GetColValue(dtApproval, i, "ApprovingAuthority") + "');";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> apParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Low(codeno, RegLaw, RegDate, RegNo, RegAuthority) VALUES (@ClientId," + AddSqlParam(apParams, GetColValue(dtApproval, i, "LawRegistered")) + "," + cDate(GetColValue(dtApproval, i, "RegApprDate")) + "," + AddSqlParam(apParams, GetColValue(dtApproval, i, "ApprovalRegistrationNo")) + "," + AddSqlParam(apParams, GetColValue(dtApproval, i, "ApprovingAuthority")) + ");";
+                        retval = ExecNonQry(sCommand, sqlcon, apParams.ToArray());
                     }
                 }
             }
@@ -198,8 +202,9 @@ namespace ImportSoftwareData
                     DataTable dtPr = ds.Tables["projects"];
                     for (int i = 0; i < dtPr.Rows.Count; i++)
                     {
-                        sCommand = "insert into tbl_tax_Projects (client_Id, ass_Year, prj_Name, prj_Nature, prj_Code, RegNo, RegAuthority,ExSection,Prj_Address,AnnualRecpt,RegDate,RegSection,RegOthSection ) VALUES ('" + sclientid + "'," + iayear.ToString() + ",'" + GetColValue(dtPr, i, "NameOfProj") + "','" + GetColValue(dtPr, i, "Nature") + "','" + GetColValue(dtPr, i, "ClassCode") + "','" + GetColValue(dtPr, i, "AppRegNo") + "','" + GetColValue(dtPr, i, "AppAuthority") + "','" + GetColValue(dtPr, i, "SecExempClaimed") + "','" + GetColValue(dtPr, i, "Address") + "'," + GetColValue(dtPr, i, "AggAnnualReceipts", "0") + "," + cDate(GetColValue(dtPr, i, "RegDate")) + ",'" + GetColValue(dtPr, i, "SecReg", "0") + "','" + GetColValue(dtPr, i, "OtherSec") + "' );";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> prParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_Projects (client_Id, ass_Year, prj_Name, prj_Nature, prj_Code, RegNo, RegAuthority,ExSection,Prj_Address,AnnualRecpt,RegDate,RegSection,RegOthSection ) VALUES (@ClientId," + iayear.ToString() + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "NameOfProj")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "Nature")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "ClassCode")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "AppRegNo")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "AppAuthority")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "SecExempClaimed")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "Address")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "AggAnnualReceipts", "0")) + "," + cDate(GetColValue(dtPr, i, "RegDate")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "SecReg", "0")) + "," + AddSqlParam(prParams, GetColValue(dtPr, i, "OtherSec")) + " );";
+                        retval = ExecNonQry(sCommand, sqlcon, prParams.ToArray());
                     }
                 }
             }
@@ -244,17 +249,18 @@ namespace ImportSoftwareData
             {
                 DataTable dtOtherInfo = ds.Tables["OthInfo"];
                 int iOrg = 0;
+                List<SqlParameter> oiParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
                 sCommand = "Insert Into tblginfotrust" +
 "([ClientId], [IsPointAa], [IsPointAb], [IspointAc], [IspointB], [IsPointCa], [IsPointCb], [IsPointDa], [PointDRegNo], [PointDRegDt]" +
 ", [IsPointEa], [PointEAppNo], [PointEAppDt], [IsPointFa], [IsPointG], [IsPointHa], [PointHbRegNo], [PointHbRegDt], [PointCc], [PointCd]" +
 ", [PointCe], [IsPointG1], [IsPointG2], [IsPointI1], [PointI2], [PointI3], [PointI4A], [PointI4B], [IsPointJ], [IsPointK]" +
 ", [PointA3], [PointCe1], [PointDAuthority], [PointDe], [PointDf], "
 + "[ReturnFurnishSec], [ReturnFurnishSec_Section])" +
-" Values('" + sclientid + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointAa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAb") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAc") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IspointB") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointCa") == "Y" ? "1" : "0") + ",0" + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointDa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointDRegNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointDRegDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointEa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointEAppNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointEAppDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointFa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointG") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointHa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointHbRegNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointHbRegDt")) + ",'" + GetColValue(dtOtherInfo, iOrg, "PointCc") + "','" + GetColValue(dtOtherInfo, iOrg, "PointCd") + "','" + GetColValue(dtOtherInfo, iOrg, "PointCe") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointG1") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "IsPointG2") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointI1") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointI2") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointI3")) + "," + GetColValue(dtOtherInfo, iOrg, "PointI4A", "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointI4B") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointJ") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointK") == "Y" ? "1" : "0") + "," + GetColValue(dtOtherInfo, iOrg, "PointA3", "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointCe1") + "'"
-+ ",'" + GetColValue(dtOtherInfo, iOrg, "PointDAuthority") + "','" + GetPointDe(GetColValue(dtOtherInfo, iOrg, "PointDe")) + "'"
-+ ",'" + GetPointDf(GetColValue(dtOtherInfo, iOrg, "PointDf")) + "', '" + ReturnFurnishSec + "'"
-+ ", '" + PointAIssueLetter + "')";
-                retval = ExecNonQry(sCommand, sqlcon);
+" Values(@ClientId," + (GetColValue(dtOtherInfo, iOrg, "IsPointAa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAb") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAc") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IspointB") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointCa") == "Y" ? "1" : "0") + ",0" + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointDa") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointDRegNo")) + "," + cDate(GetColValue(dtOtherInfo, iOrg, "PointDRegDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointEa") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointEAppNo")) + "," + cDate(GetColValue(dtOtherInfo, iOrg, "PointEAppDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointFa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointG") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointHa") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointHbRegNo")) + "," + cDate(GetColValue(dtOtherInfo, iOrg, "PointHbRegDt")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointCc")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointCd")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointCe")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointG1") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "IsPointG2")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointI1") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointI2")) + "," + cDate(GetColValue(dtOtherInfo, iOrg, "PointI3")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointI4A", "0")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointI4B")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointJ") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointK") == "Y" ? "1" : "0") + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointA3", "0")) + "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointCe1"))
++ "," + AddSqlParam(oiParams, GetColValue(dtOtherInfo, iOrg, "PointDAuthority")) + ",'" + GetPointDe(GetColValue(dtOtherInfo, iOrg, "PointDe")) + "'"
++ ",'" + GetPointDf(GetColValue(dtOtherInfo, iOrg, "PointDf")) + "', " + AddSqlParam(oiParams, ReturnFurnishSec ?? "")
++ ", " + AddSqlParam(oiParams, PointAIssueLetter ?? "") + ")";
+                retval = ExecNonQry(sCommand, sqlcon, oiParams.ToArray());
 
                 sCommand = "If Not Exists(Select clientid From TblAP Where Clientid='" + sclientid + "' ) Insert Into TblAP(clientid) values('" + sclientid + "')";
                 retval = ExecNonQry(sCommand, sqlcon);
@@ -275,8 +281,9 @@ namespace ImportSoftwareData
                     default:
                         ChkUS12A = (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y")?"1":"0";break;
                 }
-                sCommand = "Update dbo.tblap Set  ChkUS12A = " + ChkUS12A + " ,ChkEx1023C = " + ChkEx1023C + " ,APRegNo = '" + GetColValue(dtOtherInfo, iOrg, "PointCc") + "' ,APDate = " + cDate(GetColValue(dtOtherInfo, iOrg, "PointCd")) + " ,TrustType = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"2") + " ,APINC15 = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"0") + " Where ClientId='" + sclientid + "'";
-                retval = ExecNonQry(sCommand, sqlcon);
+                List<SqlParameter> tpParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                sCommand = "Update dbo.tblap Set  ChkUS12A = " + ChkUS12A + " ,ChkEx1023C = " + ChkEx1023C + " ,APRegNo = " + AddSqlParam(tpParams, GetColValue(dtOtherInfo, iOrg, "PointCc")) + " ,APDate = " + cDate(GetColValue(dtOtherInfo, iOrg, "PointCd")) + " ,TrustType = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"2") + " ,APINC15 = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"0") + " Where ClientId=@ClientId";
+                retval = ExecNonQry(sCommand, sqlcon, tpParams.ToArray());
             }
         }
 
@@ -310,8 +317,9 @@ namespace ImportSoftwareData
                 DataTable dtScI = ds.Tables["ScheduleI"];
                 for (int i = 0; i < dtScI.Rows.Count; i++)
                 {
-                    sCommand = "insert into TblGInfo8 (ClientId,HeadType,Parti1,Parti2,Parti3,Amt1,Amt2,Amt3,Amt4,Amt5,Amt6 ) VALUES ('" + sclientid + "','SchKII','" + GetColValue(dtScI, i, "AccumlatedYear") + "','','" + GetColValue(dtScI, i, "AccumulationPurpose") + "'," + GetColValue(dtScI, i, "AmountAccumlated", "0") + "," + GetColValue(dtScI, i, "AmountAppliedPreviousYear", "0") + "," + GetColValue(dtScI, i, "BalanceAmount", "0") + "," + GetColValue(dtScI, i, "AmountDeemedUs11", "0") + "," + GetColValue(dtScI, i, "AmountInvested", "0") + "," + GetColValue(dtScI, i, "AmountAppliedDuringYear", "0") + " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> scParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into TblGInfo8 (ClientId,HeadType,Parti1,Parti2,Parti3,Amt1,Amt2,Amt3,Amt4,Amt5,Amt6 ) VALUES (@ClientId,'SchKII'," + AddSqlParam(scParams, GetColValue(dtScI, i, "AccumlatedYear")) + ",''," + AddSqlParam(scParams, GetColValue(dtScI, i, "AccumulationPurpose")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "AmountAccumlated", "0")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "AmountAppliedPreviousYear", "0")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "BalanceAmount", "0")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "AmountDeemedUs11", "0")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "AmountInvested", "0")) + "," + AddSqlParam(scParams, GetColValue(dtScI, i, "AmountAppliedDuringYear", "0")) + " )";
+                    retval = ExecNonQry(sCommand, sqlcon, scParams.ToArray());
                 }
             }
         }
@@ -341,8 +349,9 @@ namespace ImportSoftwareData
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         sIMode = GetInvestMode(GetColValue(dt, i, "ModeOfInvestment"));
-                        sCommand = "insert into tbl_tax_ginfoInvest1 (ClientId, InvestMode, InvestDate, MaturityDate, InvestAmt, MaturityAmt ) VALUES ('" + sclientid + "','" + sIMode + "'," + cDate(GetColValue(dt, i, "DateOfInvestment")) + "," + cDate(GetColValue(dt, i, "DateOfMaturity")) + "," + GetColValue(dt, i, "AmtOfInvestment", "0") + "," + GetColValue(dt, i, "MaturityAmt", "0") + " )";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> scParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_ginfoInvest1 (ClientId, InvestMode, InvestDate, MaturityDate, InvestAmt, MaturityAmt ) VALUES (@ClientId,'" + sIMode + "'," + cDate(GetColValue(dt, i, "DateOfInvestment")) + "," + cDate(GetColValue(dt, i, "DateOfMaturity")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "AmtOfInvestment", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "MaturityAmt", "0")) + " )";
+                        retval = ExecNonQry(sCommand, sqlcon, scParams.ToArray());
                     }
                 }
                 //---- ScheduleJ133
@@ -351,8 +360,9 @@ namespace ImportSoftwareData
                     DataTable dt = ds.Tables["ScheduleJ133"];
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt3,Parti5,Amt1,Amt2,AmtCheck ) VALUES ('" + sclientid + "','SchK2','" + GetColValue(dt, i, "NameAndAddress") + "'," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + GetColValue(dt, i, "NoOfSharesHeld", "0") + ",'" + GetColValue(dt, i, "ClassOfSharesHeld") + "'," + GetColValue(dt, i, "NominalaValueOfInvestment", "0") + "," + GetColValue(dt, i, "IncFromInvestment", "0") + "," + (GetColValue(dt, i, "PercentOfCapitalConcern") == "Y" ? "1" : "0") + " )";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> scParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt3,Parti5,Amt1,Amt2,AmtCheck ) VALUES (@ClientId,'SchK2'," + AddSqlParam(scParams, GetColValue(dt, i, "NameAndAddress")) + "," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + AddSqlParam(scParams, GetColValue(dt, i, "NoOfSharesHeld", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "ClassOfSharesHeld")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "NominalaValueOfInvestment", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "IncFromInvestment", "0")) + "," + (GetColValue(dt, i, "PercentOfCapitalConcern") == "Y" ? "1" : "0") + " )";
+                        retval = ExecNonQry(sCommand, sqlcon, scParams.ToArray());
                     }
                 }
                 //--- ScheduleJOth
@@ -361,8 +371,9 @@ namespace ImportSoftwareData
                     DataTable dt = ds.Tables["ScheduleJOth"];
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt1,Parti2,Amt2 ) VALUES ('" + sclientid + "','SchK3I','" + GetColValue(dt, i, "NameAndAddress") + "'," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + GetColValue(dt, i, "NoOfSharesHeld", "0") + ",'" + GetColValue(dt, i, "ClassOfSharesHeld") + "'," + GetColValue(dt, i, "NominalaValueOfInvestment", "0") + " )";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> scParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt1,Parti2,Amt2 ) VALUES (@ClientId,'SchK3I'," + AddSqlParam(scParams, GetColValue(dt, i, "NameAndAddress")) + "," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + AddSqlParam(scParams, GetColValue(dt, i, "NoOfSharesHeld", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "ClassOfSharesHeld")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "NominalaValueOfInvestment", "0")) + " )";
+                        retval = ExecNonQry(sCommand, sqlcon, scParams.ToArray());
                     }
                 }
                 //---For Contributions
@@ -375,15 +386,17 @@ namespace ImportSoftwareData
                         Donarnm = GetColValue(dt, i, "NameAndAddress");
                         if(Donarnm.Length>250) Donarnm=Donarnm.Substring(0, 250).Trim();
 
-                        sCommand = "insert into tbl_tax_ginfoInvest4 (ClientId,DonarNm, Amt1, Amt2, Amt3 ) VALUES ('" + sclientid + "','" + Donarnm + "'," + GetColValue(dt, i, "ValueOfContribution", "0") + "," + GetColValue(dt, i, "AmtInvestedUs11", "0") + "," + GetColValue(dt, i, "BalIncUs11", "0") + " )";
-                        retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> scParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_ginfoInvest4 (ClientId,DonarNm, Amt1, Amt2, Amt3 ) VALUES (@ClientId," + AddSqlParam(scParams, Donarnm) + "," + AddSqlParam(scParams, GetColValue(dt, i, "ValueOfContribution", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "AmtInvestedUs11", "0")) + "," + AddSqlParam(scParams, GetColValue(dt, i, "BalIncUs11", "0")) + " )";
+                        retval = ExecNonQry(sCommand, sqlcon, scParams.ToArray());
                     }
                 }
                 //---- CorpusBalance
                 sCommand = "if not exists (select clientid from TblAP where clientid='" + sclientid + "' ) insert into TblAP(clientid) values('" + sclientid + "')";
                 retval = ExecNonQry(sCommand, sqlcon);
-                sCommand = "update tblap set Corpus_Balance=" + GetColValue(dtScJ, 0, "BalanceCorpusFund", "0") + " ,NonCorpus_Balance=" + GetColValue(dtScJ, 0, "BalanceNonCorpusFund", "0") + " where ClientId='" + sclientid + "'";
-                retval = ExecNonQry(sCommand, sqlcon);
+                List<SqlParameter> cbParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                sCommand = "update tblap set Corpus_Balance=" + AddSqlParam(cbParams, GetColValue(dtScJ, 0, "BalanceCorpusFund", "0")) + " ,NonCorpus_Balance=" + AddSqlParam(cbParams, GetColValue(dtScJ, 0, "BalanceNonCorpusFund", "0")) + " where ClientId=@ClientId";
+                retval = ExecNonQry(sCommand, sqlcon, cbParams.ToArray());
             }
         }
 
@@ -407,8 +420,9 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["AuthorFounder"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchKL','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> skParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES (@ClientId,'SchKL'," + AddSqlParam(skParams, GetColValue(dt, i, "Name")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "Address")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "PAN")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "AadhaarCardNo")) + ");";
+                    retval = ExecNonQry(sCommand, sqlcon, skParams.ToArray());
                 }
             }
             //-----TrusteeDetails
@@ -417,8 +431,9 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["Trustee"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    sCommand = "insert into calrimex.dbo.tblPR (ClientId, PRid, PRnm,PRPAN, PRAdd, prAadhar, AssYear, prstatus ) VALUES ('" + sclientid + "'," + Convert.ToString(i + 1) + ",'" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "Address", 75) + "','" + GetColValue(dt, i, "AadhaarCardNo") + "'," + iayear.ToString() + ",'a' )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> skParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into calrimex.dbo.tblPR (ClientId, PRid, PRnm,PRPAN, PRAdd, prAadhar, AssYear, prstatus ) VALUES (@ClientId," + Convert.ToString(i + 1) + "," + AddSqlParam(skParams, GetColValue(dt, i, "Name")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "PAN")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "Address", 75)) + "," + AddSqlParam(skParams, GetColValue(dt, i, "AadhaarCardNo")) + "," + iayear.ToString() + ",'a' )";
+                    retval = ExecNonQry(sCommand, sqlcon, skParams.ToArray());
                 }
             }
             //-----Contribution
@@ -427,8 +442,9 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ContUs13"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchL2','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> skParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES (@ClientId,'SchL2'," + AddSqlParam(skParams, GetColValue(dt, i, "Name")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "Address")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "PAN")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "AadhaarCardNo")) + ");";
+                    retval = ExecNonQry(sCommand, sqlcon, skParams.ToArray());
                 }
             }
             //----- While HUF & HUF-AOP
@@ -437,8 +453,9 @@ namespace ImportSoftwareData
                 DataTable dt = ds.Tables["ContHuf"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchL3','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> skParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES (@ClientId,'SchL3'," + AddSqlParam(skParams, GetColValue(dt, i, "Name")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "Address")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "PAN")) + "," + AddSqlParam(skParams, GetColValue(dt, i, "AadhaarCardNo")) + ");";
+                    retval = ExecNonQry(sCommand, sqlcon, skParams.ToArray());
                 }
             }
         }
@@ -479,8 +496,9 @@ namespace ImportSoftwareData
                 DataTable dtInfoAnnInc = ds.Tables["OthInfoAnnIncome"];
                 for (int i = 0; i < dtInfoAnnInc.Rows.Count; i++)
                 {
-                    sCommand = "insert into tbl_tax_AnnexAopProjects (ClientId, projectName, AmtRecpt ) VALUES ('" + sclientid + "','" + GetColValue(dtInfoAnnInc, i, "NameOfTheInstitution") + "'," + GetColValue(dtInfoAnnInc, i, "AggregateAnnualReceipts", "0") + " )";
-                    retval = ExecNonQry(sCommand, sqlcon);
+                    List<SqlParameter> anParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                    sCommand = "insert into tbl_tax_AnnexAopProjects (ClientId, projectName, AmtRecpt ) VALUES (@ClientId," + AddSqlParam(anParams, GetColValue(dtInfoAnnInc, i, "NameOfTheInstitution")) + "," + AddSqlParam(anParams, GetColValue(dtInfoAnnInc, i, "AggregateAnnualReceipts", "0")) + " )";
+                    retval = ExecNonQry(sCommand, sqlcon, anParams.ToArray());
                 }
             }
             sCommand = "delete from tbl_tax_Ginfo_OtherDetail where clientId='" + sclientid + "'";
@@ -497,15 +515,17 @@ namespace ImportSoftwareData
                     {
                         iuSeqIndA++;
                         sSectionName = "1023CA-" + iuSeqIndA.ToString();
-                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES ('" + sclientid + "','" + sSectionName + "','" + GetColValue(dtUs10, i, "NameOfUniversity") + "'," + GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0") + ",'B' )";
-                        if (iuSeqIndA <= 4) retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> odParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES (@ClientId,'" + sSectionName + "'," + AddSqlParam(odParams, GetColValue(dtUs10, i, "NameOfUniversity")) + "," + AddSqlParam(odParams, GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0")) + ",'B' )";
+                        if (iuSeqIndA <= 4) retval = ExecNonQry(sCommand, sqlcon, odParams.ToArray());
                     }
                     else if (sSectionName == "2" || sSectionName == "10(23C)(iiiae)")
                     {
                         iuSeqIndB++;
                         sSectionName = "1023CB-" + iuSeqIndB.ToString();
-                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES ('" + sclientid + "','" + sSectionName + "','" + GetColValue(dtUs10, i, "NameOfUniversity") + "'," + GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0") + ",'C' )";
-                        if (iuSeqIndB <= 4) retval = ExecNonQry(sCommand, sqlcon);
+                        List<SqlParameter> odParams = new List<SqlParameter> { new SqlParameter("@ClientId", CodeNo) };
+                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES (@ClientId,'" + sSectionName + "'," + AddSqlParam(odParams, GetColValue(dtUs10, i, "NameOfUniversity")) + "," + AddSqlParam(odParams, GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0")) + ",'C' )";
+                        if (iuSeqIndB <= 4) retval = ExecNonQry(sCommand, sqlcon, odParams.ToArray());
                     }
                 }
             }
