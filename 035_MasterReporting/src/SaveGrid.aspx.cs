@@ -262,6 +262,7 @@ public partial class Master_OfficeAssistance_SaveGrid : System.Web.UI.Page
                 /*Delete Grid Row*/
                 dataConnSql.entDb.AddInParameter(cmdCommand, "@qryType", DbType.Int32, 4);
                 dataConnSql.entDb.AddInParameter(cmdCommand, "@id", DbType.Int32, Convert.ToInt32(qryCol["RowId"].ToString()));
+                dataConnSql.entDb.AddInParameter(cmdCommand, "@ClientId", DbType.String, clientId);
                 dataConnSql.entDb.ExecuteNonQuery(cmdCommand);
                 if (!String.IsNullOrEmpty(dataConnSql.LastError))
                 {

@@ -177,6 +177,11 @@ namespace Tests.Part035
             Assert.Contains("Import Succesfully Completed.", done);
             Assert.Matches("^50000(\\.0+)?$", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineCash_Ajax.aspx?actionType=updatebalance&SRNO=7&codeno=CT1&AssYear=2017")));
             Assert.Matches("ColId=\"Point2\"[^>]*>Lender One<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
+
+            // the withdrawal's row id deleted from another party's page leaves the row with its party
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT2&AssYear=2017&srno=7"));
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SaveGrid.aspx?ProcName=usp_tax_OnlineCash_details&ActionType=DELETE&RowId=" + id));
+            Assert.Matches("ColId=\"Amt1\"[^>]*>60,000<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
         }
 
         // A cash deposit's PDF posted by the helper as form data (its bytes URL-encoded, then in Base64) is saved as it came,

@@ -1952,8 +1952,8 @@ END
 GO
 -- @QryType 1: the response to transaction @SNO (made empty the first time) and the transaction; 6: the rows of grid
 -- @FormType (GridB3 withdrawals, B4/B5 receipts from persons with/without PAN, B6 other receipts; the row's Id first);
--- 2/3: a grid cell saved (2 makes the row), answers the row's Id; 4: a row deleted; 7: all of the response for the
--- portal's file (the transaction, the response, the four grids); 8: the cash from unexplained sources worked out again
+-- 2/3: a grid cell of @CLIENTID saved (2 makes the row), answers the row's Id; 4: a row of @CLIENTID deleted; 7: all
+-- of the response for the portal's file (the transaction, the response, the four grids); 8: the cash from unexplained sources worked out again
 -- (the deposits confirmed less the income disclosed, exempt income, cash under PMGKY and the grids' amounts, not below
 -- nil) and answered; 9: grid @FormType replaced by the rows of a workbook (@value: DataSet XML, a row an element named
 -- after the grid, B3..B6, its columns as attributes).
@@ -1997,11 +1997,11 @@ BEGIN
         Point1 = ISNULL(@Point1, Point1), Point2 = ISNULL(@Point2, Point2), Point3 = ISNULL(@Point3, Point3), Point4 = ISNULL(@Point4, Point4),
         Amt1 = CASE WHEN @Amt1 IS NULL THEN Amt1 WHEN ISNUMERIC(@Amt1) = 1 THEN CAST(REPLACE(@Amt1, ',', '') AS decimal(18,2)) ELSE NULL END,
         Remarks = ISNULL(@Remarks, Remarks)
-    WHERE Id = @Id
+    WHERE Id = @Id AND codeno = @CLIENTID
     SELECT @Id
 END
 ELSE IF @QryType = 4
-    DELETE FROM tbl_Tax_CashTran_Grid WHERE Id = @Id
+    DELETE FROM tbl_Tax_CashTran_Grid WHERE Id = @Id AND codeno = @CLIENTID
 ELSE IF @QryType = 7
 BEGIN
     SELECT SNo, AssYear, bankName, AcNo, Amount FROM tbl_Tax_CashTran WHERE CodeNo = @CLIENTID AND SNo = @SNO
