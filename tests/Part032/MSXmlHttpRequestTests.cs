@@ -26,6 +26,20 @@ namespace Tests.Part032
         }
 
         [Fact]
+        public void TheVb6AppIsSentAFileOfTheBankReconFolderOnly()
+        {
+            string file = Path.Combine(host.Root, "ledger3.xml");
+            File.WriteAllText(file, "<ExportDtls><Company>Acme</Company></ExportDtls>");
+            new Browser().UploadFile(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=tallyData&codeNo=C003&Identifier=SBI"), file);
+
+            string sent = new Browser().DownloadString(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=vb6App&location=~/IndustrySolution/BankRecon/Data/C003/SBI.xml"));
+            Assert.Equal(File.ReadAllText(file), Encoding.UTF8.GetString(System.Convert.FromBase64String(sent)));
+
+            // A page of the application is no file of the bank reconciliation's folder.
+            Assert.Throws<WebException>(() => new Browser().DownloadString(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=vb6App&location=~/BankRecon/default.aspx")));
+        }
+
+        [Fact]
         public void APartyCodeLeavingTheDataFolderIsRefused()
         {
             string file = Path.Combine(host.Root, "ledger2.xml");

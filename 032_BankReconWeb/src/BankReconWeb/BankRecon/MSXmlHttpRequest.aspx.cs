@@ -66,7 +66,7 @@ namespace BankReconWeb.BankRecon
         {
             
             string filename = Request.Params["location"];
-            string pdfData = Convert.ToBase64String(System.IO.File.ReadAllBytes(Server.MapPath(filename)));
+            string pdfData = Convert.ToBase64String(System.IO.File.ReadAllBytes(CombineWithin(Server.MapPath("~/IndustrySolution/BankRecon"), Server.MapPath(filename))));
             Response.Write(pdfData);
         }
     }
