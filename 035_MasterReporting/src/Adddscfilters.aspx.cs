@@ -17,6 +17,10 @@ public partial class Master_dsc_adddscfilters : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
+        if (Session["UserId"] == null)
+        {
+            Response.Redirect("~/Default.aspx");
+        }
         dcn = new dataConnSQL(99, 0);
         if (Request.QueryString.Count > 0)
         {

@@ -74,6 +74,9 @@ namespace Tests.Part035
             Assert.Contains("dsc.inbox@office.example", page);
             Assert.Contains("ca@issuer.example", page);
             Assert.Contains("pw2", page);
+            // a delete sent with no signed-in session is not done: the login page follows
+            new Browser().DownloadString(app.Host.Url(filters + "DELETE&RowId=" + id.Groups[1].Value));
+            Assert.Contains("ca@issuer.example", browser.DownloadString(app.Host.Url("/Master/dsc/Adddscfilters.aspx?AccId=" + link.Groups[1].Value)));
             browser.DownloadString(app.Host.Url(filters + "DELETE&RowId=" + id.Groups[1].Value));
             Assert.DoesNotContain("ca@issuer.example", browser.DownloadString(app.Host.Url("/Master/dsc/Adddscfilters.aspx?AccId=" + link.Groups[1].Value)));
         }
