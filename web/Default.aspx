@@ -8,9 +8,10 @@
         function proceed() { location.href = 'CalriMexV2/switchboard.aspx'; }
         function login() {
             var r = new XMLHttpRequest();
-            r.open('GET', 'CalriMex/frmValidateUserIDBelvanex.aspx?UserId=' + encodeURIComponent(document.getElementById('login_name').value)
-                + '&PassWd=' + encodeURIComponent(document.getElementById('password').value) + '&_=' + new Date().getTime(), false);
-            r.send();
+            r.open('POST', 'CalriMex/frmValidateUserIDBelvanex.aspx', false);
+            r.setRequestHeader('Content-Type', 'application/x-www-form-urlencoded');
+            r.send('UserId=' + encodeURIComponent(document.getElementById('login_name').value)
+                + '&PassWd=' + encodeURIComponent(document.getElementById('password').value) + '&_=' + new Date().getTime());
             var a = r.responseText.split('~~');
             if (a[0] == '79') location.href = a[1].substring(a[1].indexOf('~') + 1);
             else document.getElementById('msg').innerHTML = a[1];

@@ -20,12 +20,12 @@ public partial class CalriMex_frmValidateUserIDBelvanex : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
-        if (Request.QueryString.Count <= 1)
+        if (Request.Form.Count <= 1)
         {
             Write("09~~Not Supported");
             return;
         }
-        NameValueCollection nvc = Request.QueryString;
+        NameValueCollection nvc = Request.Form;
         if (nvc["UserId"] == null || nvc["PassWd"] == null)
         {
             Write("08~~Not Supported");

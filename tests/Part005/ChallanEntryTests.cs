@@ -424,7 +424,7 @@ namespace Tests.Part005
 
                 var browser = new Browser();
                 browser.DownloadString(app.Host.Url("/Default.aspx"));
-                Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk7&PassWd=pw&_=1")));
+                Assert.StartsWith("79~~Success~", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=clerk7&PassWd=pw&_=1"));
                 ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/Default.aspx?FromMaster=1&swid=1"));
                 Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDeletion.aspx?RqType=deletechallan&chid=" + given + "," + other)));
                 Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + other + "&CheckBox=true&DispatchDate=20-Jun-2024")));

@@ -49,7 +49,7 @@ namespace Tests.Part018
             try
             {
                 browser.DownloadString(Host.Url("/Default.aspx"));
-                Assert.StartsWith("79~~Success~", browser.DownloadString(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+                Assert.StartsWith("79~~Success~", browser.PostForm(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=admin&_=1"));
             }
             catch (WebException e) when (e.Response != null)
             { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd() + Host.Log, e); }

@@ -210,7 +210,7 @@ namespace Tests.Part020
                 + "VALUES (40000, 'nisha', @p, 'Nisha', 2, 1); SET IDENTITY_INSERT tblUsers OFF", "@p", CalriMex.OfficeUserLocal.Encrypt("nishapw"));
             var nisha = new Browser();
             nisha.DownloadString(web.App.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", nisha.DownloadString(web.App.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=nisha&PassWd=nishapw&_=1")));
+            Assert.StartsWith("79~~Success~", nisha.PostForm(web.App.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=nisha&PassWd=nishapw&_=1"));
             Assert.Contains("\"UserId\":40000,\"UserName\":\"nisha\"", nisha.DownloadString(web.App.Host.Url("/GetDataByAjax.aspx?ReqType=GETACCOUNTS")));
             Assert.StartsWith("{\"Table0\":[", nisha.DownloadString(web.App.Host.Url("/MailManager/GetAjxData.aspx?ReqType=GETTEMPLATELIST")));
         }

@@ -15,7 +15,7 @@ namespace Tests.Part034Vat
     public class VatPreviewTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
-        readonly WebClient browser = new Browser();
+        readonly Browser browser = new Browser();
 
         public VatPreviewTests(WebAppFixture app)
         {
@@ -23,7 +23,7 @@ namespace Tests.Part034Vat
             Run("CalriMex", "IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'V034') INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) " +
                 "VALUES ('V034', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', '08123456789', '08123456790', 'RAMESH GUPTA', 'PROPRIETOR')");
             browser.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            Assert.StartsWith("79~~Success~", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=admin&_=1"));
         }
 
         void Run(string db, string sql)

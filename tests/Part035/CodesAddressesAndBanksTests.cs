@@ -88,8 +88,8 @@ namespace Tests.Part035
 
             var typist = new Browser();
             typist.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("02~~", typist.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=typist&PassWd=wrong&_=1")));
-            Assert.StartsWith("79~~Success~", typist.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=typist&PassWd=pw2&_=2")));
+            Assert.StartsWith("02~~", typist.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=typist&PassWd=wrong&_=1"));
+            Assert.StartsWith("79~~Success~", typist.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=typist&PassWd=pw2&_=2"));
             var rights = Newtonsoft.Json.Linq.JObject.Parse(typist.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
             Assert.Equal("0110", (string)rights["BillRights"]);
             // an office user may make no administrator

@@ -104,7 +104,7 @@ namespace Tests.Part035
             {
                 var u = new Browser();
                 u.DownloadString(app.Host.Url("/Default.aspx"));
-                Assert.StartsWith("79~~Success~", u.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=barred&PassWd=pw3&_=1")));
+                Assert.StartsWith("79~~Success~", u.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=barred&PassWd=pw3&_=1"));
                 string party = "/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1";
                 Post(u, party, u.DownloadString(app.Host.Url(party)), "TxtRefCodeNo", code, "TxtFirstName", "Kiran", "TxtLastName", "Rao", "btnSaveDt", "Save");
                 return System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = '" + code + "'"));

@@ -135,7 +135,7 @@ namespace Tests.Part035
 
             var browser = new Browser();
             browser.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=picker&PassWd=pw1&_=1")));
+            Assert.StartsWith("79~~Success~", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=picker&PassWd=pw1&_=1"));
             string page = browser.DownloadString(app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=x.aspx"));
             Assert.Contains("Given One", page);
             Assert.Contains("Given Two", page);

@@ -54,7 +54,7 @@ namespace Tests.Part035
             page = user.DownloadString(web.App.Host.Url(reset));
             Assert.Contains("Clerk [clerk]", page);
             Assert.Contains("Password Successfully Updated", Post(user, reset, page, "txtBELVANEX", "new2", "btnOK", "OK"));
-            Assert.StartsWith("79~~Success~", user.DownloadString(web.App.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk&PassWd=new2&_=1")));
+            Assert.StartsWith("79~~Success~", user.PostForm(web.App.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=clerk&PassWd=new2&_=1"));
             // the link works once; one with another reset string never
             Assert.Contains("Your Reset Password Link has been Expired", user.DownloadString(web.App.Host.Url(reset)));
             string other = CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + web.Query("SELECT userid FROM tblUsers WHERE username = 'clerk'").Rows[0][0] + "&resetType=1&resetStr=abc");

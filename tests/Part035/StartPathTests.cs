@@ -43,7 +43,7 @@ namespace Tests.Part035
         {
             var browser = new Browser();
             browser.DownloadString(Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", browser.DownloadString(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            Assert.StartsWith("79~~Success~", browser.PostForm(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=admin&_=1"));
             return browser;
         }
 
@@ -97,11 +97,13 @@ namespace Tests.Part035
         {
             var browser = new Browser();
             browser.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.Equal("02~~Invalid User Name or Password!", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=wrong&_=1")));
-            Assert.Equal("02~~Invalid User Name or Password!", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=&PassWd=admin&_=1")));
-            Assert.Equal("08~~Not Supported", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&_=1")));
+            Assert.Equal("02~~Invalid User Name or Password!", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=wrong&_=1"));
+            Assert.Equal("02~~Invalid User Name or Password!", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=&PassWd=admin&_=1"));
+            Assert.Equal("08~~Not Supported", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&_=1"));
+            // The user id and password are read from the posted form, not from the address.
+            Assert.Equal("09~~Not Supported", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
             // No CMS account is set up yet: the user is sent to its setup first.
-            Assert.Equal("79~~Success~Master/Forms/CMSSetup.aspx?frpg=def", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            Assert.Equal("79~~Success~Master/Forms/CMSSetup.aspx?frpg=def", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=admin&_=1"));
         }
 
         [Fact]
@@ -122,8 +124,8 @@ namespace Tests.Part035
                 }
             }
             var browser = new Browser();
-            Assert.StartsWith("07~~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=off&PassWd=pw&_=1")));
-            Assert.StartsWith("06~~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=old&PassWd=pw&_=1")));
+            Assert.StartsWith("07~~", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=off&PassWd=pw&_=1"));
+            Assert.StartsWith("06~~", browser.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=old&PassWd=pw&_=1"));
         }
 
         [Fact]

@@ -74,7 +74,7 @@ namespace Tests.Part035
             Scalar("INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) SELECT userid, 0, 'TR03', 1 FROM tblUsers WHERE username = 'staff3'");
             var user = new Browser();
             user.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", user.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=staff3&PassWd=pw3&_=1")));
+            Assert.StartsWith("79~~Success~", user.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=staff3&PassWd=pw3&_=1"));
             user.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=TR03&FinYear=2024-2025"));
             var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
             user.FollowRedirects = false;

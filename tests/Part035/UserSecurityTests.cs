@@ -63,7 +63,7 @@ namespace Tests.Part035
                 "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"));
             var b = new Browser();
             b.DownloadString(app.Host.Url("/Default.aspx"));
-            string answer = b.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=otpuser&PassWd=pw3&_=1"));
+            string answer = b.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=otpuser&PassWd=pw3&_=1");
             Assert.StartsWith("79~~Success~CalriMexV2/ValidateOneTimePassword.aspx?", answer);
             string path = "/" + answer.Substring("79~~Success~".Length);
             string page = b.DownloadString(app.Host.Url(path));
@@ -123,7 +123,7 @@ namespace Tests.Part035
             Scalar("UPDATE tblUsers SET password = @p, IsActive = 1 WHERE userid = @u", "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"), "@u", clerk);
             var login = new Browser();
             login.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", login.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk2&PassWd=pw3&_=1")));
+            Assert.StartsWith("79~~Success~", login.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=clerk2&PassWd=pw3&_=1"));
             var rights = Newtonsoft.Json.Linq.JObject.Parse(login.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
             Assert.Equal("1001" + new string('1', 18) + "011", (string)rights["CORights"]);
         }

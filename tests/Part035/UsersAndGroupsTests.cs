@@ -54,8 +54,8 @@ namespace Tests.Part035
 
             var other = new Browser();
             other.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.False(other.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=2")).StartsWith("79~~"));
-            Assert.StartsWith("79~~Success~", other.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=new1&_=3")));
+            Assert.False(other.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=admin&_=2").StartsWith("79~~"));
+            Assert.StartsWith("79~~Success~", other.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=admin&PassWd=new1&_=3"));
             // back as it was, through the same page
             page = b.DownloadString(app.Host.Url(path));
             Assert.Contains("alert('Successfully Changed')", Post(b, path, page, "txtOBelvanex", "new1", "txtNBelvanex", "admin", "txtCBelvanex", "admin", "btnSave", "Save"));
@@ -211,7 +211,7 @@ namespace Tests.Part035
             admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/AddUserNDetail.aspx?Loguserid=1&sUserCreate=EmployeeByPay&sUserId=emp7&sUserName=Emp%20Seven&sEmail=emp7%40p.example&sBelvanex=pw9"));
             var employee = new Browser();
             employee.DownloadString(app.Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", employee.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=emp7&PassWd=pw9&_=1")));
+            Assert.StartsWith("79~~Success~", employee.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=emp7&PassWd=pw9&_=1"));
             Assert.Contains("Emp Seven</font><font color='#8b4513'> [Client]</font><font color='#ff4500'> [emp7]",
                 WebUtility.HtmlDecode(admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/InfoUser.aspx?Loguserid=1"))));
         }

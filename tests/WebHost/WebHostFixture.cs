@@ -122,6 +122,14 @@ namespace Tests
             return request;
         }
 
+        // Posts the fields (name=value&..., encoded) as a page's script posts a form; gives the answer's text.
+        public string PostForm(Uri address, string fields)
+        {
+            Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+            try { return UploadString(address, fields); }
+            finally { Headers.Remove(HttpRequestHeader.ContentType); }
+        }
+
         protected override WebResponse GetWebResponse(WebRequest request)
         {
             var response = base.GetWebResponse(request);
