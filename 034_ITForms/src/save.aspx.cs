@@ -124,7 +124,7 @@ public partial class ITForms_CST_03_Detail_save : System.Web.UI.Page
 
             case "DELETE":
 
-                result = Convert.ToString(dcn.ExecNonQry("usp_Rvat_CST03Detail", "@QryType~@RowId~@RowIndex", new object[] { 4, RowId, RowIndex }));
+                result = Convert.ToString(dcn.ExecNonQry("usp_Rvat_CST03Detail", "@QryType~@ClientId~@RowId~@RowIndex", new object[] { 4, Session["ClientId"].ToString(), RowId, RowIndex }));
                 break;
         }
     }

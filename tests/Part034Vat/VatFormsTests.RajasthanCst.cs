@@ -23,6 +23,12 @@ namespace Tests.Part034Vat
             string added = Get(row + "&RowId=&CellText=CTO%20JAIPUR");
             Assert.Matches("^[0-9]+~true~~$", added);
             Get(row + "&RowId=" + added.Split('~')[0] + "&CellText=CTO%20AJMER");
+            // Another party's row is neither changed nor deleted by its id.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_CST03Detail WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_CST03Detail (ClientId, SrNo, RowIndex, Authority) VALUES ('X034', 1, 1, 'CTO KOTA')");
+            object other = Scalar("CyleTec_RVAT", "SELECT Id FROM tbl_rvt_CST03Detail WHERE ClientId = 'X034'");
+            Get(row + "&RowId=" + other + "&CellText=CTO%20BIKANER");
+            Get("/ITForms/RVAT/FormVATCST_03_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("CTO KOTA", Scalar("CyleTec_RVAT", "SELECT Authority FROM tbl_rvt_CST03Detail WHERE ClientId = 'X034'"));
 
             string page = Open("FormVATCST_03", 1);
             Assert.Contains("CTO AJMER", page);
@@ -35,6 +41,9 @@ namespace Tests.Part034Vat
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("CTO AJMER", rtf);
             Assert.Contains("64000", rtf);
+            // The party's own row is deleted by its id.
+            Get("/ITForms/RVAT/FormVATCST_03_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + added.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_CST03Detail WHERE ClientId = 'V034'")));
         }
 
         [Fact]

@@ -2444,7 +2444,7 @@ ELSE IF @QryType = 3
         Date_railway_receipt = @Date_railway_receipt, Surrendered = @Surrendered, Remarks = @Remarks
     WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_CST03Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_CST03Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form CST-9A (ITForms_Rvat_09A, ~/ITForms/RVAT/09A.aspx): one row per party and form number, as CST-09's.
 CREATE TABLE tbl_rvt_CST9A (
