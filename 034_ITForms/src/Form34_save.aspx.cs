@@ -106,7 +106,7 @@ public partial class ITForms_Form34_save : System.Web.UI.Page
                 return;
 
             case "DELETE":
-                strRetValue = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form34_Detail", "@QryType~@RowIndex~@RowId", new object[] { 4, RowIndex, RowId }));
+                strRetValue = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form34_Detail", "@QryType~@ClientId~@RowIndex~@RowId", new object[] { 4, Session["ClientId"].ToString(), RowIndex, RowId }));
                 if (string.IsNullOrEmpty(dcn.LastError))
                     Response.Write(RowId + "~true~~");
                 else

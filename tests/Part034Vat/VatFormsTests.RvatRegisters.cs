@@ -61,6 +61,15 @@ namespace Tests.Part034Vat
             Assert.Contains("QUINTALS", rtf);
             Assert.Contains("01-Apr-2012", rtf);
             Assert.Contains("110", rtf);
+
+            // Another party's entry is neither changed nor deleted by its id; the party's own is deleted.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_34Detail (ClientId, SrNo, RowIndex, Ope_Bal) VALUES ('X034', 1, 1, 75)");
+            object other = Scalar("CyleTec_RVAT", "SELECT Id FROM tbl_rvt_34Detail WHERE ClientId = 'X034'");
+            Get("/ITForms/RVAT/FormVAT34_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Ope_Bal&Date=&Goods_Receive=&sales=&Sales_Return=&Closing_Bal=&RowId=" + other + "&CellText=80");
+            Get("/ITForms/RVAT/FormVAT34_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal(75m, Convert.ToDecimal(Scalar("CyleTec_RVAT", "SELECT Ope_Bal FROM tbl_rvt_34Detail WHERE ClientId = 'X034'")));
+            Get("/ITForms/RVAT/FormVAT34_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + added.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_34Detail WHERE ClientId = 'V034'")));
         }
 
         // Form VAT-35, the delivery note through an agent (FrmRvat35), with its goods (Grid35_Detail).

@@ -1701,7 +1701,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_rvt_34Detail SET RowIndex = @RowIndex, [Date] = @Date, Ope_Bal = @Ope_Bal, Goods_Receive = @Goods_Receive, sales = @sales,
         Sales_Return = @Sales_Return, Closing_Bal = @Closing_Bal WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_34Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_34Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-35, the delivery note of goods sent through an agent (CyleTec_RVAT_Register_FrmRvat35, ~/ITForms/RVAT/FormVAT35.aspx):
 -- a row per party and form number; its goods are the grid Grid35_Detail (tbl_rvt_35Detail).
