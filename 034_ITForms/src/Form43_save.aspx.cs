@@ -71,7 +71,7 @@ public partial class ITForms_Form43_save : System.Web.UI.Page
                 break;
             case "DELETE": //For Deletion
                 dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
-                sStr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form43_Detail", "@QryType~@RowId~@RowIndex", 4, rowId, idx));
+                sStr = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form43_Detail", "@QryType~@ClientId~@RowId~@RowIndex", 4, Session["ClientId"].ToString(), rowId, idx));
                 if (string.IsNullOrEmpty(dcn.LastError))
                 { Response.Write(rowId + "~true~~"); }
                 else

@@ -143,8 +143,9 @@ namespace Tests.Part034Vat
             Assert.Contains("/itforms/rvat/formvat43_detail.aspx", Current.ToLower());
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_MastRvat43 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
 
-            Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Description_Goods&Quantity=12" +
-                "&Value=36000&RowId=&CellText=SEWING%20MACHINES"));
+            string added = Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Description_Goods&Quantity=12" +
+                "&Value=36000&RowId=&CellText=SEWING%20MACHINES");
+            Assert.Matches("^[0-9]+~true~~$", added);
             string detail = Get("/ITForms/RVAT/FormVAT43_Detail.aspx");
             Assert.Contains("SEWING MACHINES", detail);
             // The goods' page goes back to the form, which opens with its values.
@@ -160,6 +161,15 @@ namespace Tests.Part034Vat
             Assert.Contains("COMMERCIAL TAX OFFICER, WARD 2", rtf);
             Assert.Contains("SEWING MACHINES", rtf);
             Assert.Contains("36000", rtf);
+
+            // Another party's goods are neither changed nor deleted by their id; the party's own are deleted.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat43Detail WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_MastRvat43Detail (ClientId, SrNo, RowIndex, Description_Goods) VALUES ('X034', 1, 1, 'WATER PUMPS')");
+            object other = Scalar("CyleTec_RVAT", "SELECT Id FROM tbl_rvt_MastRvat43Detail WHERE ClientId = 'X034'");
+            Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Description_Goods&Quantity=&Value=&RowId=" + other + "&CellText=FANS");
+            Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("WATER PUMPS", Scalar("CyleTec_RVAT", "SELECT Description_Goods FROM tbl_rvt_MastRvat43Detail WHERE ClientId = 'X034'"));
+            Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + added.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_MastRvat43Detail WHERE ClientId = 'V034'")));
         }
 
         // Form VAT-53, the tax practitioner's application (ApplicationVAT53).

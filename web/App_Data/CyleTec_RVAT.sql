@@ -1969,7 +1969,7 @@ ELSE IF @QryType = 3
     UPDATE tbl_rvt_MastRvat43Detail SET Description_Goods = @Description_Goods, Quantity = @Quantity, Value = @Value
     WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_MastRvat43Detail WHERE Id = @RowId
+    DELETE FROM tbl_rvt_MastRvat43Detail WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-02's persons of a business manager's row (grid Grid02_Detail, saved row by row through
 -- ~/ITForms/RVAT/Form02_save.aspx): seven key columns, then the grid's own.
