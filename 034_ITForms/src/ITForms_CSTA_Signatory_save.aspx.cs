@@ -120,8 +120,8 @@ public partial class ITForms_CSTA_Signatory_save : System.Web.UI.Page
                 break;
             case "DELETE":
                 strRes = Convert.ToString(dcn.ExecNonQry("usp_rvt_MastCSTA_Signatory",
-                    "@QryType~@RowIndex~@RowId",
-                    new object[] { 4, rowindex, rowid }));
+                    "@QryType~@ClientId~@RowIndex~@RowId",
+                    new object[] { 4, Session["ClientId"].ToString(), rowindex, rowid }));
                 break;
         }
     }

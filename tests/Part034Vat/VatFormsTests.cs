@@ -321,6 +321,13 @@ namespace Tests.Part034Vat
                 "&FName=HARI%20LAL&Age=51&Extent_Interest=PARTNER&Presant_Add=JAIPUR&Permanent_Add=AJMER");
             Assert.Matches("^[0-9]+~true~~$", added);
             Assert.Equal("JAIPUR", Scalar("CyleTec_RVAT", "SELECT Presant_Add FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'V034' AND SrNo = 1 AND RowId = " + added.Split('~')[0]));
+            // Another party's signatory is neither changed nor deleted by its row id.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_MastCSTA_Signatory (ClientId, SrNo, RowIndex, Name_Authorize) VALUES ('X034', 1, 1, 'GOPAL DAS')");
+            object other = Scalar("CyleTec_RVAT", "SELECT RowId FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'X034'");
+            Get("/ITForms/RVAT/FormVATCSTA_Signatory_save.aspx?ActionType=UPDATE&RowIndex=1&ColIndex=1&ColId=Name_Authorize&CellText=SHYAM%20DAS" +
+                "&FName=&Age=&Extent_Interest=&Presant_Add=&Permanent_Add=&RowId=" + other);
+            Get("/ITForms/RVAT/FormVATCSTA_Signatory_save.aspx?ActionType=DELETE&RowIndex=1&RowId=" + other);
+            Assert.Equal("GOPAL DAS", Scalar("CyleTec_RVAT", "SELECT Name_Authorize FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'X034'"));
 
             // The dashboard of the user's Rajasthan forms previews it: item 11 lists the signatories of the party's VAT-01 of
             // the same number.
@@ -339,6 +346,9 @@ namespace Tests.Part034Vat
                 Assert.Contains("60%", rtf);
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+            // The party's own signatory is deleted by its row id.
+            Get("/ITForms/RVAT/FormVATCSTA_Signatory_save.aspx?ActionType=DELETE&RowIndex=1&RowId=" + added.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_MastCSTA_Signatory WHERE RowId = " + added.Split('~')[0])));
         }
 
         [Fact]

@@ -534,9 +534,9 @@ BEGIN
 END
 ELSE IF @QryType = 3
     UPDATE tbl_rvt_MastCSTA_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
-        Extent_Interest = @Extent_Interest, Presant_Add = @Presant_Add, Permanent_Add = @Permanent_Add WHERE RowId = @RowId
+        Extent_Interest = @Extent_Interest, Presant_Add = @Presant_Add, Permanent_Add = @Permanent_Add WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_MastCSTA_Signatory WHERE RowId = @RowId
+    DELETE FROM tbl_rvt_MastCSTA_Signatory WHERE RowId = @RowId AND ClientId = @CLIENTID
 ELSE IF @QryType = 5
     UPDATE tbl_rvt_MastCSTA SET Is_Sign = @Is_Sign WHERE ClientId = @CLIENTID AND SrNo = @SrNO
 ELSE IF @QryType = 11
