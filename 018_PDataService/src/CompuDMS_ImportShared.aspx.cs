@@ -30,7 +30,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
     {
         DataSet DsRes = null;
         SqlQry = " DECLARE @cntids VARCHAR(MAX) DECLARE @qry VARCHAR(MAX)";
-        SqlQry += " SELECT @cntids=cs.ContactProvided FROM tbl_DMS_ContactSharing cs WHERE cs.RequestId=" + RequestId;
+        SqlQry += " SELECT @cntids=cs.ContactProvided FROM tbl_DMS_ContactSharing cs WHERE cs.RequestId=" + RequestId + " AND cs.RequestFrom_UserId=" + UserId;
 
         SqlQry += " SET @qry = 'SELECT g.GroupName,g.GroupDetail,g.GroupIcon FROM tbl_DMS_Group g WHERE g.GroupId IN(SELECT distinct gc.GroupId FROM tbl_DMS_GroupContacts gc WHERE gc.ContactId IN(' + @cntids + ') And gc.GroupId > 1000) AND g.GroupName NOT IN(SELECT ug.GroupName FROM tbl_DMS_Group ug WHERE ug.UserId=" + UserId + ")'";
         SqlQry += " EXEC (@qry)";
@@ -81,7 +81,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
     {
         DataSet DsRes = null;
         SqlQry = " DECLARE @cntids VARCHAR(MAX) DECLARE @qry VARCHAR(MAX)";
-        SqlQry += " SELECT @cntids=cs.ContactProvided FROM tbl_DMS_ContactSharing cs WHERE cs.RequestId=" + RequestId;
+        SqlQry += " SELECT @cntids=cs.ContactProvided FROM tbl_DMS_ContactSharing cs WHERE cs.RequestId=" + RequestId + " AND cs.RequestFrom_UserId=" + UserId;
         SqlQry += " SET @qry = 'SELECT *,'+char(39)+char(39)+' AS Groups FROM tbl_DMS_ContactMaster cm WHERE cm.ContactId IN(' + @cntids + ')'";
         SqlQry += " EXEC (@qry)";
 

@@ -602,6 +602,11 @@ namespace Tests.Part018
                 c.ClickAndWait(c.Find("#tblRequests").FindElements(By.LinkText("Delete")).Last());
                 Assert.DoesNotContain("numbers", c.Find("#tblRequests").Text);
                 Assert.Contains("Your auditors, please", c.Find("#tblRequests").Text);
+                // Another user's request, accepted with the same two cards: its id in Show's address lists none of them
+                object other = app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_ContactSharing (RequestFrom_UserId, RequestTo_UserId, RequestStatus, ContactProvided) "
+                    + "SELECT RequestFrom_UserId + 1, RequestTo_UserId, RequestStatus, ContactProvided FROM tbl_DMS_ContactSharing WHERE RequestStatus = 'ACCEPT'; SELECT SCOPE_IDENTITY()");
+                c.Open("/CompuDMS/ImportShared.aspx?RequestId=" + other);
+                Assert.Empty(c.Driver.FindElements(By.CssSelector("#tblImport tr")));
             }
         }
 
