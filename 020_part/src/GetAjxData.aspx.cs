@@ -149,7 +149,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void DeleteTemplate()
     {
-        dcn.ExecNonQry("usp_mail_Address", "@QryTyp~@TempID", 14, q["TempID"].ToString());
+        dcn.ExecNonQry("usp_mail_Address", "@QryTyp~@TempID~@UserID", 14, q["TempID"].ToString(), iUserId);
         Response.Clear();
         if (!string.IsNullOrEmpty(dcn.LastError)) { Response.Write(dcn.LastError.ToString()); }
         else { Response.Write("OK"); }

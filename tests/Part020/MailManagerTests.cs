@@ -201,6 +201,15 @@ namespace Tests.Part020
             Assert.Equal(1, web.Query("SELECT Name FROM tbl_mail_Address WHERE AddressID = @i", "@i", id).Rows.Count);
         }
 
+        // Another user's template, kept to that user, stays when its id is sent in a delete.
+        [Fact]
+        public void AnotherUsersTemplateStaysWhenItsIdIsSentToDelete()
+        {
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_Template (TmplTitle, TmplBody, UserIDs, ParentUsrID) VALUES ('Hers', 'Dear Sir', '-1', @u); SELECT SCOPE_IDENTITY()", "@u", MailUser("pmehta")).Rows[0][0]);
+            Ajax("ReqType=DELTEMP&TempID=" + id);
+            Assert.Equal(1, web.Query("SELECT TmplTitle FROM tbl_mail_Template WHERE TempID = @i", "@i", id).Rows.Count);
+        }
+
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
         // mailbox's lists and the templates answered.
         [Fact]

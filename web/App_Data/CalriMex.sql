@@ -3344,6 +3344,10 @@ BEGIN
 END
 ELSE IF @QryTyp = 14
 BEGIN
+    -- only a template the user may use, as the templates are listed (8)
+    IF NOT EXISTS (SELECT * FROM tbl_mail_Template WHERE TempID = CAST(@TempID AS int)
+        AND (ParentUsrID = @UserID OR ISNULL(UserIDs, '') = '' OR ',' + UserIDs + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%'))
+        RETURN
     DELETE FROM tbl_mail_TemplateAttachments WHERE TempID = CAST(@TempID AS int)
     DELETE FROM tbl_mail_Template WHERE TempID = CAST(@TempID AS int)
 END
