@@ -32,6 +32,11 @@ public partial class CalriMex_UserManagement_EditGroup : System.Web.UI.Page
         {
             Response.Redirect("~/Default.aspx");
         }
+        CoUserSettings.seTtings logSet = new CoUserSettings().getUserSetting(Convert.ToInt32(Session["UserId"]));
+        if (!(CalriMex.CoSettings.IsOnline ? logSet.UserLavel <= 1 || (logSet.UserLavel == 3 && logSet.SysDefined == 1) : logSet.UserLavel == 1))
+        {
+            Response.Redirect("~/Default.aspx");
+        }
         if (Request.QueryString.Count > 0)
         {
             nc = Request.QueryString;

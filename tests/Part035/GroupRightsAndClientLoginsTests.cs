@@ -61,7 +61,7 @@ namespace Tests.Part035
         }
 
         // A feature barred to a group made on its page (CreateNewGroup, tested with it) shows barred in the group's rights, the
-        // others still allowed; allowed again, it shows so.
+        // others still allowed; allowed again, it shows so. A client's login cannot bar it.
         [Fact]
         public void GroupsFeatureRightIsBarredAndAllowed()
         {
@@ -73,6 +73,20 @@ namespace Tests.Part035
             string edit = "/CalriMex/UserManagement/EditGroup.aspx?GroupId=" + id + "&Loguserid=1";
             // a feature's box in the group's rights: ticked when allowed
             Func<string, int, string> box = (page, f) => Regex.Match(page, @"<input type=""checkbox"" onclick=""setVlu\(this," + id + "," + f + @"\)""[^>]*>\s*</td><td>[^<]*").Value;
+            Assert.Contains("checked", box(b.DownloadString(app.Host.Url(edit)), 12));
+
+            // a client's login (no user management on its switchboard) sending the same request leaves the right as it was
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId) VALUES ('client9', @p, 'Client', 3, 1)", con);
+                cmd.Parameters.AddWithValue("@p", CalriMex.OfficeUserLocal.Encrypt("pw9"));
+                cmd.ExecuteNonQuery();
+            }
+            var client = new Browser();
+            client.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", client.PostForm(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx"), "UserId=client9&PassWd=pw9&_=1"));
+            client.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false"));
             Assert.Contains("checked", box(b.DownloadString(app.Host.Url(edit)), 12));
 
             Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false")));
