@@ -50,7 +50,7 @@ public partial class MailManager_Filter_FilterAjax : System.Web.UI.Page
             else if (q["RqType"] != null && q["RqType"] == "DeleteFilter")
             {
                 //Delete Particular Filter
-                this.dcn.ExecNonQry("usp_mail_fr_FilterMaster", "@QType~@filterid", new object[] { 3, q["FilterId"] });
+                this.dcn.ExecNonQry("usp_mail_fr_FilterMaster", "@QType~@filterid~@UserId", new object[] { 3, q["FilterId"], sUserId });
 
                 Response.Clear();
                 Response.Write("OK~" + this.dcn.LastError);

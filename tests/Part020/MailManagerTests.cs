@@ -210,6 +210,17 @@ namespace Tests.Part020
             Assert.Equal(1, web.Query("SELECT TmplTitle FROM tbl_mail_Template WHERE TempID = @i", "@i", id).Rows.Count);
         }
 
+        // Another user's filter stays as it is when its id is sent in a save or a delete.
+        [Fact]
+        public void AnotherUsersFilterStaysWhenItsIdIsSent()
+        {
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_fr_FilterMaster (UserId, FilterName) VALUES (@u, 'Hers'); SELECT SCOPE_IDENTITY()", "@u", MailUser("fjoshi")).Rows[0][0]);
+            web.Get("/MailManager/Filter/FilterAjax.aspx?RqType=SaveFilterJoin&FilterId=" + id + "&FName=Mine&F1=" + id + "&F2=" + id + "&FC=OR");
+            Assert.Equal("Hers", web.Query("SELECT FilterName FROM tbl_mail_fr_FilterMaster WHERE FilterId = @i", "@i", id).Rows[0][0]);
+            web.Get("/MailManager/Filter/FilterAjax.aspx?RqType=DeleteFilter&FilterId=" + id);
+            Assert.Equal(1, web.Query("SELECT FilterName FROM tbl_mail_fr_FilterMaster WHERE FilterId = @i", "@i", id).Rows.Count);
+        }
+
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
         // mailbox's lists and the templates answered.
         [Fact]

@@ -3626,7 +3626,9 @@ IF @QType = 0
     FROM tbl_mail_fr_FilterMaster m LEFT JOIN tbl_mail_fr_FilterRows r ON r.FilterId = m.FilterId WHERE m.FilterId = @FilterId
 ELSE IF @QType = 1
 BEGIN
-    -- a filter, new (@FilterId 0) or changed; answers its id
+    -- a filter, new (@FilterId 0) or changed (only the user's own); answers its id
+    IF @FilterId <> 0 AND NOT EXISTS (SELECT * FROM tbl_mail_fr_FilterMaster WHERE FilterId = @FilterId AND UserId = @UserId)
+        RETURN
     IF @FilterId = 0
     BEGIN
         INSERT INTO tbl_mail_fr_FilterMaster (UserId, FilterName, FType, FilterOneId, FilterTwoId, JoinCritaria)
@@ -3655,6 +3657,9 @@ BEGIN
 END
 ELSE IF @QType = 3
 BEGIN
+    -- only the user's own filter, as the filters are listed (usp_mail_fr_FilterTemplate)
+    IF NOT EXISTS (SELECT * FROM tbl_mail_fr_FilterMaster WHERE FilterId = @FilterId AND UserId = @UserId)
+        RETURN
     DELETE FROM tbl_mail_fr_FilterRows WHERE FilterId = @FilterId
     DELETE FROM tbl_mail_fr_FilterMaster WHERE FilterId = @FilterId
 END
