@@ -373,7 +373,7 @@ public partial class GetDataByAjax : System.Web.UI.Page
         else if (objType == 1)
             markFlag = 2;
 
-        DataSet ds = dcn.FillDataset("usp_mail_GetEmail", "@QType~@emailUniqueId~@markFlag~@objId~@objType", 1,eId,markFlag,objId,objType);
+        DataSet ds = dcn.FillDataset("usp_mail_GetEmail", "@QType~@emailUniqueId~@markFlag~@objId~@objType~@UserId", 1,eId,markFlag,objId,objType,iUserId);
         if (ds != null && ds.Tables.Count > 0)
         {
             Response.Clear();

@@ -115,6 +115,7 @@ namespace Tests.Part020
             Assert.Contains("\"emailuniqueid\":" + id + ",", list);
             Assert.Contains(subject, list);
             Assert.Contains("totalMails=1", list);
+            Assert.Contains(subject, web.Get("/GetDataByAjax.aspx?ReqType=GETMAIL&emailUniqueId=" + id + "&objtype=1"));
             string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
             Assert.Matches("<title>\\s*" + subject + "\\s*</title>", viewer);
             Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">statement.pdf</a>");
@@ -219,6 +220,14 @@ namespace Tests.Part020
             Assert.Equal("Hers", web.Query("SELECT FilterName FROM tbl_mail_fr_FilterMaster WHERE FilterId = @i", "@i", id).Rows[0][0]);
             web.Get("/MailManager/Filter/FilterAjax.aspx?RqType=DeleteFilter&FilterId=" + id);
             Assert.Equal(1, web.Query("SELECT FilterName FROM tbl_mail_fr_FilterMaster WHERE FilterId = @i", "@i", id).Rows.Count);
+        }
+
+        // Another user's own mail, not shared, is not read by its id.
+        [Fact]
+        public void AnotherUsersMailIsNotReadByItsId()
+        {
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailText, emailHtmlFile, UserId) VALUES ('x@mail.test', 'Her payslip', 'Salary', 'x.htm', @u); SELECT SCOPE_IDENTITY()", "@u", MailUser("mrao")).Rows[0][0]);
+            Assert.DoesNotContain("Her payslip", web.Get("/GetDataByAjax.aspx?ReqType=GETMAIL&emailUniqueId=" + id + "&objtype=3&ObjId=1"));
         }
 
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the

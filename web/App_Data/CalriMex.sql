@@ -2928,9 +2928,18 @@ ELSE IF @QType = 2
 ELSE IF @QType = 5
     UPDATE tbl_mail_EmailList SET ProcessError = @ProcessError, emailProcessDate = GETDATE() WHERE emailuniqueid = @emailuniqueid
 GO
-CREATE PROCEDURE usp_mail_GetEmail @QType int, @emailUniqueId int, @markFlag int = 1, @objId varchar(50) = NULL, @objType varchar(50) = NULL AS
+CREATE PROCEDURE usp_mail_GetEmail @QType int, @emailUniqueId int, @markFlag int = 1, @objId varchar(50) = NULL, @objType varchar(50) = NULL,
+    @UserId int = NULL AS
 SET NOCOUNT ON
--- 2: the message to read (marked read), its remarks, attachments and labels
+-- 2: the message to read (marked read), its remarks, attachments and labels; with @UserId only a message of a mailbox the
+-- user may open (usp_mail_ViewAccounts: an account given to the user or to no one, the user's own mails and those shared
+-- with the user), else none
+IF @UserId IS NOT NULL AND NOT EXISTS (SELECT * FROM tbl_mail_EmailList e WHERE e.emailuniqueid = @emailUniqueId
+    AND (e.UserId = @UserId OR e.emailuniqueid IN (SELECT s.emailuniqueid FROM tbl_mail_EmailShare s WHERE s.UserId = @UserId)
+        OR EXISTS (SELECT 1 FROM tbl_mail_EmailAccounts a WHERE a.emailAutoId = e.emailAutoId
+            AND (NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId))
+                OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId) AND u.UserId = @UserId)))))
+    SET @emailUniqueId = 0
 UPDATE tbl_mail_EmailList SET isRead = 1 WHERE emailuniqueid = @emailUniqueId
 SELECT emailuniqueid, emailAutoId, emailid, emailFrom, emailFromName, emailTo, CC, BCC, ReplyTo, emailSubject, emailDate,
     emailHtmlFile, emailText, mailType AS MailType, FolderId, emailStarFlag, isRead, ProcessError
