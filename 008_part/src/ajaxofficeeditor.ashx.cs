@@ -116,6 +116,7 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         var tdt = System.DateTime.Now;
         string curDate = tdt.ToString();
         curDate = Convert.ToDateTime(curDate).ToString("dd-MMM-yyyy");
+        bt = new BinaryReader(Request.Files[0].InputStream).ReadBytes(Request.Files[0].ContentLength);
         if (CLFORTEMP.ToLower() == "false" || CLFORTEMP.ToLower() == "0")
         {
             DataSet dst = dcn.FillDataset("usp_cl_PartyForm", "@UserId~@AssYear~@PartyCode~@CreationDate~@FormID~@DocName~@DocId~@SoftId~@bDocFile", HdnUserId, HdnAssYear, HdnPartyCode, curDate, HdnFormId, LetterName, HdnEditFormId, HdnSoftId, bt);

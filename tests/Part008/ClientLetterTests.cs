@@ -129,6 +129,15 @@ namespace Tests.Part008
             main = b.DownloadString(host.Url(Main));
             Assert.Contains("Refund 2023", Press(b, main, "RadioButtonListAssYear", "RadioButtonListAssYear", "1", "DCLAssYear", "2023"));
             Assert.DoesNotContain("Refund 2023", Press(b, b.DownloadString(host.Url(Main)), "RadioButtonListAssYear", "RadioButtonListAssYear", "1", "DCLAssYear", "2021"));
+
+            // the office editor's handler gives the letter and saves the document posted to it
+            string ed = "/ClientLetters/ajaxofficeeditor.ashx?CLFORTEMP=0&AssYr=2023&FormId=1&SoftId=1&LetterName=Refund 2023&UserId=0&EditFormId=" + docId + "&dispatch=";
+            Assert.Contains("refund was paid", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(Call(() => b.DownloadString(host.Url(ed + "getofficeeditor_docfile1"))))));
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "{\\rtf1 Dear Name, your refund was adjusted.}");
+            Assert.Equal("sucess~" + docId + "~0", Call(() => System.Text.Encoding.UTF8.GetString(b.UploadFile(host.Url(ed + "savedoc"), file))));
+            Assert.Contains("refund was adjusted", (string)Exec("SELECT DocFile FROM tbl_cl_PartyForms WHERE DocId = " + docId));
+            System.IO.File.Delete(file);
         }
 
         [Fact]
