@@ -362,7 +362,7 @@ namespace CalriMex.CommFunctions
             {
 
                 _sUserFile = HttpContext.Current.Server.MapPath("~/Master/SysFiles/CmsUserProfile.xml");
-                string sWurl = CoSettings.sWebsite + "/DS/DownDisplay.aspx?UserProfile=" + "Yes" + "&sUserId=" + CMSSettings.CmsUserId + "&sPasswd=" + CMSSettings.CmsPassword;
+                string sWurl = CoSettings.sWebsite + "/DS/DownDisplay.aspx?UserProfile=" + "Yes" + "&sUserId=" + CMSSettings.CmsUserId + "&sPasswd=" + Uri.EscapeDataString(CMSSettings.CmsPassword);
                 if (!sWurl.StartsWith("http"))
                 {
                     sWurl = "http://" + sWurl;
