@@ -387,7 +387,9 @@ public partial class GetDataByAjax : System.Web.UI.Page
                 {
                     System.IO.Directory.CreateDirectory(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().Substring(0, ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().LastIndexOf("\\"))));
                 }
-                System.IO.File.WriteAllText(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString()), ds.Tables[0].Rows[0]["emailtext"].ToString());
+                // The mail's text is written as text: a plain mail's <, > and & are encoded, and the entities that a text
+                // taken from HTML keeps read as before.
+                System.IO.File.WriteAllText(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString()), Server.HtmlEncode(Server.HtmlDecode(ds.Tables[0].Rows[0]["emailtext"].ToString())));
             }   
 
 

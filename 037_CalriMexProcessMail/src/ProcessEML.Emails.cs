@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Net;
 using CalriMex.Mine;
 using CalriMex.Net;
 using HtmlAgilityPack;
@@ -75,10 +77,23 @@ namespace CalriMex.ProcessMail
                                     convertedPlainText = convertedPlainText.Replace("\u0020\u0020", "\u0020");
                                     loopCnt++;
                                 }
+                                // The mail's scripts (script elements, on... handlers, javascript: links) are taken out
+                                // of the page that shows it; a mail without any is kept as it came.
+                                var scripts = doc.DocumentNode.Descendants().Where(n => n.Name == "script").ToList();
+                                var handlers = doc.DocumentNode.Descendants().SelectMany(n => n.Attributes).Where(a => a.Name.StartsWith("on") || a.Name == "srcdoc"
+                                    || new string(HtmlEntity.DeEntitize(a.Value).Where(c => c > ' ').ToArray()).StartsWith("javascript:", StringComparison.OrdinalIgnoreCase)).ToList();
+                                if (scripts.Count + handlers.Count > 0)
+                                {
+                                    scripts.ForEach(n => n.Remove());
+                                    handlers.ForEach(a => a.Remove());
+                                    s4 = doc.DocumentNode.OuterHtml;
+                                }
                             }
                             if (!isHtmlBody)
                             {
                                 convertedPlainText = messageText.Body;
+                                // Plain text is shown as text: its <, > and & are encoded for the page.
+                                s4 = WebUtility.HtmlEncode(s4);
                             }
                             s4 = "<pre>" + s4 + "</pre>";
                             string emaildtlFrom = messageText.From;

@@ -102,7 +102,7 @@ namespace Tests.Part020
         {
             int alice = SetUpAccount("alice", "alicepw");
             string subject = "Web receive " + Guid.NewGuid().ToString("N");
-            var m = new MailMessage("bob@mail.test", "alice@mail.test", subject, "Statement attached.");
+            var m = new MailMessage("bob@mail.test", "alice@mail.test", subject, "Statement attached. Total < 5 & rising");
             m.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(Pdf), "statement.pdf", "application/pdf"));
             using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send(m);
             web.Servers.WaitForDrop("alice", 1);
@@ -120,8 +120,13 @@ namespace Tests.Part020
             Assert.Matches("<title>\\s*" + subject + "\\s*</title>", viewer);
             Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">statement.pdf</a>");
             Assert.True(link.Success, viewer);
-            Assert.Contains("Statement attached.", web.Get("/MailManager/" + Regex.Match(viewer, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value));
+            Assert.Contains("Statement attached. Total &lt; 5 &amp; rising", web.Get("/MailManager/" + Regex.Match(viewer, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value));
             Assert.Equal(Pdf, web.Browser.DownloadData(web.App.Host.Url("/MailManager/" + WebUtility.HtmlDecode(link.Groups[1].Value))));
+            // A mail whose page is gone gets it again from its text, read as text.
+            string htm = Path.Combine(web.App.Host.Root, web.Query("SELECT emailHtmlFile FROM tbl_mail_EmailList WHERE emailuniqueid = @id", "@id", id).Rows[0][0].ToString().Replace('\\', '/'));
+            File.Delete(htm);
+            Assert.Contains(subject, web.Get("/GetDataByAjax.aspx?ReqType=GETMAIL&emailUniqueId=" + id));
+            Assert.Contains("Statement attached. Total &lt; 5 &amp; rising", File.ReadAllText(htm));
         }
 
         [Fact]

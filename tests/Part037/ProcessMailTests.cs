@@ -120,6 +120,34 @@ namespace Tests.Part037
         }
 
         [Fact]
+        public void PlainMailIsShownAsItsTextAndAnHtmlMailWithoutItsScript()
+        {
+            string plain = "Plain " + Guid.NewGuid().ToString("N");
+            Deliver(new MailMessage("bob@mail.test", "alice@mail.test", plain, "Asha <asha@mail.test> wrote: Total < 5 & rising"));
+            string html = "Script " + Guid.NewGuid().ToString("N");
+            var m = new MimeMessage(new[] { new MailboxAddress("", "bob@mail.test") }, new[] { new MailboxAddress("", "alice@mail.test") }, html,
+                new BodyBuilder { HtmlBody = "<p onclick=\"track()\">Newsletter</p><script>track();</script>" }.ToMessageBody());
+            using (var smtp = new MailKit.Net.Smtp.SmtpClient())
+            {
+                smtp.Connect("127.0.0.1", env.Servers.SmtpPort, MailKit.Security.SecureSocketOptions.None);
+                smtp.Send(m);
+                smtp.Disconnect(true);
+            }
+            env.Servers.WaitForDrop("alice", 2);
+
+            env.Engine.Receive(env.Root, env.Alice);
+
+            // The plain text reads the same in the page: its address and signs are not taken for markup.
+            DataRow r = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", plain).Rows[0];
+            Assert.Contains("Asha &lt;asha@mail.test&gt; wrote: Total &lt; 5 &amp; rising", File.ReadAllText(Abs(r["emailHtmlFile"].ToString())));
+            // The HTML mail is shown as it came, less its script.
+            r = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", html).Rows[0];
+            string body = File.ReadAllText(Abs(r["emailHtmlFile"].ToString()));
+            Assert.Contains("<p>Newsletter</p>", body);
+            Assert.DoesNotContain("track", body);
+        }
+
+        [Fact]
         public void MailForNoAccountStaysOnTheServerWithoutCatchAll()
         {
             string subject = "Stray " + Guid.NewGuid().ToString("N");
