@@ -95,8 +95,8 @@ public partial class B_save : System.Web.UI.Page, IRequiresSessionState
 
             case "DELETE":
                 ReturnStr = Convert.ToString(dcn.ExecNonQry("usp_upvat_Form7_Annexure_B",
-                                                         "@QryType~@RowId~@RowIndex",
-                                                         4, RType, RowIndexRwShowPriority));
+                                                         "@QryType~@CodeNo~@RowId~@RowIndex",
+                                                         4, Session["ItPartyCode"].ToString(), RType, RowIndexRwShowPriority));
                 break;
         }
         #endregion

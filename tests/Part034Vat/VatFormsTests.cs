@@ -237,6 +237,19 @@ namespace Tests.Part034Vat
             Get("/ITForms/UPVAT/A_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Pname&CellText=SITA%20DEVI&fname=&PresentAdd=&PermanantAdd=&Age=&Nature=&FatherHusband=&RowId=" + other);
             Get("/ITForms/UPVAT/A_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
             Assert.Equal("HARI RAM", Scalar("CyleTec_UPVAT", "SELECT Pname FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'X034'"));
+            // Annexure B: a person added through its grid's endpoint; another party's person is neither changed nor deleted by its
+            // row id, the party's own is deleted by its.
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo IN ('V034', 'X034'); INSERT INTO tbl_upvat_Form7_Annexure_B (CodeNo, AssYear, SrNo, Pname) VALUES ('X034', 2012, 1, 'HARI RAM')");
+            const string annexureB = "/ITForms/UPVAT/B_save.ashx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Pname&CellText=MOHAN%20LAL&fname=HARI%20LAL" +
+                "&PresentAdd=LANKA&PermanantAdd=SARNATH&RDealer=NO&Status=PARTNER&FatherHusband=Father&RowId=";
+            string personB = Get(annexureB);
+            Assert.Matches("^[0-9]+~true~~$", personB);
+            other = Scalar("CyleTec_UPVAT", "SELECT RowID FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = 'X034'");
+            Get(annexureB + other);
+            Get("/ITForms/UPVAT/B_save.ashx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("HARI RAM", Scalar("CyleTec_UPVAT", "SELECT Pname FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = 'X034'"));
+            Get("/ITForms/UPVAT/B_save.ashx?ActionType=DELETE&RowIndex=0&RowId=" + personB.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = 'V034'")));
             // With no person picked, a person's row is cleared by the statement the Ajax page hands its procedure.
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVII_Annexure_A WHERE CodeNo = 'V034'; INSERT INTO tbl_upvat_FormVII_Annexure_A (CodeNo, AssYear, SrNo, Name, Age) VALUES ('V034', 2012, 3, 'HARI RAM', '52')");
             Get("/ITForms/UPVAT/Form7_annexARowAjex.aspx?ToDo=3&patId=&RowId=3");

@@ -711,9 +711,9 @@ BEGIN
 END
 ELSE IF @QryType = 3
     UPDATE tbl_upvat_Form7_Annexure_B SET RowIndex = @RowIndex, Pname = @Pname, fname = @fname, PresentAdd = @PresentAdd,
-        PermanantAdd = @PermanantAdd, RDealer = @RDealer, Status = @Status, FatherHusband = @FatherHusband WHERE RowID = @RowID
+        PermanantAdd = @PermanantAdd, RDealer = @RDealer, Status = @Status, FatherHusband = @FatherHusband WHERE RowID = @RowID AND CodeNo = @CodeNo
 ELSE IF @QryType = 4
-    DELETE FROM tbl_upvat_Form7_Annexure_B WHERE RowID = @RowID
+    DELETE FROM tbl_upvat_Form7_Annexure_B WHERE RowID = @RowID AND CodeNo = @CodeNo
 ELSE IF @QryType = 8
     UPDATE tbl_upvat_Form7_Annexure_B SET Dealer_Photo = ISNULL(@Dealer_Photo, Dealer_Photo), Dealer_Sign = ISNULL(@Dealer_Sign, Dealer_Sign)
     WHERE RowID = @RowID
