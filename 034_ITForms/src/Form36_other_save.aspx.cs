@@ -74,8 +74,8 @@ public partial class ITForms_Form36_other_save : System.Web.UI.Page, IRequiresSe
                 break;
             case "DELETE":
 
-                strResult = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form36_other", "@QryType~@RowIndex~@RowId",
-                   new object[] { 4, iRowIndex, strRowId }));
+                strResult = Convert.ToString(dcn.ExecNonQry("usp_Rvat_form36_other", "@QryType~@ClientId~@RowIndex~@RowId",
+                   new object[] { 4, sCodeNo, iRowIndex, strRowId }));
 
                 break;
         }

@@ -116,7 +116,8 @@ namespace Tests.Part034Vat
 
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT36_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Name_Goods&VatNo=INV-5&VatDate=&GoodsReceived_No=&GoodsReceived_Date=" +
                 "&Bags_No=40&Expences=&Weight=2000&Rate=31&Amount=62000&Vat=2480&RowId=&CellText=CORIANDER"));
-            Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT36_other_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Othercharges&Amount=250&RowId=&CellText=STORAGE"));
+            string charge = Get("/ITForms/RVAT/FormVAT36_other_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Othercharges&Amount=250&RowId=&CellText=STORAGE");
+            Assert.Matches("^[0-9]+~true~~$", charge);
 
             page = Open("FormVAT36", 1);
             Assert.Contains("value=\"1200\"", page);
@@ -128,6 +129,13 @@ namespace Tests.Part034Vat
             Assert.Contains("1200", rtf);
             Assert.Contains("CORIANDER", rtf);
             Assert.Contains("62000", rtf);
+            // Another party's other charge stays after a delete by its row id; the party's own is deleted by its.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36Other WHERE ClientId = 'X034'; INSERT INTO tbl_rvt_36Other (ClientId, SrNo, RowIndex, Othercharges, Amount) VALUES ('X034', 1, 1, 'CARTAGE', 90)");
+            object other = Scalar("CyleTec_RVAT", "SELECT Id FROM tbl_rvt_36Other WHERE ClientId = 'X034'");
+            Get("/ITForms/RVAT/FormVAT36_other_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + other);
+            Assert.Equal("CARTAGE", Scalar("CyleTec_RVAT", "SELECT Othercharges FROM tbl_rvt_36Other WHERE ClientId = 'X034'"));
+            Get("/ITForms/RVAT/FormVAT36_other_save.aspx?ActionType=DELETE&RowIndex=0&RowId=" + charge.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_36Other WHERE ClientId = 'V034'")));
         }
 
         // Form VAT-43 (FrmVat43): saved on its way to the goods' page (Grid43_Detail), a row saved there, back to the form, opened

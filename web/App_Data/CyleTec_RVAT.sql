@@ -1902,7 +1902,7 @@ END
 ELSE IF @QryType = 3
     UPDATE tbl_rvt_36Other SET RowIndex = @RowIndex, Othercharges = @Othercharges, Amount = @Amount WHERE Id = @RowId AND ClientId = @ClientId
 ELSE IF @QryType = 4
-    DELETE FROM tbl_rvt_36Other WHERE Id = @RowId
+    DELETE FROM tbl_rvt_36Other WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT-43 (FrmVat43, ~/ITForms/RVAT/FormVAT43.aspx): a row per party and form number; its goods are the grid Grid43_Detail
 -- (tbl_rvt_MastRvat43Detail).
