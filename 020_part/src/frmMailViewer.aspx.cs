@@ -39,8 +39,8 @@ public partial class MailManager_frmMailViewer : System.Web.UI.Page
             q = new NameValueCollection(Request.QueryString);
             if (iMailAutoId > 0)
             {
-                DataSet ds = dcn.FillDataset("usp_mail_GetEmail", "@QType~@emailUniqueId~@objId~@objType", 2,iMailAutoId, q["objId"], q["objType"]
-                    );
+                DataSet ds = dcn.FillDataset("usp_mail_GetEmail", "@QType~@emailUniqueId~@objId~@objType~@UserId", 2,iMailAutoId, q["objId"], q["objType"]
+                    , MM.iUserId);
                 if (ds != null)
                 {
                     if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

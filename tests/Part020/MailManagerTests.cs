@@ -179,7 +179,7 @@ namespace Tests.Part020
             Assert.Equal("OK", web.Get("/MailManager/Setup/frmLabel.aspx?RqType=SAVE&LabelId=0&ltype=0&LabelText=" + label + "&LabelTag=t&BackColor=red"));
             Match m = Regex.Match(web.Get("/MailManager/Setup/frmLabel.aspx?RqType=LIST"), "\"LabelId\":(\\d+),\"UserId\":0,\"LabelText\":\"" + label + "\"");
             Assert.True(m.Success);
-            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailHtmlFile) VALUES ('x@mail.test', 'labelled', 'x.htm'); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailHtmlFile, UserId) VALUES ('x@mail.test', 'labelled', 'x.htm', 1); SELECT SCOPE_IDENTITY()").Rows[0][0]);
 
             Assert.Equal("OK", web.Get("/GetDataByAjax.aspx?ReqType=ADDLABEL&emailUniqueIds=" + id + "&labelid=" + m.Groups[1].Value));
             Assert.Contains(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
@@ -233,6 +233,7 @@ namespace Tests.Part020
         {
             int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailText, emailHtmlFile, UserId) VALUES ('x@mail.test', 'Her payslip', 'Salary', 'x.htm', @u); SELECT SCOPE_IDENTITY()", "@u", MailUser("mrao")).Rows[0][0]);
             Assert.DoesNotContain("Her payslip", web.Get("/GetDataByAjax.aspx?ReqType=GETMAIL&emailUniqueId=" + id + "&objtype=3&ObjId=1"));
+            Assert.DoesNotContain("Her payslip", web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
         }
 
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
