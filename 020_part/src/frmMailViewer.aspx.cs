@@ -62,7 +62,7 @@ public partial class MailManager_frmMailViewer : System.Web.UI.Page
                         ifmContent.Attributes.Add("src", msg);
 
 
-                        this.Page.Title = dr["emailsubject"].ToString();
+                        this.Page.Title = HttpUtility.HtmlEncode(dr["emailsubject"].ToString());
                         hdnEmailUniqueId.Value = dr["emailuniqueid"].ToString();
                         hdnObjId.Value = q["objId"];
                         hdnObjType.Value = q["objType"];

@@ -179,10 +179,14 @@ namespace Tests.Part020
             Assert.Equal("OK", web.Get("/MailManager/Setup/frmLabel.aspx?RqType=SAVE&LabelId=0&ltype=0&LabelText=" + label + "&LabelTag=t&BackColor=red"));
             Match m = Regex.Match(web.Get("/MailManager/Setup/frmLabel.aspx?RqType=LIST"), "\"LabelId\":(\\d+),\"UserId\":0,\"LabelText\":\"" + label + "\"");
             Assert.True(m.Success);
-            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailHtmlFile, UserId) VALUES ('x@mail.test', 'labelled', 'x.htm', 1); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailHtmlFile, UserId) VALUES ('x@mail.test', 'Total < 5 & rising', 'x.htm', 1); SELECT SCOPE_IDENTITY()").Rows[0][0]);
 
             Assert.Equal("OK", web.Get("/GetDataByAjax.aspx?ReqType=ADDLABEL&emailUniqueIds=" + id + "&labelid=" + m.Groups[1].Value));
-            Assert.Contains(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
+            string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
+            Assert.Contains(label, viewer);
+            // The subject is shown as text.
+            Assert.Contains("Total &lt; 5 &amp; rising", viewer);
+            Assert.DoesNotContain("Total < 5", viewer);
             Assert.Equal("OK", web.Get("/GetDataByAjax.aspx?ReqType=REMOVELABEL&emailUniqueIds=" + id + "&labelid=" + m.Groups[1].Value));
             Assert.DoesNotContain(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
         }

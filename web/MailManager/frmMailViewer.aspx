@@ -18,14 +18,14 @@ function resend() {
 <body>
 <form id="form1" runat="server">
 <a id="lnkLeft" runat="server" href="MailBox.aspx">Mailbox</a>
-<asp:FormView ID="fvwMailInfo" runat="server"><ItemTemplate><%# Eval("emailSubject") %> <%# Eval("emailFromName") %> &lt;<%# Eval("emailFrom") %>&gt; <%# Eval("emailTo") %> <%# Eval("emailDate") %>
+<asp:FormView ID="fvwMailInfo" runat="server"><ItemTemplate><%# HttpUtility.HtmlEncode(Eval("emailSubject")) %> <%# HttpUtility.HtmlEncode(Eval("emailFromName")) %> &lt;<%# HttpUtility.HtmlEncode(Eval("emailFrom")) %>&gt; <%# HttpUtility.HtmlEncode(Eval("emailTo")) %> <%# Eval("emailDate") %>
 <div><a href="#" onclick="return compose(21);">Reply</a> <a href="#" onclick="return compose(22);">Reply all</a> <a href="#" onclick="return compose(31);">Forward</a>
 <a href="#" onclick="return compose(61);" style='<%# Eval("FolderId").ToString() == "6" ? "" : "display: none" %>'>Edit draft</a>
 <a href="#" onclick="return compose(51);" style='<%# Eval("FolderId").ToString() == "2" ? "" : "display: none" %>'>Edit as new</a>
 <span style='<%# Eval("FolderId").ToString() == "4" ? "" : "display: none" %>'><%# Eval("ProcessError") %> <a href="#" onclick="return resend();">Send again</a></span></div></ItemTemplate></asp:FormView>
-<asp:Repeater ID="rptRemark" runat="server"><ItemTemplate><%# Eval("Remark") %></ItemTemplate></asp:Repeater>
-<asp:Repeater ID="rptAttachments" runat="server"><ItemTemplate><a href="DownloadFiles.aspx?Ids=<%# Eval("emailuniqueid") %>&amp;attId=<%# Eval("attid") %>"><%# Eval("attFullFileName") %></a> <%# Eval("attFileSizeStr") %></ItemTemplate></asp:Repeater>
-<asp:Repeater ID="rptLabel" runat="server"><ItemTemplate><%# Eval("LabelText") %></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptRemark" runat="server"><ItemTemplate><%# HttpUtility.HtmlEncode(Eval("Remark")) %></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptAttachments" runat="server"><ItemTemplate><a href="DownloadFiles.aspx?Ids=<%# Eval("emailuniqueid") %>&amp;attId=<%# Eval("attid") %>"><%# HttpUtility.HtmlEncode(Eval("attFullFileName")) %></a> <%# Eval("attFileSizeStr") %></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptLabel" runat="server"><ItemTemplate><%# HttpUtility.HtmlEncode(Eval("LabelText")) %></ItemTemplate></asp:Repeater>
 <iframe id="ifmContent" runat="server"></iframe>
 <asp:HiddenField ID="hdnEmailUniqueId" runat="server" />
 <asp:HiddenField ID="hdnObjId" runat="server" />
