@@ -32,6 +32,10 @@ public partial class MailManager_frmMailViewer : System.Web.UI.Page
     }
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["UserId"] == null)
+        {
+            Response.Redirect("~/Default.aspx");
+        }
         dcn = MM.getDcn();
         lnkLeft.Attributes.Add("class", "sent ulDiv");
         if (Request.QueryString.Count >0)

@@ -231,13 +231,16 @@ namespace Tests.Part020
             Assert.Equal(1, web.Query("SELECT FilterName FROM tbl_mail_fr_FilterMaster WHERE FilterId = @i", "@i", id).Rows.Count);
         }
 
-        // Another user's own mail, not shared, is not read by its id.
+        // Another user's own mail, not shared, is not read by its id, nor a mail without a sign-in.
         [Fact]
         public void AnotherUsersMailIsNotReadByItsId()
         {
             int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailText, emailHtmlFile, UserId) VALUES ('x@mail.test', 'Her payslip', 'Salary', 'x.htm', @u); SELECT SCOPE_IDENTITY()", "@u", MailUser("mrao")).Rows[0][0]);
             Assert.DoesNotContain("Her payslip", web.Get("/GetDataByAjax.aspx?ReqType=GETMAIL&emailUniqueId=" + id + "&objtype=3&ObjId=1"));
             Assert.DoesNotContain("Her payslip", web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
+            // a received mail (stored under no user) is not shown to a browser not signed in
+            id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailText, emailHtmlFile, UserId) VALUES ('x@mail.test', 'Their notice', 'Notice', 'y.htm', 0); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+            Assert.DoesNotContain("Their notice", new Browser().DownloadString(web.App.Host.Url("/MailManager/frmMailViewer.aspx?mailAutoId=" + id)));
         }
 
         // A user numbered past 32767 (the mail pages read the session's user as a 16-bit number) has the
